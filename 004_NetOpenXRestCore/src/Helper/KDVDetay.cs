@@ -1,0 +1,8 @@
+namespace NetOpenX.Rest.Core.Helper
+{
+    public class KDVDetay
+    {
+        public double Deger { get; set; }
+        public double Oran { get; set; }
+    }
+}

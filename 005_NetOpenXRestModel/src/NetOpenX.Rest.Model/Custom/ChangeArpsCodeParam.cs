@@ -1,0 +1,16 @@
+using Newtonsoft.Json;
+
+namespace NetOpenX.Rest.Model.Custom
+{
+    public class ChangeArpsCodeParam
+    {
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string EskiKod { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string YeniKod { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public bool VirmanYapilsin { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public bool VirmanSonrasiEskiKodSilinsin { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using Newtonsoft.Json;
+
+namespace NetOpenX.Rest.Model.Custom
+{
+    public class ChangeProducerNumberParam
+    {
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string ReceiptNumber { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string NewReceiptNumber { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string CustomerNumber { get; set; }
+    }
+}

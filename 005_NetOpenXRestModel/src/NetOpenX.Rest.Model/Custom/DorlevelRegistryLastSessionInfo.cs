@@ -1,0 +1,8 @@
+namespace NetOpenX.Rest.Model.Custom
+{
+    public class DorlevelRegistryLastSessionInfo
+    {
+        public string Sirket { get; set; }
+        public int SubeKodu { get; set; }
+    }
+}

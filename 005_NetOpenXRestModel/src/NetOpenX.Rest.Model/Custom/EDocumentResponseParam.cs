@@ -1,0 +1,14 @@
+using Newtonsoft.Json;
+using NetOpenX.Rest.Model.Enums;
+
+namespace NetOpenX.Rest.Model.Custom
+{
+    public class EDocumentResponseParam : EDocumentParam
+    {
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string GIBDocumentNumber { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public JTEBelgeYanitTipi ResponseType { get; set; }
+    }
+
+}

@@ -1,0 +1,17 @@
+using Newtonsoft.Json;
+using NetOpenX.Rest.Model.Enums;
+
+namespace NetOpenX.Rest.Model.Custom
+{
+    public class ExecuteOpenRecipeAnalysisParam
+    {
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string BaslangicStokKodu { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string BitisStokKodu { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string RevizyonNumarasi { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public JTAcikReceteBilesenSirasi Sira { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using NetOpenX.Rest.Model.Enums;
+using Newtonsoft.Json;
+
+namespace NetOpenX.Rest.Model.Custom
+{
+	public class ExecuteReportParam
+	{
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+		public int ModuleNo { get; set; }
+		[JsonProperty(NullValueHandling = NullValueHandling.Include)]
+		public int ProgramNo { get; set; }
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+		public int DesignNo { get; set; }
+
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+		public JTRaporSonucuCiktiTipi ReportResultFileType { get; set; }
+	}
+}

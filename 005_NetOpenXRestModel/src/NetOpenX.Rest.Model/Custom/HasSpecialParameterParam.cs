@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+namespace NetOpenX.Rest.Model.Custom
+{
+    public class HasSpecialParameterParam
+    {
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string GroupCode { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string Key { get; set; }
+    }
+}

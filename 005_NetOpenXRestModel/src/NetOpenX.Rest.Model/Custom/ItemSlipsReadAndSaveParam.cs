@@ -1,0 +1,6 @@
+namespace NetOpenX.Rest.Model.Custom
+{
+    public class ItemSlipsReadAndSaveParam : ItemSlipsParam
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using Newtonsoft.Json;
+
+
+namespace NetOpenX.Rest.Model.Custom
+{
+    public class ItemSlipsPrintParam : ItemSlipsParam
+    {
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public int DesignNumber { get; set; }
+
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public bool StreamSupport { get; set; }
+
+    }
+}

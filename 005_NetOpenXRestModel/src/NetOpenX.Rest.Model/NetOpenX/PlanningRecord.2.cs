@@ -1,0 +1,15 @@
+using NetOpenX.Rest.Core.Utils;
+using NetOpenX.Rest.Core.Manager;
+using NetOpenX.Rest.Core.Models.Utils;
+using NetOpenX.Rest.Model.NetOpenX;
+using NetOpenX.Rest.Model.Enums;
+
+namespace NetOpenX.Rest.Model.NetOpenX
+{
+    public partial class PlanningRecord : global::NetOpenX.Rest.Core.Interface.IModel
+    {
+        public PlanningRecord()
+        {
+        }
+    }
+}

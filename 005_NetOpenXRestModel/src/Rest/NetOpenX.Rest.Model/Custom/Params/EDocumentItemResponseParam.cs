@@ -1,0 +1,14 @@
+using Newtonsoft.Json;
+using NetOpenX.Rest.Model.NetOpenX;
+using System.Collections.Generic;
+
+namespace NetOpenX.Rest.Model.Custom
+{
+    public class EDocumentItemResponseParam : EDocumentParam
+    {
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string GIBDocumentNumber { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public List<EDocumentResponseItem> ItemResponses { get; set; }
+    }
+}

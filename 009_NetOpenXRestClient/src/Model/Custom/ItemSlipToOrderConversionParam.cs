@@ -1,0 +1,14 @@
+using Newtonsoft.Json;
+using NetOpenX.Rest.Client.Model.Enums;
+using NetOpenX.Rest.Client.Model.NetOpenX;
+using System.Collections.Generic;
+
+namespace NetOpenX.Rest.Client.Model.Custom
+{
+    public class ConvertToOrderParam
+    {
+        public JTFaturaTip KaynakBelgeTipi { get; set; }
+        public DemandOffer Parametreler { get; set; }
+        public List<DemandOfferConversionDocument> Belgeler { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace NetOpenX.Rest.Client.Model.Enums
+{
+    public enum JTAcikReceteBilesenSirasi
+    {
+		arbsKodSirasi=0,
+		arbsGirisSirasi=1
+   	}
+}

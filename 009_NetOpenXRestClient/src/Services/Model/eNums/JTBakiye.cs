@@ -1,0 +1,8 @@
+namespace NetOpenX.Rest.Client.Model.Enums
+{
+    public enum JTBakiye
+    {
+		bkVerilenDepo=0,
+		bkTumDepolar=1
+   	}
+}

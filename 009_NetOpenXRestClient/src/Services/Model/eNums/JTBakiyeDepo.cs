@@ -1,0 +1,8 @@
+namespace NetOpenX.Rest.Client.Model.Enums
+{
+    public enum JTBakiyeDepo
+    {
+		bdVerilenDepo=0,
+		bdTumDepolar=1
+   	}
+}
