@@ -319,6 +319,12 @@ namespace NetOpenX50 {
         ttBitir = 1,
         
         ttGeriAl = 2,
+        
+        tsBegin = ttBaslat,
+        
+        tsCommit = ttBitir,
+        
+        tsRollBack = ttGeriAl,
     }
     
     [System.Runtime.InteropServices.Guid("B9AF4177-60E2-4DEE-ABFA-98293A31"+
@@ -644,6 +650,16 @@ namespace NetOpenX50 {
         otSon = 3,
         
         otAc = 4,
+        
+        otFirst = 5,
+        
+        otLast = 6,
+        
+        otCurrent = 7,
+        
+        oktTekilEdit, oktSonrakiKayit, oksecilen, oABstrInd, oABoslukYaz, oktKeyNoIleGetir, oktKayitGetir, oxIlk, oxIndeksDegeriIle, oIlkKayit,
+        
+        oSeciliKayit, dorlevelSonraki, dorlevelKilit, oku_Sira, oktSira, oktIlk, okguncelle, _fbK_WHERE, _fbKY_ESIT,
     }
     
     [System.Runtime.InteropServices.Guid("70766B0F-1BE0-41D4-A3B1-7F2F91CC"+

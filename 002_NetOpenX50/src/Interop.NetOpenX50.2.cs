@@ -530,14 +530,6 @@ namespace NetOpenX50
         mitUretimFisiHarici = 1,
     }
 
-    [Guid("AF5E6A63-058B-4494-9F0A-E1F057022795")]
-    public enum TOkumaTipi
-    {
-        otFirst,
-        otLast,
-        otCurrent,
-    }
-
     [Guid("B0E89814-A6EE-4A34-92C3-62BFB9543706")]
     public enum TBkmEmriMakTip
     {

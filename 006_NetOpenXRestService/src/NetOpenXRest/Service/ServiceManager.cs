@@ -1,7 +1,7 @@
 using Microsoft.Owin.Hosting;
 using NetOpenX.Rest.Core.BLL;
 using NetOpenX.Rest.Core.Helper;
-using NetOpenX.Rest.Core.Models.ServiceParams;
+using static NetOpenX.Rest.Core.Models.ServiceParams;
 using NetOpenX.Rest.Model.Custom;
 using NetOpenX.Rest.Utils;
 using NetOpenX.Rest.Utils.Json;

@@ -7,7 +7,7 @@ using System.Web.Http.Description;
 using NetOpenX.Rest.Core.Attributes;
 using NetOpenX.Rest.Core.Base;
 using NetOpenX.Rest.Core.BLL;
-using NetOpenX.Rest.Core.Constant;
+using static NetOpenX.Rest.Core.Constant;
 using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;

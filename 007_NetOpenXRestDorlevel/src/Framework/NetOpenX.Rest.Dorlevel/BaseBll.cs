@@ -4,7 +4,7 @@ using NetOpenX.Rest.Core.BLL;
 using NetOpenX.Rest.Core.DB;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.OAuth;
-using NetOpenX.Rest.Core.Models.ServiceParams;
+using static NetOpenX.Rest.Core.Models.ServiceParams;
 using NetOpenX.Rest.Utils;
 using NetOpenX50;
 
