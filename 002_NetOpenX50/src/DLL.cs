@@ -25,7 +25,7 @@ namespace NetOpenX50 {
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("C9F9D498-9505-4DA6-ACBF-F4F1F10263A8")]
-    public class TalepTeklifIslemClass : ITalepTeklifIslem, TalepTeklifIslem {
+    public partial class TalepTeklifIslemClass : ITalepTeklifIslem, TalepTeklifIslem {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(204)]

@@ -230,7 +230,7 @@ namespace NetOpenX50
     [Guid("E98C16F4-A8E7-421E-A569-0D0C2CE66E1B")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class StokSayimIslemeClass : IStokSayimIsleme, StokSayimIsleme
+    public partial class StokSayimIslemeClass : IStokSayimIsleme, StokSayimIsleme
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
@@ -284,7 +284,7 @@ namespace NetOpenX50
     [Guid("43F4164C-6A8C-4636-B098-556295EF3E98")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class StokTemelBilgiClass : IStokTemelBilgi, StokTemelBilgi
+    public partial class StokTemelBilgiClass : IStokTemelBilgi, StokTemelBilgi
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]

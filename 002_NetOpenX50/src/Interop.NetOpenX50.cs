@@ -4,7 +4,7 @@ namespace NetOpenX50
     using System.Runtime.InteropServices;
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("74C3A858-F8EB-49E7-B2FA-6F55EC00C1D8")]
-    public class KrediTahsilatAnaClass : IKrediTahsilatAna, KrediTahsilatAna
+    public partial class KrediTahsilatAnaClass : IKrediTahsilatAna, KrediTahsilatAna
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(204), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);

@@ -94,7 +94,7 @@ namespace NetOpenX50
     }
 
     [ComImport, Guid("4F2F0C83-4A34-42BA-B146-DEC30E0AE642"), TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
-    public class BelgeKilitlemeClass : IBelgeKilitleme, BelgeKilitleme
+    public partial class BelgeKilitlemeClass : IBelgeKilitleme, BelgeKilitleme
     {
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0xcd), MethodImpl(MethodImplOptions.InternalCall)]

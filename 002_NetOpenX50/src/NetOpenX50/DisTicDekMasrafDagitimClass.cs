@@ -8,7 +8,7 @@ namespace NetOpenX50
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("9592D023-66F7-45D6-865A-AA15D03C6A43")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	public class DisTicDekMasrafDagitimClass : IDisTicDekMasrafDagitim,DisTicDekMasrafDagitim
+	public partial class DisTicDekMasrafDagitimClass : IDisTicDekMasrafDagitim,DisTicDekMasrafDagitim
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(201)]

@@ -8,7 +8,7 @@ namespace NetOpenX50
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("EDEA8A79-F623-41C2-B41D-776ECEC016E4")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	public class DisTicMasrafDekontClass : IDisTicMasrafDekont,DisTicMasrafDekont
+	public partial class DisTicMasrafDekontClass : IDisTicMasrafDekont,DisTicMasrafDekont
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]

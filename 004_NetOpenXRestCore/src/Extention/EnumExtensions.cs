@@ -11,11 +11,13 @@ namespace NetOpenX.Rest.Core.Extention
             return (Enum)Enum.Parse(Type.GetType(string.Format("NetOpenX.Rest.Model.Enums.{0}, NetOpenX.Rest.Model", baseType.Name.StartsWith("J") ? baseType.Name : "J" + baseType.Name)), nEnum.ToString());
         }
 
+        public static T ToJEnum<T>(this Enum nEnum) => (T)(object)nEnum.ToJEnum();
+
         public static Enum ToNEnum(this Enum nEnum)
         {
             Type baseType = nEnum.GetType();
 
-            return (Enum)Enum.Parse(Type.GetType(string.Format("NetOpenX.Rest.Model.Enums.{0}, NetOpenX.Rest.Model", baseType.Name.Substring(1))), nEnum.ToString());
+            return (Enum)Enum.Parse(Type.GetType(string.Format("NetOpenX50.{0}, Interop.NetOpenX50", baseType.Name.Substring(1))), nEnum.ToString());
         }
 
         public static bool Contains(this Enum nEnum, string[] enumValList)

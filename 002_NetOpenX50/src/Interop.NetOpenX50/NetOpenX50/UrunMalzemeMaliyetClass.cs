@@ -5,7 +5,7 @@ namespace NetOpenX50
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("NetOpenX50.IUrunMalzemeMaliyetEvents\0\0")]
-    public class UrunMalzemeMaliyetClass : IUrunMalzemeMaliyet, UrunMalzemeMaliyet, IUrunMalzemeMaliyetEvents_Event {
+    public partial class UrunMalzemeMaliyetClass : IUrunMalzemeMaliyet, UrunMalzemeMaliyet, IUrunMalzemeMaliyetEvents_Event {
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(204)]

@@ -4,7 +4,7 @@ namespace NetOpenX50
     [global::System.Runtime.InteropServices.GuidAttribute("3F164F6F-DDE3-4CD5-8385-EAB6711A22C0")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class YapKodStokClass : IYapKodStok, YapKodStok {
+    public partial class YapKodStokClass : IYapKodStok, YapKodStok {
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(212)]

@@ -4,7 +4,7 @@ namespace NetOpenX50
     [global::System.Runtime.InteropServices.GuidAttribute("138C117D-D870-4159-B77C-3EE72AADD90A")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class YevmiyeFisiKilitlemeClass : IYevmiyeFisiKilitleme, YevmiyeFisiKilitleme {
+    public partial class YevmiyeFisiKilitlemeClass : IYevmiyeFisiKilitleme, YevmiyeFisiKilitleme {
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(205)]

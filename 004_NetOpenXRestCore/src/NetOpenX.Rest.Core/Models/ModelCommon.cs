@@ -58,7 +58,7 @@ namespace NetOpenX.Rest.Core.Models
             }
             return null;
         }
-        public static Dictionary<string, JXCLassPropertyAttribute> GetClassAllProperty(Type type)
+        public static Dictionary<string, JXCLassPropertyAttribute> GetClassAllProperty(this Type type)
         {
             Dictionary<string, JXCLassPropertyAttribute> list = new Dictionary<string, JXCLassPropertyAttribute>();
             var typePropertyInfos = type.GetProperties();
@@ -86,7 +86,12 @@ namespace NetOpenX.Rest.Core.Models
             }
             return list;
         }
-        public static object GetValue(this NetRS rs, JXCLassPropertyAttribute attr)
+        // "using static ModelCommon" callers call these by name, which extension methods do not allow
+        public static dynamic GetValue<T>(T rs, JXCLassPropertyAttribute attr) => rs is NetRS n ? GetValue(n, attr) : GetValue((DataRow)(object)rs, attr);
+        public static Hashtable ColumnNames<T>(T rs) where T : NetRS => ColumnNames((NetRS)rs);
+        public static Dictionary<string, JXCLassPropertyAttribute> GetClassAllProperty<T>(T type) where T : Type => GetClassAllProperty((Type)type);
+
+        public static dynamic GetValue(this NetRS rs, JXCLassPropertyAttribute attr)
         {
             if (rs.FieldByName(attr.ColumnName).isAssigned())
             {
@@ -118,7 +123,7 @@ namespace NetOpenX.Rest.Core.Models
             else
                 return null;
         }
-        public static object GetValue(this DataRow rs, JXCLassPropertyAttribute attr)
+        public static dynamic GetValue(this DataRow rs, JXCLassPropertyAttribute attr)
         {
             if (rs.Table.Columns.Contains(attr.ColumnName) && rs[attr.ColumnName] != System.DBNull.Value)
             {

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using NetOpenX.Rest.Core.Attribute;
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.Attributes;

@@ -3,7 +3,6 @@ using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.Attributes;
 using NetOpenX.Rest.Core.Models.DTO;
-using NetOpenX.Rest.Core.Models.Enum;
 using NetOpenX.Rest.Utils;
 using NetOpenX50;
 using System.Collections.Generic;

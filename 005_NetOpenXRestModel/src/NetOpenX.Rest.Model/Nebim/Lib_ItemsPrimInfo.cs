@@ -6,7 +6,6 @@ using NetOpenX.Rest.Core.Models.Attributes;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {
-    [JXCLass("STSABIT", "Stok_Kodu")]
     public partial class ItemsPrimInfo: IModel
     {
     }

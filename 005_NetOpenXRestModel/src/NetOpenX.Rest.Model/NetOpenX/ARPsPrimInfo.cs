@@ -1,5 +1,4 @@
 using NetOpenX.Rest.Core.Models.Attributes;
-using NetOpenX.Rest.Model.Business;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,17 +1,17 @@
 namespace NetOpenX.Rest.Model.NetOpenX
 {
     using Newtonsoft.Json;
-    using NetOpenX.Rest.Core.Extention;
-    using NetOpenX.Rest.Core.Interface;
-    using NetOpenX.Rest.Core.Models.Attributes;
-    using NetOpenX.Rest.Core.Models.DTO;
-    using NetOpenX.Rest.Model.Enums;
+    using global::NetOpenX.Rest.Core.Extention;
+    using global::NetOpenX.Rest.Core.Interface;
+    using global::NetOpenX.Rest.Core.Models.Attributes;
+    using global::NetOpenX.Rest.Core.Models.DTO;
+    using global::NetOpenX.Rest.Model.Enums;
     using System.Collections;
     using System.Collections.Generic;
     using NetOpenX50;
-    using NetOpenX.Rest.Core.Models;
+    using global::NetOpenX.Rest.Core.Models;
     using System.Data;
-    using NetOpenX.Rest.Utils;
+    using global::NetOpenX.Rest.Utils;
 
     /// <summary>
     /// ClassName : BOMLocking

@@ -3,7 +3,6 @@ using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.Attributes;
 using NetOpenX.Rest.Core.Models.DTO;
-using NetOpenX.Rest.Core.Models.Exceptions;
 using NetOpenX.Rest.Model.Enums;
 using NetOpenX.Rest.Utils;
 using Newtonsoft.Json;

@@ -1,6 +1,3 @@
-using NetOpenX.Rest.Core.Utils;
-using NetOpenX.Rest.Core.Manager;
-using NetOpenX.Rest.Core.Models.Utils;
 using NetOpenX.Rest.Model.NetOpenX;
 using NetOpenX.Rest.Model.Enums;
 

@@ -3,7 +3,6 @@ using NetOpenX.Rest.Core.Extention;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.Attributes;
 using NetOpenX.Rest.Core.Models.DTO;
-using NetOpenX.Rest.Core.Models.ModelContext;
 using NetOpenX.Rest.Model.Enums;
 using NetOpenX50;
 using System;

@@ -545,4 +545,246 @@ namespace NetOpenX.Rest.Model.Enums
         drRed = 2,
         drSartliKabul = 3
     }
+    public enum JTDorlevelAltSurum
+    {
+        naltNone = 0,
+        naltDorlevelII = 1,
+        naltDorlevelIII = 2,
+        naltMuhPak = 3,
+        naltGenMuh = 4
+    }
+    public enum JTDorlevelAnaSurum
+    {
+        nasFusion = 0,
+        nasFusionSt = 1,
+        nasEntegre = 2,
+        nasNetLite = 3
+    }
+    public enum JTKapBolmePol
+    {
+        kbpFarkliPeriyodMakine = 0,
+        kbpFarkliPeriyod = 1,
+        kbpFarkliMakine = 2,
+        kbpBolme = 3
+    }
+    public enum JTKasaBasimTipi
+    {
+        kbMCek = 0,
+        kbMSen = 1,
+        kbBCek = 2,
+        kbBSen = 3,
+        kbDiger = 4
+    }
+    public enum JTKilitlenecekIslemTipi
+    {
+        kitTumu = 0,
+        kitGuncelleme = 1,
+        kitSilme = 2
+    }
+    public enum JTKurFarkiTipi
+    {
+        KurHepsi = 0,
+        Alici = 1,
+        Satici = 2,
+        Kefil = 3,
+        Toptanci = 4,
+        Mustahsil = 5,
+        Diger = 6,
+        IhrIthKomisyon = 7,
+        Avukat = 8
+    }
+    public enum JTMamulOlcuBirimi
+    {
+        mobOlcuBirimi1 = 0,
+        mobOlcuBirimi2 = 1,
+        mobOlcuBirimi3 = 2
+    }
+    public enum JTMasrafDagitimYontemi
+    {
+        mdyFiyatBirimAgirlik = 0,
+        mdyEsitDagitilsin = 1,
+        mdySerbestYuzde = 2,
+        mdySerbestTutar = 3,
+        mdyScript = 4
+    }
+    public enum JTMrpPlanlamaTipi
+    {
+        mptGunluk = 0,
+        mptBazTarihi = 1
+    }
+    public enum JTMrpRevizyonTutSaha
+    {
+        mrtsHicbiri = 0,
+        mrtsEkAlan1 = 1,
+        mrtsEkAlan2 = 2,
+        mrtsSatirAcik1 = 3,
+        mrtsSatirAcik2 = 4,
+        mrtsSatirAcik3 = 5,
+        mrtsSatirAcik4 = 6,
+        mrtsSatirAcik5 = 7,
+        mrtsSatirAcik6 = 8,
+        mrtsSatirAcik7 = 9,
+        mrtsSatirAcik8 = 10,
+        mrtsSatirAcik9 = 11,
+        mrtsSatirAcik10 = 12
+    }
+    public enum JTMrpSiparis
+    {
+        msPlanlanan = 0,
+        msKesinlesen = 1,
+        msHepsi = 2
+    }
+    public enum JTMrpUrunTipi
+    {
+        mutTumMamuller = 0,
+        mutSiparisBakiye = 1,
+        mutTumMamulSipBakiye = 2,
+        mutAUP = 3
+    }
+    public enum JTMuhAktTuru
+    {
+        atBorc = 0,
+        atAlacak = 1,
+        atHepsi = 2
+    }
+    public enum JTOdemeTipi
+    {
+        otNakit = 0,
+        otKrediKart = 1
+    }
+    public enum JTOlcuBr
+    {
+        Olcu_Br1 = 0,
+        Olcu_Br2 = 1,
+        Olcu_Br3 = 2,
+        Yok = 0,
+        Birinci = 1,
+        Ikinci = 2
+    }
+    public enum JTPariteTarihiTipi
+    {
+        ptBorcTarihi = 0,
+        ptAlacakTarihi = 1,
+        ptGununTarihi = 2
+    }
+    public enum JTProsesKontrolTanimTipi
+    {
+        pkIstasyon = 0,
+        pkMakine = 1,
+        pkKaynak = 2,
+        pkGenel = 3
+    }
+    public enum JTRaporSonucuCiktiTipi
+    {
+        rsctExcel = 0,
+        rsctPdf = 1,
+        rsctNavigatorWeb = 2
+    }
+    public enum JTRezervasyonDurumu
+    {
+        rdYeni = 0,
+        rdMamulAmbarinaRezerve = 1,
+        rdMalzemeAmbarinaRezerve = 2,
+        rdUretimHattinaRezerve = 3,
+        rdYayimlandi = 4
+    }
+    public enum JTSarjTip
+    {
+        sftSarjBos = 0,
+        sftSarj = 1,
+        sftSarjAnlik = 2
+    }
+    public enum JTSaticiKoduBosIhtiyaclar
+    {
+        biGetirilmesin = 0,
+        biGetirilsin = 1,
+        biBosOlanGetirilsin = 2
+    }
+    public enum JTSipTipi
+    {
+        sTumu = 0,
+        sYurtici = 1,
+        sYurtDisi = 2
+    }
+    public enum JTStokMevzuatTipi
+    {
+        smNone = 0,
+        smBinekAlimGider = 1,
+        smBinekAlimMaliyet = 2,
+        smBinekKira = 3,
+        smBinekMasraf = 4,
+        smGEKAPStok = 5,
+        smGEKAPAmbalaj = 6,
+        smIlac = 7,
+        smTibbiCihaz = 8
+    }
+    public enum JTTahsilatTipi
+    {
+        ttNakit = 0,
+        ttKrediKarti = 1,
+        ttMCek = 2,
+        ttMSen = 3
+    }
+    public enum JTTarihAraligi
+    {
+        TKayit = 0,
+        TVade = 1
+    }
+    public enum JTTopluSipDovizKurGuncelleme
+    {
+        tsdGuncellenmesin = 0,
+        tsdDovizAlis = 1,
+        tsdDovizSatis = 2,
+        tsdEfektifAlis = 3,
+        tsdEfektifSatis = 4
+    }
+    public enum JTTopluSipIrsFatKirilim
+    {
+        tskSiparisNo = 0,
+        tskTesCariKod = 1,
+        tskAciklama = 2,
+        tskCariKod = 3,
+        tskKosulKodu = 4,
+        tskProjeVeCariKod = 5
+    }
+    public enum JTTopluSipTevkifatHesap
+    {
+        tstHesaplanmasin = 0,
+        tstTumuHesaplansin = 1,
+        tstSipDegerHesaplansin = 2
+    }
+    public enum JTUAKDepoOncelik
+    {
+        dponHicbiri = 0,
+        dponStokDepo = 1,
+        dponIsEmriDepo = 2,
+        dponUAKDepo = 3,
+        dponUretDepo = 4
+    }
+    public enum JTUpdateKodu
+    {
+        ukHepsi = 0,
+        ukDegisenler = 1
+    }
+    public enum JTUretSonDepo
+    {
+        usdAktif = 0,
+        usdTum = 1
+    }
+    public enum JTUskDurumu
+    {
+        uskYeni = 0,
+        uskBasladi = 1,
+        uskDurduruldu = 2,
+        uskTamamlandi = 3,
+        uskIptalEdildi = 4
+    }
+    public enum JTUskSonucDurum
+    {
+        usdHicbiri = 0,
+        usdOnceHata = 1,
+        usdUretim = 2,
+        usdUretimHata = 3,
+        usdOnemsizHata = 4
+    }
 }

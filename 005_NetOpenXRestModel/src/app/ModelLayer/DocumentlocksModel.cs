@@ -8,11 +8,8 @@ using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models.Attributes;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
-using NetOpenX.Rest.Core.Models.Filter;
-using NetOpenX.Rest.Core.Models.Validation;
 using NetOpenX.Rest.Model.Enums;
 using NetOpenX.Rest.Utils;
-using NetOpenX.Rest.Validation;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {

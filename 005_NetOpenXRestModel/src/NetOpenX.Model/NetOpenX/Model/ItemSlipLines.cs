@@ -1,15 +1,9 @@
 using NetOpenX.Rest.Core.Extention;
-using NetOpenX.Rest.Core.Models.ServiceResult;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX50;
 using NetOpenX.Rest.Core.Models.Attributes;
-using NetOpenX.Rest.Core.Modul;
 using Newtonsoft.Json;
-using NetOpenX.Rest.Core.Models.FilterModels;
-using NetOpenX.Rest.Core.Models.Data;
-using NetOpenX.Rest.Core.Models.FilterModels.SubFilterModels;
-using NetOpenX.Rest.Core.Models.FilterResult;
 using NetOpenX.Rest.Utils;
 using System;
 

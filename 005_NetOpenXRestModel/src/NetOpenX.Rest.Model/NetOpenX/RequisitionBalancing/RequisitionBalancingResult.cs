@@ -1,11 +1,9 @@
 using NetOpenX.Rest.Core.Extention;
 using NetOpenX.Rest.Core.Interface;
-using NetOpenX.Rest.Core.Managers;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.Attributes;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Model.Enums;
-using NetOpenX.Rest.Model.Enums.UI;
 using NetOpenX.Rest.Utils;
 using Newtonsoft.Json;
 using System;

@@ -1,7 +1,6 @@
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.Attributes;
-using NetOpenX.Rest.Core.Repository;
 using NetOpenX.Rest.Core.Extention;
 using NetOpenX.Rest.Model.Enums;
 using NetOpenX.Rest.Utils;

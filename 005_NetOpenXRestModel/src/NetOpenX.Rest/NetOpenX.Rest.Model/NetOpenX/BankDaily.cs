@@ -4,7 +4,7 @@ using NetOpenX.Rest.Core.Models.Attributes;
 namespace NetOpenX.Rest.Model.NetOpenX
 {
     [JXCLassAttribute("TBLBNKLOGTRA", "ReferansNo")]
-    public partial class BankRemittanceTransfer : NetOpenX.Rest.Core.Interface.IModel
+    public partial class BankRemittanceTransfer : global::NetOpenX.Rest.Core.Interface.IModel
     {
 
     }

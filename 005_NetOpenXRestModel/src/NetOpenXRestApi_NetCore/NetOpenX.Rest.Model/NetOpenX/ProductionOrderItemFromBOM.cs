@@ -1,7 +1,6 @@
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.Attributes;
-using NetOpenX.Rest.Core.Models.Concrete;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -9,7 +9,7 @@ using NetOpenX.Rest.Core.Models.DTO;
 namespace NetOpenX.Rest.Model.NetOpenX
 {
     [JXCLass("STSABIT", "Stok_Kodu")]
-    public partial class ItemsPrimInfo : NetOpenX.Rest.Core.Interface.IModel
+    public partial class ItemsPrimInfo : global::NetOpenX.Rest.Core.Interface.IModel
     {
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         [JXCLassProperty("CLC_STOKBAKIYESI")]

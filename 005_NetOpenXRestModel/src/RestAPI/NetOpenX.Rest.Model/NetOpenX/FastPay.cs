@@ -1,13 +1,9 @@
 using Newtonsoft.Json;
-using NetOpenX.Rest.Core.Exception;
 using NetOpenX.Rest.Core.Extention;
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.Attributes;
 using NetOpenX.Rest.Core.Models.DTO;
-using NetOpenX.Rest.Core.Utils;
-using NetOpenX.Rest.Core.Utils.JsonUtil;
-using NetOpenX.Rest.Model.CustomAttributes;
 using NetOpenX.Rest.Model.Enums;
 using System.Collections.Generic;
 using System.Data;
