@@ -55,7 +55,7 @@ namespace NetOpenX50
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("A4DD5FCF-ADB8-48B9-8B51-341ACBB40A2E"), TypeLibType(2)]
-    public class BasimClass : IBasim, Basim
+    public partial class BasimClass : IBasim, Basim
     {
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x41), DispId(0xcc)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
@@ -140,7 +140,7 @@ namespace NetOpenX50
     }
 
     [ComImport, TypeLibType(2), Guid("74479928-4329-4726-843A-44D1A978663E"), ClassInterface(ClassInterfaceType.None)]
-    public class CariClass : ICari, Cari
+    public partial class CariClass : ICari, Cari
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc), TypeLibFunc(0x41)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);

@@ -33,6 +33,51 @@ namespace NetOpenX50
         string ConnectionStringCrypted();
         string SifreAc(int Anahtar, string Sifreli);
         void FreeDorlevelLibrary();
+        MuPlan YeniMuPlan(Sirket NSirket);
+        TalepTeklifIslem YeniTalepTeklifIslem(Sirket NSirket, TFaturaTip KaynakBelgeTipi);
+        BaglantiAna yeniBaglantiAna(Sirket NSirket);
+        BakimEmri yeniBakimEmri(Sirket NSirket);
+        BankaHavaleEftVirman yeniBankaHavaleEftVirman(Sirket NSirket, TBankaHavaleEftTip Tip, int GelGid, string BankaHesKodu);
+        BankaHesTraAna yeniBankaHesTraAna(Sirket NSirket);
+        Basim yeniBasim(Sirket NSirket);
+        BelgeKilitleme yeniBelgeKilitleme(Sirket NSirket, TBelgeKilitlemeBelgeTipi BelgeTipi);
+        DekCekSen yeniCSDekont(Sirket NSirket, TDekCSTip StatementCheckPNoteType);
+        CariHareket yeniCariHareket(Sirket NSirket);
+        CekSenetAna yeniCekSenAna(Sirket NSirket, TCekSenType Tip);
+        Dekomas yeniDekomas(Sirket NSirket);
+        DinamikDepo yeniDinamikDepo(Sirket NSirket, TDepoHareketTipi HareketTipi, TDepoBelgeTipi BelgeTipi);
+        Disticaret yeniDisTicaret(Sirket NSirket);
+        DorlevelBildirim yeniDorlevelBildirim(Sirket NSirket);
+        Doviz yeniDoviz(Sirket NSirket);
+        EBelge yeniEBelge(Sirket NSirket, TEBelgeTip EDocumentType);
+        EsnekYapilandirma yeniEsnekYapilandirma(Sirket NSirket);
+        Fatura yeniFatura(Sirket NSirket, TFaturaTip DocumentType);
+        FisAna yeniFis(Sirket NSirket);
+        HizliOdemeAna yeniHizliOdemeAna(Sirket NSirket);
+        WFTObject yeniIsAkis(Sirket NSirket);
+        KaliteKontrol yeniKaliteKontrol(Sirket NSirket);
+        Kasa yeniKasa(Sirket NSirket);
+        KrediTahsilatAna yeniKrediTahsilatKayit(Sirket NSirket);
+        UrunMalzemeMaliyet yeniMaliyet(Sirket NSirket, TMaliyetTipi MaliyetTipi);
+        Mrp yeniMrp(Sirket NSirket);
+        Mustahsil yeniMustahsil(Sirket NSirket, string Cari_Kodu);
+        OzelHesKapat yeniOzelHesKapat(Sirket NSirket);
+        PlanlamaKayitlari yeniPlanlamaKayitlari(Sirket NSirket, TStokPlanlamaKayitTip KayitTip);
+        Proje yeniProje(Sirket NSirket);
+        ProsesKontrol yeniProsesKontrol(Sirket NSirket);
+        IReceteAna yeniReceteAna(Sirket NSirket);
+        IRecetedenIsemri yeniRecetedenIsemri(Sirket NSirket);
+        SerbestUSK yeniSerbestUSK(Sirket NSirket);
+        Stok yeniStok(Sirket NSirket);
+        StokHareket yeniStokHareket(Sirket NSirket);
+        StokSayimGirisiAna yeniStokSayimGirisiAna(Sirket NSirket);
+        StokSayimIsleme yeniStokSayimIsleme(Sirket NSirket);
+        TopluFatura yeniTopluFatura(Sirket NSirket, TFaturaTip FaturaTip);
+        SiparisTopluIrsFat yeniTopluSiparisToIrsFat(Sirket NSirket, TFaturaTip SourceDocType, TFaturaTip DestinationDocType);
+        UAK yeniUAK(Sirket NSirket);
+        UakToUsk yeniUakToUsk(Sirket NSirket);
+        Uretim yeniUretim(Sirket NSirket);
+        Yaslandirma yeniYaslandirma(Sirket NSirket);
     }
 
     [ComImport, Guid("3B9F1C52-6A0E-4C4B-9E2D-7D61A8C0B001"), CoClass(typeof(KernelClass))]
@@ -47,6 +92,22 @@ namespace NetOpenX50
         bool OzelParametreVarmi(string Modul, string Parametre);
         bool HakKontrol(int ModulNo, int ProgramNo, TNXHakTipi HakTipi);
         void LogOff();
+        void AcikReceteAnaliziCalistir(string BaslangicStokKodu, string BitisStokKodu, string RevizyonNumarasi, TAcikReceteBilesenSirasi Sira);
+        void Bakiye_Getir(StokPH stok);
+        void CariDovizFarklariniKapat(CariKurFarkibilgi kurFarki);
+        void CariHareketKontrol(string CariKodu);
+        void CariKoduDegistir(string EskiKod, string YeniKod, bool VirmanYapilsin, bool VirmanSonrasiEskiKodSilinsin);
+        bool EPostaGonder(string EMailTO, string EMailCC, string EMailKonu, string DosyaListesi, string EMailBody);
+        void FisNumaraDegisikligi(int AyKodu, string FisNumara, string YeniFisNumara, int Prm4);
+        string GorselRaporTaslagiCalistir(int TaslakId, string DosyaYolu);
+        string ModulIslemTipi { get; set; }
+        void MuhAydanAyaFisAktarim(int KaynakAy, string KaynakFisNo, int HedefAy, string HedefFisNo, DateTime HedefFisTarih, bool EvrakTarHedefTarOlsun, string DegisecekAcik, string AktYeniAcik, bool AktEskiFisSilinsin, int KaynakYil, int HedefYil);
+        void MuhHesapKoduAktarim(DateTime AktBasTarih, DateTime AktBitTarih, string EskiMuavin, string YeniMuavin, string AktIlkFisNo, string AktSonFisNo, bool AktSubeDahil, TMuhAktTuru AktarimTuru);
+        string RaporTaslagiCalistir(int ModuleNo, int ProgramNo, int DesignNo, TRaporSonucuCiktiTipi ReportResultFileType, string Prm5);
+        void ReceteStokBaglantiOlustur();
+        void StokHareketKontrol(string BaslangicStokKodu, string BitisStokKodu);
+        void StokKoduDegistir(string EskiKod, string YeniKod, bool VirmanYapilsin, bool VirmanSonrasiEskiKodSilinsin, bool YapKodGuncelle);
+        void YevmiyeKontrol(bool YevSubeDahil, int Prm2);
     }
 
     public interface Sirket : ISirket
@@ -156,6 +217,96 @@ namespace NetOpenX50
         public RestServiceManager yeniRestServiceManager(Sirket Sirket) => Nesne.Yeni<RestServiceManager>(Oturum());
 
         public Cari yeniCari(Sirket Sirket) => Nesne.Yeni<Cari>(Oturum());
+
+        public MuPlan YeniMuPlan(Sirket NSirket) => Nesne.Yeni<MuPlan>(Oturum());
+
+        public TalepTeklifIslem YeniTalepTeklifIslem(Sirket NSirket, TFaturaTip KaynakBelgeTipi) => Nesne.Yeni<TalepTeklifIslem>(Oturum());
+
+        public BaglantiAna yeniBaglantiAna(Sirket NSirket) => Nesne.Yeni<BaglantiAna>(Oturum());
+
+        public BakimEmri yeniBakimEmri(Sirket NSirket) => Nesne.Yeni<BakimEmri>(Oturum());
+
+        public BankaHavaleEftVirman yeniBankaHavaleEftVirman(Sirket NSirket, TBankaHavaleEftTip Tip, int GelGid, string BankaHesKodu) => Nesne.Yeni<BankaHavaleEftVirman>(Oturum());
+
+        public BankaHesTraAna yeniBankaHesTraAna(Sirket NSirket) => Nesne.Yeni<BankaHesTraAna>(Oturum());
+
+        public Basim yeniBasim(Sirket NSirket) => Nesne.Yeni<Basim>(Oturum());
+
+        public BelgeKilitleme yeniBelgeKilitleme(Sirket NSirket, TBelgeKilitlemeBelgeTipi BelgeTipi) => Nesne.Yeni<BelgeKilitleme>(Oturum());
+
+        public DekCekSen yeniCSDekont(Sirket NSirket, TDekCSTip StatementCheckPNoteType) => Nesne.Yeni<DekCekSen>(Oturum());
+
+        public CariHareket yeniCariHareket(Sirket NSirket) => Nesne.Yeni<CariHareket>(Oturum());
+
+        public CekSenetAna yeniCekSenAna(Sirket NSirket, TCekSenType Tip) => Nesne.Yeni<CekSenetAna>(Oturum());
+
+        public Dekomas yeniDekomas(Sirket NSirket) => Nesne.Yeni<Dekomas>(Oturum());
+
+        public DinamikDepo yeniDinamikDepo(Sirket NSirket, TDepoHareketTipi HareketTipi, TDepoBelgeTipi BelgeTipi) => Nesne.Yeni<DinamikDepo>(Oturum());
+
+        public Disticaret yeniDisTicaret(Sirket NSirket) => Nesne.Yeni<Disticaret>(Oturum());
+
+        public DorlevelBildirim yeniDorlevelBildirim(Sirket NSirket) => Nesne.Yeni<DorlevelBildirim>(Oturum());
+
+        public Doviz yeniDoviz(Sirket NSirket) => Nesne.Yeni<Doviz>(Oturum());
+
+        public EBelge yeniEBelge(Sirket NSirket, TEBelgeTip EDocumentType) => Nesne.Yeni<EBelge>(Oturum());
+
+        public EsnekYapilandirma yeniEsnekYapilandirma(Sirket NSirket) => Nesne.Yeni<EsnekYapilandirma>(Oturum());
+
+        public Fatura yeniFatura(Sirket NSirket, TFaturaTip DocumentType) => Nesne.Yeni<Fatura>(Oturum());
+
+        public FisAna yeniFis(Sirket NSirket) => Nesne.Yeni<FisAna>(Oturum());
+
+        public HizliOdemeAna yeniHizliOdemeAna(Sirket NSirket) => Nesne.Yeni<HizliOdemeAna>(Oturum());
+
+        public WFTObject yeniIsAkis(Sirket NSirket) => Nesne.Yeni<WFTObject>(Oturum());
+
+        public KaliteKontrol yeniKaliteKontrol(Sirket NSirket) => Nesne.Yeni<KaliteKontrol>(Oturum());
+
+        public Kasa yeniKasa(Sirket NSirket) => Nesne.Yeni<Kasa>(Oturum());
+
+        public KrediTahsilatAna yeniKrediTahsilatKayit(Sirket NSirket) => Nesne.Yeni<KrediTahsilatAna>(Oturum());
+
+        public UrunMalzemeMaliyet yeniMaliyet(Sirket NSirket, TMaliyetTipi MaliyetTipi) => Nesne.Yeni<UrunMalzemeMaliyet>(Oturum());
+
+        public Mrp yeniMrp(Sirket NSirket) => Nesne.Yeni<Mrp>(Oturum());
+
+        public Mustahsil yeniMustahsil(Sirket NSirket, string Cari_Kodu) => Nesne.Yeni<Mustahsil>(Oturum());
+
+        public OzelHesKapat yeniOzelHesKapat(Sirket NSirket) => Nesne.Yeni<OzelHesKapat>(Oturum());
+
+        public PlanlamaKayitlari yeniPlanlamaKayitlari(Sirket NSirket, TStokPlanlamaKayitTip KayitTip) => Nesne.Yeni<PlanlamaKayitlari>(Oturum());
+
+        public Proje yeniProje(Sirket NSirket) => Nesne.Yeni<Proje>(Oturum());
+
+        public ProsesKontrol yeniProsesKontrol(Sirket NSirket) => Nesne.Yeni<ProsesKontrol>(Oturum());
+
+        public IReceteAna yeniReceteAna(Sirket NSirket) => Nesne.Yeni<IReceteAna>(Oturum());
+
+        public IRecetedenIsemri yeniRecetedenIsemri(Sirket NSirket) => Nesne.Yeni<IRecetedenIsemri>(Oturum());
+
+        public SerbestUSK yeniSerbestUSK(Sirket NSirket) => Nesne.Yeni<SerbestUSK>(Oturum());
+
+        public Stok yeniStok(Sirket NSirket) => Nesne.Yeni<Stok>(Oturum());
+
+        public StokHareket yeniStokHareket(Sirket NSirket) => Nesne.Yeni<StokHareket>(Oturum());
+
+        public StokSayimGirisiAna yeniStokSayimGirisiAna(Sirket NSirket) => Nesne.Yeni<StokSayimGirisiAna>(Oturum());
+
+        public StokSayimIsleme yeniStokSayimIsleme(Sirket NSirket) => Nesne.Yeni<StokSayimIsleme>(Oturum());
+
+        public TopluFatura yeniTopluFatura(Sirket NSirket, TFaturaTip FaturaTip) => Nesne.Yeni<TopluFatura>(Oturum());
+
+        public SiparisTopluIrsFat yeniTopluSiparisToIrsFat(Sirket NSirket, TFaturaTip SourceDocType, TFaturaTip DestinationDocType) => Nesne.Yeni<SiparisTopluIrsFat>(Oturum());
+
+        public UAK yeniUAK(Sirket NSirket) => Nesne.Yeni<UAK>(Oturum());
+
+        public UakToUsk yeniUakToUsk(Sirket NSirket) => Nesne.Yeni<UakToUsk>(Oturum());
+
+        public Uretim yeniUretim(Sirket NSirket) => Nesne.Yeni<Uretim>(Oturum());
+
+        public Yaslandirma yeniYaslandirma(Sirket NSirket) => Nesne.Yeni<Yaslandirma>(Oturum());
 
         /// <summary>Kullanıcının yetkili olduğu şubeler: kullanıcı adı şifreli geldiği için şirketin şubeleri.</summary>
         public SirketList KulYetkiliSube(string SirketAdi, string KullaniciAdi)

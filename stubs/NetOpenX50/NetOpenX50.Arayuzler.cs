@@ -39,6 +39,7 @@ namespace NetOpenX50
 
     public interface Basim : IBasim
     {
+        string PDFPath { get; set; }
     }
 
     public interface BelgeKilitleme : IBelgeKilitleme
@@ -68,6 +69,7 @@ namespace NetOpenX50
 
     public interface Cari : ICari
     {
+        bool TransactSupport { get; set; }
     }
 
     public interface CariEkBilgi
@@ -149,6 +151,7 @@ namespace NetOpenX50
 
     public interface Disticaret : IDisTicaret
     {
+        DisTicMasrafDekont YeniMasrafDekont(TDisTicTip DisTicTip);
     }
 
     public interface DisTicDekMasrafDagitim : IDisTicDekMasrafDagitim
@@ -248,6 +251,7 @@ namespace NetOpenX50
 
     public interface HucreHareketKalem
     {
+        void SeriEkle(object Seri1, object Seri2, object Aciklama1, object Aciklama2, object Prm5);
     }
 
     public interface IBankaSabit
@@ -268,10 +272,18 @@ namespace NetOpenX50
 
     public interface IDepoHareket
     {
+        int HucreHareketAdedi { get; set; }
+        double Miktar { get; set; }
+        HucreHareketKalem YeniHucreHareketKalem(object HucreKodu);
+        HucreHareketKalem get_HucreHareketKalem(int j);
     }
 
     public interface IDinamikDepo
     {
+        int HareketAdedi { get; set; }
+        void HareketleriIsle();
+        void KalemleriHazirla();
+        DepoHareket get_Hareket(int i);
     }
 
     public interface IDisTicaret
@@ -286,6 +298,9 @@ namespace NetOpenX50
         double KalanTutar { get; set; }
         int MasrafDagitimBelgeAdedi { get; set; }
         TMasrafDagitimYontemi MasrafDagitimYontemi { get; set; }
+        void BelgeleriGetir();
+        void DagitimHesapla();
+        DisTicDekMasrafDagitimBelge get_MasrafDagitimBelge(int j);
     }
 
     public interface IDisTicMasrafDekont
@@ -297,14 +312,37 @@ namespace NetOpenX50
         string Name { get; set; }
         bool TransactSupport { get; set; }
         bool UseLog { get; set; }
+        void DekontOku(int dekontNo);
+        int YeniDekontNo();
+        DisTicMasrafDekontKalem YeniMasraf();
+        DisTicMasrafDekontKalem get_MasrafKalem(int i);
+        void kayitSil();
+        void kayitYeni();
     }
 
     public interface IDoviz
     {
+        void DovizKurGuncelle(DateTime dtKurTarih);
+        bool TransactSupport { get; set; }
+        void kayitDuzelt();
+        bool kayitOku(TOkumaTipi oku_Sira = default, string Prm2 = "");
+        void kayitSil();
+        void kayitYeni();
     }
 
     public interface IEBelge
     {
+        string BelgeNo { get; set; }
+        void EBelgeCariGuncelle();
+        bool EBelgeGonderme(string FatIrsNo,string CariKodu,TFaturaTip FaturaTipi);
+        string EBelgeGoruntuleme(string GibFatirsNo,string XmlPath,TEBelgeBoxType BelgeTip,string ZarfId);
+        string EBelgeKabulRet(string GibFatirsNo,TEBelgeYanitTipi YanitTipi);
+        string EBelgeKalemKabul(string GibFatirsNo);
+        void EBelgeSorgula(DateTime StartDate, DateTime EndDate, TEBelgeBoxType DocumentBoxType, bool AllBranches);
+        EBelgeYanitKalem EBelgeYanitKalemYeni();
+        bool Ihracat { get; set; }
+        bool IptalFaturasiOlustur();
+        void kayitYeni();
     }
 
     public interface IEIhracatEk
@@ -313,6 +351,7 @@ namespace NetOpenX50
 
     public interface IEsnYapKod
     {
+        void OzellikDegerEkle(string OzKod, string OzDeger);
     }
 
     public interface IMaliyetMuhasebesiEvents_Event
@@ -329,18 +368,41 @@ namespace NetOpenX50
 
     public interface ITopluFatura
     {
+        void IrsaliyeleriFaturalastir();
     }
 
     public interface IUAK
     {
+        int FireDetayCount();
+        void FireDetayEkle(object FireKodu, object Prm2);
+        FireDetay FireDetayGetir(int i);
+        bool FireDetaySil(int Index);
+        void UAKKaydet();
+        UAKKaynak UAKKaynakListAdd();
+        int UAKKaynakListCount { get; set; }
+        void UAKKaynakListRemove(int k);
+        void UAKOku(string ProductionOrderNumber, string ConfSiraNo);
+        void UAKSil();
+        void UAKYeniKayit(object IsEmriNo);
     }
 
     public interface IUakToUsk
     {
+        int UretimSonuKayitCount();
+        UretimSonuKayitSonuc UretimSonuKayitGetir(int i);
+        bool UretimSonuKayitlariOlustur(UretimSonuKayitPrm UretimSonuKayitPrm);
     }
 
     public interface IUretim
     {
+        int FireDetayCount();
+        void FireDetayEkle(object FireKodu, object Prm2);
+        FireDetay FireDetayGetir(int Index);
+        bool TransactSupport { get; set; }
+        void kayitFisNoIleUretimSonu(object UretSon_FisNo, TUretSonDepo uDepo, object YariMamuldeStokKullan, object MaliyetlerCarpilsin);
+        bool kayitOku(TOkumaTipi oktKeyNoIleGetir, string Prm2 = "");
+        void kayitSil();
+        void kayitYeni();
     }
 
     public interface IUrunMalzemeMaliyet
@@ -362,6 +424,7 @@ namespace NetOpenX50
         bool SubelerDahil { get; set; }
         bool TransactSupport { get; set; }
         bool UseLog { get; set; }
+        void Calistir();
     }
 
     public interface IUrunMalzemeMaliyetEvents_Event
@@ -404,6 +467,7 @@ namespace NetOpenX50
         string ProjeUst { get; set; }
         DateTime SinirTarihi { get; set; }
         bool TransactSupport { get; set; }
+        void Calistir();
     }
 
     public interface IYevmiyeFisiKilitleme
@@ -415,6 +479,10 @@ namespace NetOpenX50
         TKilitlenecekIslemTipi KilitlenecekIslem { get; set; }
         int SeciliKullaniciSayisi { get; set; }
         int YilKodu { get; set; }
+        bool Kaydet();
+        void KayitGetir();
+        int SeciliKullaniciEkle(string KullaniciAdi);
+        BelgeKilitlemeSeciliKullanici SeciliKullaniciGetir(int i);
     }
 
     public interface KalemSeri
@@ -423,6 +491,14 @@ namespace NetOpenX50
 
     public interface Kasa
     {
+        void CSKOdeme(object cst_Cek);
+        void Islem(object kka_CariVeNakitIslemleri);
+        KasaKdv KasaKalemYeni();
+        KasaBakiye KasaSonBakiye();
+        int KdvKalemAdedi { get; set; }
+        bool TransactSupport { get; set; }
+        object get_KdvKalem(int i);
+        bool kayitOku(TOkumaTipi dorlevelKilit, string Prm2);
     }
 
     public interface KrediTahsilatAna : IKrediTahsilatAna
@@ -803,6 +879,9 @@ namespace NetOpenX50
 
     public interface WFTObject : IWorkFlowTra
     {
+        void Calistir();
+        bool TransactSupport { get; set; }
+        void kayitDuzelt();
     }
 
     public interface YapKodStok : IYapKodStok
@@ -835,22 +914,46 @@ namespace NetOpenX50
 
     public interface BaglantiAna
     {
+        int BaglantiAdedi { get; set; }
+        void Oku(string Id);
+        Baglanti get_Baglanti(int i);
     }
 
     public interface BakimEmri
     {
+        int BakimEmriIslemiCount { get; set; }
+        bool BelgeYukle(string MaintenanceOrderNumber);
+        BakimEmriIslemi GetBakimIslemi(int i);
+        void Kaydet();
+        bool Sil();
+        BakimEmriIslemi YeniBakimEmriIslemi();
     }
 
     public interface BakimEmriIslemPersoneli
     {
+        void Kaydet();
+        string SIRANO { get; set; }
+        bool Sil();
     }
 
     public interface BakimEmriIslemStogu
     {
+        void Kaydet();
+        string SIRANO { get; set; }
+        bool Sil();
     }
 
     public interface BakimEmriIslemi
     {
+        int BakimEmriIslemPersoneliCount { get; set; }
+        int BakimEmriIslemStoguCount { get; set; }
+        BakimEmriIslemPersoneli GetBakimEmriIslemPersoneli(int j);
+        BakimEmriIslemStogu GetBakimEmriIslemStogu(int j);
+        void Kaydet();
+        string SIRANO { get; set; }
+        bool Sil();
+        BakimEmriIslemPersoneli YeniBakimEmriIslemPersoneli();
+        BakimEmriIslemStogu YeniBakimEmriIslemStogu();
     }
 
     public interface BakimEmriKilitleme
@@ -860,10 +963,21 @@ namespace NetOpenX50
         TBelgeKilitDurumTipi KilitDurumu { get; set; }
         TKilitlenecekIslemTipi KilitlenecekIslem { get; set; }
         int SeciliKullaniciSayisi { get; set; }
+        void Kaydet();
+        void KayitGetir();
+        void SeciliKullaniciEkle(string KullaniciAdi);
+        BelgeKilitlemeSeciliKullanici SeciliKullaniciGetir(int i);
     }
 
     public interface BankaHavaleEftVirman
     {
+        void EvrakKaydet();
+        BankaLogTra EvrakYeni();
+        BankaLogTra OkunanKayit { get; set; }
+        bool TransactSupport { get; set; }
+        void kayitDuzelt();
+        bool kayitOku(TOkumaTipi oABstrInd, string Prm2);
+        void kayitSil();
     }
 
     public interface BankaHesTra
@@ -872,6 +986,13 @@ namespace NetOpenX50
 
     public interface BankaHesTraAna
     {
+        void HareketKaydet();
+        BankaHesTra HareketYeni();
+        BankaHesTra OkunanHesTra { get; set; }
+        bool TransactSupport { get; set; }
+        void kayitDuzelt();
+        bool kayitOku(TOkumaTipi oABstrInd, string Prm2);
+        void kayitSil();
     }
 
     public interface BankaLogTra : IBankaLogTra
@@ -880,6 +1001,11 @@ namespace NetOpenX50
 
     public interface CariHareket
     {
+        bool TransactSupport { get; set; }
+        void kayitDuzelt();
+        bool kayitOku(TOkumaTipi oktTekilEdit, string Prm2 = "");
+        void kayitSil();
+        void kayitYeni();
     }
 
     public interface CariKurFarkibilgi
@@ -918,18 +1044,35 @@ namespace NetOpenX50
 
     public interface CekSenet
     {
+        string SC_ALB_NO { get; set; }
+        string SC_VERB_NO { get; set; }
     }
 
     public interface CekSenetAna
     {
+        CekSenet EvrakYeni();
+        void EvraklariKaydet(object Value);
+        bool TransactSupport { get; set; }
+        void kayitOku(TOkumaTipi Prm1, string Prm2);
+        void kayitSil();
     }
 
     public interface DekCekSen
     {
+        object BCSDOdeme(TCekSenType CheckPNoteType);
+        object CSDOdeme(TCekSenType CheckPNoteType);
     }
 
     public interface Dekomas
     {
+        void BelgeGetir(string Seri_No, int Dekont_No);
+        object Kalem(int i);
+        int KalemAdedi { get; set; }
+        Dekont KalemEkle(object Value);
+        void Tamamla();
+        bool TransactSupport { get; set; }
+        void TumKalemleriSil();
+        void YeniNumaraAl(string Seri_No);
     }
 
     public interface Dekont
@@ -1025,6 +1168,10 @@ namespace NetOpenX50
         string Baslik { get; set; }
         DateTime GonderimTarih { get; set; }
         string Mesaj { get; set; }
+        void AliciEkle(string item);
+        void DorlevelLinkEkle(DorlevelLink link);
+        void DosyaEkle(string item);
+        bool Gonder();
     }
 
     public interface DorlevelHata
@@ -1038,6 +1185,7 @@ namespace NetOpenX50
     {
         int ModulNo { get; set; }
         int ProgramNo { get; set; }
+        void ParamEkle(string param);
     }
 
     public interface EsnekYapilandirma
@@ -1165,6 +1313,7 @@ namespace NetOpenX50
         string YEDEK { get; set; }
         double YUVARLAMA { get; set; }
         string ZRaporNo { get; set; }
+        bool EfaturaCarisiMi { get; set; }
     }
 
     public interface FaturaBelgesiKilitleme
@@ -1175,6 +1324,10 @@ namespace NetOpenX50
         TBelgeKilitDurumTipi KilitDurumu { get; set; }
         TKilitlenecekIslemTipi KilitlenecekIslem { get; set; }
         int SeciliKullaniciSayisi { get; set; }
+        void Kaydet();
+        void KayitGetir();
+        void SeciliKullaniciEkle(string KullaniciAdi);
+        BelgeKilitlemeSeciliKullanici SeciliKullaniciGetir(int i);
     }
 
     public interface FisAna
@@ -1192,10 +1345,18 @@ namespace NetOpenX50
         bool TransactSupport { get; set; }
         bool UseLog { get; set; }
         int YilKodu { get; set; }
+        void Oku(int Month, string GLSlipsId, int year);
+        FisAnaDetay detayOku(int i);
+        int detaySayisi();
+        FisAnaDetay detayYeni();
+        void kayitSil();
+        void kayitYeni();
     }
 
     public interface FisAnaDetay
     {
+        FisAnaDetayEk detayEkOku();
+        FisAnaDetayEk detayEkYeni();
     }
 
     public interface FisAnaDetayEk
@@ -1278,6 +1439,12 @@ namespace NetOpenX50
         int OdemeKalemAdedi { get; set; }
         bool TransactSupport { get; set; }
         bool UseLog { get; set; }
+        void OdemeIade(string BelgeNo, string CariKod, DateTime Date, string KrtKodu, double Tutar);
+        HizliOdeme OdemeYeni();
+        void Oku(string belgeNo, string cariKod, DateTime islemTarihi);
+        HizliOdeme get_Odeme(int i);
+        void kayitSil();
+        void kayitYeni();
     }
 
     public interface HizliTahsilat
@@ -1572,10 +1739,50 @@ namespace NetOpenX50
         DateTime Vadetar { get; set; }
         string YapKod { get; set; }
         double Yed_Bf { get; set; }
+        void AsortiKalemIsle(object AsortiKod, object AozDegerKod, object SetMiktar, object Fiyat);
+        void KarmaKoliIsle();
+        void KosulMalFazIsle();
+        void SeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm5, double Prm6, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm11);
+        KalemSeri SeriOku(int seriNo2);
+        int SeriSayisi { get; set; }
+        void set_SatirBaziAcik(int sbAcikNo, object Prm2);
     }
 
     public interface IFatura
     {
+        double BaglantiAcikTutar(int baglantiID);
+        void DizaynEpostaGonder(int Prm1);
+        object EIrsUstBilgileriOku();
+        bool EPostaGonderilsin { get; set; }
+        void FaturaBasimYap(int DesignNumber, bool StreamSupport, ref string nCrystal);
+        string GetFaturaHTML(string Code);
+        HalFaturasiEkBilgiler HalFaturasiEkBilgiOku();
+        HalFaturasiEkBilgiler HalFaturasiEkYeni();
+        void HesaplamalariYap();
+        void Irsaliye2Fatura(Fatura oFatura);
+        void IrsaliyeBagliFaturaSil();
+        int KalemAdedi { get; set; }
+        bool KasayaIslenmesin { get; set; }
+        void KodDegistir(string NewCustomerCode, string DependentCustomerCode, bool ChangeDependentCustomerCode, bool NotChangeDeliveryCode, bool ChangeAdditionalField);
+        void Kopyala(string NewDocNumber, bool DecreaseDeliverQuantity, bool TransferZeroOrNegativeItems, bool CloseOldOrder, bool DomesticTransaction);
+        bool KosulluHesapla { get; set; }
+        string NoArtiBir(string Code);
+        void NumaraDegistir(string NewDocumentNumber, string NewCustomerCode, bool NotChangeDeliveryCode);
+        void OkuKalem();
+        void OkuUst(string DocumentNumber, string CustomerCode);
+        void Siparis2IrsFat(Fatura oFatura);
+        void SiparisRevizyon(string RevisionOrderNumber, DateTime DeliverStartingDate);
+        bool TransactSupport { get; set; }
+        FatUst Ust();
+        object YeniEArsivNumara(string dto);
+        string YeniEIrsaliyeNumara(string Code);
+        string YeniEfaturaNumara(string Seri);
+        string YeniNumara(string Seri);
+        object get_Kalem(object i);
+        FatKalem kalemYeni(string StokKodu);
+        void kayitSil();
+        void kayitYeni();
+        HizliTahsilat tahsilatYeni();
     }
 
     public interface IIsEmriKilitleme
@@ -1593,6 +1800,18 @@ namespace NetOpenX50
 
     public interface IReceteAna
     {
+        string MamulYapKod { get; set; }
+        string PrmMamulKodu { get; set; }
+        int ReceteSayisi { get; set; }
+        void SilRecete(int ReceteIndex);
+        bool TransactSupport { get; set; }
+        object YeniRecete(object Ham_Kodu);
+        void hazirlaReceteListe();
+        void kayitDuzelt();
+        bool kayitOku(TOkumaTipi oksecilen, string Prm2 = "");
+        void kayitSil();
+        void kayitYeni();
+        Recete okuRecete(int ind);
     }
 
     public interface IReceteKaydiKilitleme
@@ -1603,6 +1822,10 @@ namespace NetOpenX50
         string MamulKodu { get; set; }
         string MamulYapKod { get; set; }
         int SeciliKullaniciSayisi { get; set; }
+        void Kaydet();
+        void KayitGetir();
+        void SeciliKullaniciEkle(string KullaniciAdi);
+        BelgeKilitlemeSeciliKullanici SeciliKullaniciGetir(int i);
     }
 
     public interface IRecetedenIsemri
@@ -1614,6 +1837,8 @@ namespace NetOpenX50
         string RevNo { get; set; }
         int UstIsEmriId { get; set; }
         string UstIsEmriNo { get; set; }
+        void IsemriSecimListHazirla();
+        void IsemriSecimListtenIsemirleriniOlustur();
     }
 
     public interface ITopluSipToIrsFatFilterPrm
@@ -1684,10 +1909,28 @@ namespace NetOpenX50
 
     public interface IsEmriKilitleme
     {
+        string IsEmriNo { get; set; }
+        void Kaydet();
+        void KayitGetir();
+        void SeciliKullaniciEkle(string KullaniciAdi);
+        BelgeKilitlemeSeciliKullanici SeciliKullaniciGetir(int i);
+        int SeciliKullaniciSayisi { get; set; }
     }
 
     public interface KaliteKontrol
     {
+        void FisYukle(string QualityControlNumber);
+        int HareketCount();
+        object HareketGetir(int j);
+        void HareketKaydet();
+        bool HareketSil();
+        string KaliteKontrolNo { get; set; }
+        bool Kaydet();
+        bool KaydiSil();
+        int OlcumCount(int j);
+        object OlcumGetir(int j, int x);
+        void OlcumKaydet();
+        bool OlcumSil();
     }
 
     public interface KasaBakiye
@@ -1733,6 +1976,26 @@ namespace NetOpenX50
         bool TalepKontrol { get; set; }
         string VardiyaPlanNo { get; set; }
         bool YapKodKontrol { get; set; }
+        void GereksinimPlanlamaOlustur(MrpGereksinimPlanOlusturPrm p);
+        void IsEmirleriniDengele(IsEmriDengelemePrm p);
+        void IsEmriDengelemeListesiHazirla(IsEmriDengelemePrm p);
+        int IsEmriDengelemeSonucCount();
+        object IsEmriDengelemeSonucGetir(int i);
+        void IsemriDengelemeKaydet();
+        void MGPCalistir();
+        void SiparisDengelemeKaydet();
+        void SiparisDengelemeListesiHazirla(SiparisDengelemePrm p);
+        int SiparisDengelemeSonucCount();
+        object SiparisDengelemeSonucGetir(int i);
+        void SiparisleriDengele(SiparisDengelemePrm p);
+        void TalepDengelemeKaydet();
+        void TalepDengelemeListesiHazirla(TalepDengelemePrm p);
+        object TalepDengelemeSonucCount();
+        object TalepDengelemeSonucGetir(int i);
+        void TalepleriDengele(TalepDengelemePrm p);
+        object get_IsEmriDengelemeListGetir(int i);
+        object get_SiparisDengelemeListGetir(int i);
+        object get_TalepDengelemeListGetir(int i);
     }
 
     public interface MrpGereksinimPlanOlusturPrm
@@ -1755,6 +2018,13 @@ namespace NetOpenX50
 
     public interface MuPlan
     {
+        MuplanEkBilgi EkBilgi();
+        MuplanTemelBilgi TemelBilgi();
+        bool TransactSupport { get; set; }
+        void kayitDuzelt();
+        bool kayitOku(TOkumaTipi oSeciliKayit, string Prm2);
+        void kayitSil();
+        void kayitYeni();
     }
 
     public interface MuplanEkBilgi
@@ -1767,6 +2037,16 @@ namespace NetOpenX50
 
     public interface Mustahsil
     {
+        int KalemAdedi { get; set; }
+        MustahsilKalem KalemEkle(object Stra_Kod);
+        void MakbuzIptal();
+        void MakbuzOku(string DocumentNumber);
+        void NumaraDegistir(string NewReceiptNumber);
+        void Sakla();
+        object SonNumaraOku();
+        bool TransactSupport { get; set; }
+        MustahsilUst Ust { get; set; }
+        object get_Kalem(int i);
     }
 
     public interface MustahsilKalem
@@ -1816,6 +2096,15 @@ namespace NetOpenX50
         DateTime Tarih1 { get; set; }
         DateTime Tarih2 { get; set; }
         TTarihAraligi TarihAralikTip { get; set; }
+        OzHesCaHarItem AlacakListItem(int i);
+        OzHesCaHarItem BorcListItem(int i);
+        void DovizTipiEkle(int item);
+        void Hazirla();
+        OzelHesapItem KapananListItem(int i);
+        void OzelHesapIptal();
+        void OzelHesapKapat(double KapatilacakBorcTutari, double KapatilacakAlacakTutari);
+        void PlasiyerKoduEkle(string item);
+        void ProjeKoduEkle(string item);
     }
 
     public interface OzelHesapItem
@@ -1931,10 +2220,19 @@ namespace NetOpenX50
         string Yedek1 { get; set; }
         string Yedek2 { get; set; }
         short ZAMANSKALASI { get; set; }
+        void PlanlamaKayitGetir(string CARI_KOD, string STOK_KODU, string YAPKOD, DateTime BASTAR);
+        void kayitDuzelt();
+        void kayitSil();
+        void kayitYeni();
     }
 
     public interface Proje
     {
+        bool TransactSupport { get; set; }
+        void kayitDuzelt();
+        bool kayitOku(TOkumaTipi oxIndeksDegeriIle, string Prm2);
+        void kayitSil();
+        void kayitYeni();
     }
 
     public interface ProsesKontrol
@@ -1958,10 +2256,17 @@ namespace NetOpenX50
         DateTime Tarih { get; set; }
         string V_YEDEK10 { get; set; }
         string V_YEDEK9 { get; set; }
+        void BelgeGetir(string ProcessControlNumber);
+        void BelgeKaydet();
+        void BelgeSil();
+        ProsesKontrolOlcum OlcumGetir(int i);
+        void OlcumSil(int i);
+        object OlcumYeni(string OlcumKodu);
     }
 
     public interface ProsesKontrolOlcum
     {
+        int OlcumSiraNo { get; set; }
     }
 
     public interface Recete
@@ -1992,6 +2297,7 @@ namespace NetOpenX50
     public interface RecetedenIsemriSecimList
     {
         int Count { get; set; }
+        object Get(int i);
     }
 
     public interface SerbestUSK
@@ -2053,10 +2359,38 @@ namespace NetOpenX50
         DateTime UretSon_Tarih { get; set; }
         bool UseLog { get; set; }
         string YapKod { get; set; }
+        int FireDetayCount();
+        void FireDetayEkle(string FireKodu, double Prm2);
+        FireDetay FireDetayGetir(int s);
+        void FisUret();
+        void FisYukle(string Id);
+        void IsEmrindenGetir(string ISEmriNo);
+        int KalemCount();
+        int KalemFireDetayCount(int i);
+        void KalemFireDetayEkle(int i, string FireKodu, double Prm3);
+        FireDetay KalemFireDetayGetir(int i, int x);
+        void KalemFireDetaySil(int i, int Prm2);
+        SerbestUSKKalem KalemGetir(int i);
+        int KalemSeriCount(int i);
+        void KalemSeriEkle(int i, string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm6, double Prm7, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm12);
+        KalemSeri KalemSeriGetir(int i, int x);
+        void KalemSeriSil(int i, int Prm2);
+        bool Kaydet();
+        void MamulFireSeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm5, double Prm6, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm11);
+        KalemSeri MamulFireSeriOku(int s);
+        void SeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm5, double Prm6, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm11);
+        KalemSeri SeriOku(int s);
+        string SonFisNumarasi(string FisSeri);
+        SerbestUSKKalem YeniKalem(string StokKodu);
+        void kalemSil(int i);
+        void kayitSil();
     }
 
     public interface SerbestUSKKalem
     {
+        TGirisCikis GC { get; set; }
+        string StokKodu { get; set; }
+        string YapKod { get; set; }
     }
 
     public interface SiparisDengelemePrm
@@ -2108,10 +2442,18 @@ namespace NetOpenX50
 
     public interface SiparisTopluIrsFat
     {
+        void TopluSiparisToIrsFat(TopluSipToIrsFatFilterPrm filterParam, TopluSipToIrsFatYeniBelgeBilgi yeniBelgeBilgi);
     }
 
     public interface Stok
     {
+        StokEkBilgi EkBilgi();
+        StokTemelBilgi TemelBilgi();
+        bool TransactSupport { get; set; }
+        void kayitDuzelt();
+        bool kayitOku(TOkumaTipi FilteredRead, string Prm2);
+        void kayitSil();
+        void kayitYeni();
     }
 
     public interface StokEkBilgi
@@ -2208,6 +2550,10 @@ namespace NetOpenX50
         string Update_Kodu { get; set; }
         DateTime Vade_Tarihi { get; set; }
         string YapKod { get; set; }
+        void kayitDuzelt();
+        bool kayitOku(TOkumaTipi FilteredRead, string Prm2);
+        void kayitSil();
+        void kayitYeni();
     }
 
     public interface StokPH
@@ -2233,10 +2579,18 @@ namespace NetOpenX50
         DateTime SonIslemeTarihi { get; set; }
         string StokKodu { get; set; }
         string YapKod { get; set; }
+        bool Kaydet();
+        void SeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm5, double Prm6, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm11);
+        StokSayimSeri SeriGetir(int j);
+        void Sil();
     }
 
     public interface StokSayimGirisiAna
     {
+        int SayimGirisCount { get; set; }
+        StokSayimGirisi SayimGirisiGetir(int i);
+        void SayimGirisleriniYukle(string CountingCode);
+        StokSayimGirisi YeniSayimGirisi();
     }
 
     public interface StokSayimSeri

@@ -6,12 +6,39 @@ namespace NetOpenX50
     using System;
     using System.Runtime.CompilerServices;
 
+    public partial class BasimClass
+    {
+        public virtual extern string PDFPath { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+    }
+
     public partial class BelgeKilitlemeClass
     {
         public virtual extern string Aciklama { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         public virtual extern TBelgeKilitDurumTipi KilitDurumu { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         public virtual extern TKilitlenecekIslemTipi KilitlenecekIslem { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         public virtual extern int SeciliKullaniciSayisi { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+    }
+
+    public partial class CariClass
+    {
+        public virtual extern bool TransactSupport { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+    }
+
+    public partial class DepoHareketClass
+    {
+        public virtual extern int HucreHareketAdedi { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        public virtual extern double Miktar { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern HucreHareketKalem YeniHucreHareketKalem(object HucreKodu);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern HucreHareketKalem get_HucreHareketKalem(int j);
+    }
+
+    public partial class DinamikDepoClass
+    {
+        public virtual extern int HareketAdedi { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern DepoHareket get_Hareket(int i);
     }
 
     public partial class DisTicDekMasrafDagitimClass
@@ -22,6 +49,8 @@ namespace NetOpenX50
         public virtual extern double KalanTutar { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         public virtual extern int MasrafDagitimBelgeAdedi { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         public virtual extern TMasrafDagitimYontemi MasrafDagitimYontemi { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern DisTicDekMasrafDagitimBelge get_MasrafDagitimBelge(int j);
     }
 
     public partial class DisTicMasrafDekontClass
@@ -33,6 +62,19 @@ namespace NetOpenX50
         public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         public virtual extern bool TransactSupport { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         public virtual extern bool UseLog { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern DisTicMasrafDekontKalem get_MasrafKalem(int i);
+    }
+
+    public partial class DovizClass
+    {
+        public virtual extern bool TransactSupport { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+    }
+
+    public partial class EBelgeClass
+    {
+        public virtual extern string BelgeNo { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        public virtual extern bool Ihracat { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     public partial class KrediTahsilatAnaClass
@@ -254,6 +296,24 @@ namespace NetOpenX50
         public virtual extern bool UseLog { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
+    public partial class UAKClass
+    {
+        public virtual extern int UAKKaynakListCount { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireDetayEkle(object FireKodu, object Prm2);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void UAKYeniKayit(object IsEmriNo);
+    }
+
+    public partial class UretimClass
+    {
+        public virtual extern bool TransactSupport { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireDetayEkle(object FireKodu, object Prm2);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void kayitFisNoIleUretimSonu(object UretSon_FisNo, TUretSonDepo uDepo, object YariMamuldeStokKullan, object MaliyetlerCarpilsin);
+    }
+
     public partial class UrunMalzemeMaliyetClass
     {
         public virtual extern DateTime BasTarih { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
@@ -273,6 +333,11 @@ namespace NetOpenX50
         public virtual extern bool SubelerDahil { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         public virtual extern bool TransactSupport { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         public virtual extern bool UseLog { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+    }
+
+    public partial class WFTObjectClass
+    {
+        public virtual extern bool TransactSupport { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     public partial class YapKodStokClass

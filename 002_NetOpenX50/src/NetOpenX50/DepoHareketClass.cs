@@ -8,7 +8,7 @@ namespace NetOpenX50
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("0B1227DD-C005-4049-A5D0-2915A39A1376")]
-	public class DepoHareketClass : IDepoHareket,DepoHareket
+	public partial class DepoHareketClass : IDepoHareket,DepoHareket
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(201)]

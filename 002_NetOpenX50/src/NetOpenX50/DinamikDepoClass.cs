@@ -8,7 +8,7 @@ namespace NetOpenX50
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("6004B06C-08EE-4744-A76F-F675F67A467F")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	public class DinamikDepoClass : IDinamikDepo,DinamikDepo
+	public partial class DinamikDepoClass : IDinamikDepo,DinamikDepo
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(203)]

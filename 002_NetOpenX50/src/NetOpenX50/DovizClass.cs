@@ -8,7 +8,7 @@ namespace NetOpenX50
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("E1D46479-9801-41E0-9535-543A836BAE19")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	public class DovizClass : IDoviz,Doviz
+	public partial class DovizClass : IDoviz,Doviz
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(204)]

@@ -8,7 +8,7 @@ namespace NetOpenX50
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("E608C100-FE09-47FA-874C-A1FE0DBDF13C")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	public class EBelgeClass : IEBelge,EBelge
+	public partial class EBelgeClass : IEBelge,EBelge
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(204)]

@@ -4,7 +4,7 @@ namespace NetOpenX50
     [global::System.Runtime.InteropServices.GuidAttribute("CAF973D9-E690-4DC8-AC35-E9FC14ABAF89")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class UretimClass : IUretim, Uretim {
+    public partial class UretimClass : IUretim, Uretim {
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(204)]

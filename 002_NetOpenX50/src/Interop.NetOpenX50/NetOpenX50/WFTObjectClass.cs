@@ -4,7 +4,7 @@ namespace NetOpenX50
     [global::System.Runtime.InteropServices.GuidAttribute("4EACBCD3-7076-4ADC-B3AD-534BCC3BC319")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class WFTObjectClass : IWorkFlowTra, WFTObject {
+    public partial class WFTObjectClass : IWorkFlowTra, WFTObject {
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(204)]

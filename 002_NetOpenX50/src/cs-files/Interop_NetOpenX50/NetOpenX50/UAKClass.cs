@@ -5,7 +5,7 @@ namespace NetOpenX50
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("AEAC1989-9369-472F-AA8D-5528F3DF62A5"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class UAKClass : IUAK, UAK
+    public partial class UAKClass : IUAK, UAK
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xec)]
         public virtual extern void UAKKaynakListRemove([In] int Index);
