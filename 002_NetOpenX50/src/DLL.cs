@@ -134,6 +134,10 @@ namespace NetOpenX50 {
         usdAktif = 0,
         
         usdTum = 1,
+        
+        urs_lot_depo_kullanilir = 2,
+        
+        urs_parametre_gecerlioldugu_depo_kullanilir = 3,
     }
     
     [System.Runtime.InteropServices.Guid("2A071BE9-FA04-4C62-B399-25B1E5A8"+
@@ -410,6 +414,10 @@ namespace NetOpenX50 {
         mtStokDovEnfCevir = 5,
         
         mtUrunMalzemeMaliyet = 6,
+        
+        urunmalzeme = mtUrunMalzemeMaliyet,
+        
+        mlt_UrunMalzemeMaliyet = mtUrunMalzemeMaliyet,
     }
     
     [System.Runtime.InteropServices.Guid("E8B01704-4CAC-4A77-88E2-8618CF75"+
@@ -467,6 +475,18 @@ namespace NetOpenX50 {
         tkKasaIptal = 4,
         
         tkBankaHareket = 5,
+        
+        kka_CariVeNakitIslemleri = tkCariOdeme,
+        
+        kka_Sil = tkKasaIptal,
+        
+        kka_BankaNakitIslemleri = tkBankaHareket,
+        
+        kka_Fisler = 6,
+        
+        kka_SanalPOS = 7,
+        
+        kka_TekCekKarsOdeme = 8,
     }
     
     [System.Runtime.InteropServices.Guid("7CBD3879-88B5-4266-9F4E-AA8B6664"+
@@ -529,6 +549,12 @@ namespace NetOpenX50 {
         tpCari = 1,
         
         tpMusteriSatici = 2,
+        
+        tsStokKaydi = tpStok,
+        
+        tsCariStok = 3,
+        
+        tsCariStok2 = 4,
     }
     
     [System.Runtime.InteropServices.Guid("CD211DEA-037A-477D-9DB5-87C88496"+
@@ -852,6 +878,34 @@ namespace NetOpenX50 {
         htHakVarMi = 4,
         
         htHepsi = 5,
+        
+        Gor = htIzle,
+        
+        haGoruntuleme = htIzle,
+        
+        hrk_Goruntuleme = htIzle,
+        
+        yetki_Izle = htIzle,
+        
+        hkGoruntuleme = htIzle,
+        
+        haktipGoruntuleme = htIzle,
+        
+        gntHakGor = htIzle,
+        
+        Gosterim = htIzle,
+        
+        Gorme = htIzle,
+        
+        nxht_Okuma = htIzle,
+        
+        hkrSelect = htIzle,
+        
+        haktvAc = 6,
+        
+        nht_Tutar = 7,
+        
+        txfHkTipi = 8,
     }
     
     [System.Runtime.InteropServices.Guid("D0A60048-FBB9-4074-A406-A7010ED8"+

@@ -54,6 +54,12 @@ namespace NetOpenX50
         tbCariHvl,
         tbBankaHvl,
         tbVirman,
+        
+        bhetEFTVirman = tbVirman,
+        
+        bhetTahsilat = 3,
+        
+        bhetDokum = 4,
     }
 
     [Guid("1889715F-E878-4B6F-9162-BE232EC1B347")]
@@ -147,6 +153,8 @@ namespace NetOpenX50
         ftAProforma,
         ftSBirIrs,
         ftAKProforma,
+        
+        ftPratikFatura = 22,
     }
 
     [Guid("EECFCDF7-7BF9-45F9-BD79-E13FB46AFAD3")]
@@ -165,6 +173,10 @@ namespace NetOpenX50
         ebtEFatura = 1,
         ebtEIrs = 2,
         ebtEMust = 3,
+        
+        fatura = ebtEFatura,
+        
+        earsiv = ebtArsiv,
     }
 
     [Guid("3227A10A-3DB5-4FBB-915C-07CD44A8E4A2")]
@@ -182,6 +194,10 @@ namespace NetOpenX50
         csMSEN,
         csBCEK,
         csBSEN,
+        
+        cst_Cek = csMCEK,
+        
+        cst_Senet = csMSEN,
     }
 
     [Guid("3B421987-DB39-49C5-B637-EFD82380161A")]
@@ -703,6 +719,18 @@ namespace NetOpenX50
         bkbtDat,
         bkbtAmbarGiris,
         bkbtAmbarCikis,
+        
+        bkbtUrunReceteKaydi = bkbtReceteKaydi,
+        
+        bkbtUretimEmri = bkbtIsEmri,
+        
+        bkbtDosyaGoruntusu = 11,
+        
+        bkbtProformaFatura = 12,
+        
+        bkbtIrsaliyeFaturasi = 13,
+        
+        bkbtFaturaIrsaliyeKarmasik = 14,
     }
 
     [Guid("F7DB003B-2579-4EC0-B552-153894F90AFC")]

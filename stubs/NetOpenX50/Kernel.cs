@@ -34,24 +34,24 @@ namespace NetOpenX50
         string SifreAc(int Anahtar, string Sifreli);
         void FreeDorlevelLibrary();
         MuPlan YeniMuPlan(Sirket NSirket);
-        TalepTeklifIslem YeniTalepTeklifIslem(Sirket NSirket, TFaturaTip KaynakBelgeTipi);
+        TalepTeklifIslem YeniTalepTeklifIslem(Sirket NSirket, Enum KaynakBelgeTipi);
         BaglantiAna yeniBaglantiAna(Sirket NSirket);
         BakimEmri yeniBakimEmri(Sirket NSirket);
-        BankaHavaleEftVirman yeniBankaHavaleEftVirman(Sirket NSirket, TBankaHavaleEftTip Tip, int GelGid, string BankaHesKodu);
+        BankaHavaleEftVirman yeniBankaHavaleEftVirman(Sirket NSirket, Enum Tip, int GelGid, string BankaHesKodu);
         BankaHesTraAna yeniBankaHesTraAna(Sirket NSirket);
         Basim yeniBasim(Sirket NSirket);
         BelgeKilitleme yeniBelgeKilitleme(Sirket NSirket, TBelgeKilitlemeBelgeTipi BelgeTipi);
-        DekCekSen yeniCSDekont(Sirket NSirket, TDekCSTip StatementCheckPNoteType);
+        DekCekSen yeniCSDekont(Sirket NSirket, Enum StatementCheckPNoteType);
         CariHareket yeniCariHareket(Sirket NSirket);
-        CekSenetAna yeniCekSenAna(Sirket NSirket, TCekSenType Tip);
+        CekSenetAna yeniCekSenAna(Sirket NSirket, Enum Tip);
         Dekomas yeniDekomas(Sirket NSirket);
-        DinamikDepo yeniDinamikDepo(Sirket NSirket, TDepoHareketTipi HareketTipi, TDepoBelgeTipi BelgeTipi);
+        DinamikDepo yeniDinamikDepo(Sirket NSirket, Enum HareketTipi, Enum BelgeTipi);
         Disticaret yeniDisTicaret(Sirket NSirket);
         DorlevelBildirim yeniDorlevelBildirim(Sirket NSirket);
         Doviz yeniDoviz(Sirket NSirket);
-        EBelge yeniEBelge(Sirket NSirket, TEBelgeTip EDocumentType);
+        EBelge yeniEBelge(Sirket NSirket, Enum EDocumentType);
         EsnekYapilandirma yeniEsnekYapilandirma(Sirket NSirket);
-        Fatura yeniFatura(Sirket NSirket, TFaturaTip DocumentType);
+        Fatura yeniFatura(Sirket NSirket, Enum DocumentType);
         FisAna yeniFis(Sirket NSirket);
         HizliOdemeAna yeniHizliOdemeAna(Sirket NSirket);
         WFTObject yeniIsAkis(Sirket NSirket);
@@ -72,8 +72,8 @@ namespace NetOpenX50
         StokHareket yeniStokHareket(Sirket NSirket);
         StokSayimGirisiAna yeniStokSayimGirisiAna(Sirket NSirket);
         StokSayimIsleme yeniStokSayimIsleme(Sirket NSirket);
-        TopluFatura yeniTopluFatura(Sirket NSirket, TFaturaTip FaturaTip);
-        SiparisTopluIrsFat yeniTopluSiparisToIrsFat(Sirket NSirket, TFaturaTip SourceDocType, TFaturaTip DestinationDocType);
+        TopluFatura yeniTopluFatura(Sirket NSirket, Enum FaturaTip);
+        SiparisTopluIrsFat yeniTopluSiparisToIrsFat(Sirket NSirket, Enum SourceDocType, Enum DestinationDocType);
         UAK yeniUAK(Sirket NSirket);
         UakToUsk yeniUakToUsk(Sirket NSirket);
         Uretim yeniUretim(Sirket NSirket);
@@ -89,10 +89,11 @@ namespace NetOpenX50
     {
         string DBConnectionParams { get; }
         int IntIsletmeKodu { get; }
+        int IntSubeKodu { get; set; }
         bool OzelParametreVarmi(string Modul, string Parametre);
         bool HakKontrol(int ModulNo, int ProgramNo, TNXHakTipi HakTipi);
         void LogOff();
-        void AcikReceteAnaliziCalistir(string BaslangicStokKodu, string BitisStokKodu, string RevizyonNumarasi, TAcikReceteBilesenSirasi Sira);
+        void AcikReceteAnaliziCalistir(string BaslangicStokKodu, string BitisStokKodu, string RevizyonNumarasi, Enum Sira);
         void Bakiye_Getir(StokPH stok);
         void CariDovizFarklariniKapat(CariKurFarkibilgi kurFarki);
         void CariHareketKontrol(string CariKodu);
@@ -102,8 +103,8 @@ namespace NetOpenX50
         string GorselRaporTaslagiCalistir(int TaslakId, string DosyaYolu);
         string ModulIslemTipi { get; set; }
         void MuhAydanAyaFisAktarim(int KaynakAy, string KaynakFisNo, int HedefAy, string HedefFisNo, DateTime HedefFisTarih, bool EvrakTarHedefTarOlsun, string DegisecekAcik, string AktYeniAcik, bool AktEskiFisSilinsin, int KaynakYil, int HedefYil);
-        void MuhHesapKoduAktarim(DateTime AktBasTarih, DateTime AktBitTarih, string EskiMuavin, string YeniMuavin, string AktIlkFisNo, string AktSonFisNo, bool AktSubeDahil, TMuhAktTuru AktarimTuru);
-        string RaporTaslagiCalistir(int ModuleNo, int ProgramNo, int DesignNo, TRaporSonucuCiktiTipi ReportResultFileType, string Prm5);
+        void MuhHesapKoduAktarim(DateTime AktBasTarih, DateTime AktBitTarih, string EskiMuavin, string YeniMuavin, string AktIlkFisNo, string AktSonFisNo, bool AktSubeDahil, Enum AktarimTuru);
+        string RaporTaslagiCalistir(int ModuleNo, int ProgramNo, int DesignNo, Enum ReportResultFileType, string Prm5);
         void ReceteStokBaglantiOlustur();
         void StokHareketKontrol(string BaslangicStokKodu, string BitisStokKodu);
         void StokKoduDegistir(string EskiKod, string YeniKod, bool VirmanYapilsin, bool VirmanSonrasiEskiKodSilinsin, bool YapKodGuncelle);
@@ -153,6 +154,8 @@ namespace NetOpenX50
 
     public interface SubeInfo
     {
+        string SubeAdi { get; set; }
+        int SubeKodu { get; set; }
     }
 
     public interface RestServiceManager
@@ -220,13 +223,13 @@ namespace NetOpenX50
 
         public MuPlan YeniMuPlan(Sirket NSirket) => Nesne.Yeni<MuPlan>(Oturum());
 
-        public TalepTeklifIslem YeniTalepTeklifIslem(Sirket NSirket, TFaturaTip KaynakBelgeTipi) => Nesne.Yeni<TalepTeklifIslem>(Oturum());
+        public TalepTeklifIslem YeniTalepTeklifIslem(Sirket NSirket, Enum KaynakBelgeTipi) => Nesne.Yeni<TalepTeklifIslem>(Oturum());
 
         public BaglantiAna yeniBaglantiAna(Sirket NSirket) => Nesne.Yeni<BaglantiAna>(Oturum());
 
         public BakimEmri yeniBakimEmri(Sirket NSirket) => Nesne.Yeni<BakimEmri>(Oturum());
 
-        public BankaHavaleEftVirman yeniBankaHavaleEftVirman(Sirket NSirket, TBankaHavaleEftTip Tip, int GelGid, string BankaHesKodu) => Nesne.Yeni<BankaHavaleEftVirman>(Oturum());
+        public BankaHavaleEftVirman yeniBankaHavaleEftVirman(Sirket NSirket, Enum Tip, int GelGid, string BankaHesKodu) => Nesne.Yeni<BankaHavaleEftVirman>(Oturum());
 
         public BankaHesTraAna yeniBankaHesTraAna(Sirket NSirket) => Nesne.Yeni<BankaHesTraAna>(Oturum());
 
@@ -234,15 +237,15 @@ namespace NetOpenX50
 
         public BelgeKilitleme yeniBelgeKilitleme(Sirket NSirket, TBelgeKilitlemeBelgeTipi BelgeTipi) => Nesne.Yeni<BelgeKilitleme>(Oturum());
 
-        public DekCekSen yeniCSDekont(Sirket NSirket, TDekCSTip StatementCheckPNoteType) => Nesne.Yeni<DekCekSen>(Oturum());
+        public DekCekSen yeniCSDekont(Sirket NSirket, Enum StatementCheckPNoteType) => Nesne.Yeni<DekCekSen>(Oturum());
 
         public CariHareket yeniCariHareket(Sirket NSirket) => Nesne.Yeni<CariHareket>(Oturum());
 
-        public CekSenetAna yeniCekSenAna(Sirket NSirket, TCekSenType Tip) => Nesne.Yeni<CekSenetAna>(Oturum());
+        public CekSenetAna yeniCekSenAna(Sirket NSirket, Enum Tip) => Nesne.Yeni<CekSenetAna>(Oturum());
 
         public Dekomas yeniDekomas(Sirket NSirket) => Nesne.Yeni<Dekomas>(Oturum());
 
-        public DinamikDepo yeniDinamikDepo(Sirket NSirket, TDepoHareketTipi HareketTipi, TDepoBelgeTipi BelgeTipi) => Nesne.Yeni<DinamikDepo>(Oturum());
+        public DinamikDepo yeniDinamikDepo(Sirket NSirket, Enum HareketTipi, Enum BelgeTipi) => Nesne.Yeni<DinamikDepo>(Oturum());
 
         public Disticaret yeniDisTicaret(Sirket NSirket) => Nesne.Yeni<Disticaret>(Oturum());
 
@@ -250,11 +253,11 @@ namespace NetOpenX50
 
         public Doviz yeniDoviz(Sirket NSirket) => Nesne.Yeni<Doviz>(Oturum());
 
-        public EBelge yeniEBelge(Sirket NSirket, TEBelgeTip EDocumentType) => Nesne.Yeni<EBelge>(Oturum());
+        public EBelge yeniEBelge(Sirket NSirket, Enum EDocumentType) => Nesne.Yeni<EBelge>(Oturum());
 
         public EsnekYapilandirma yeniEsnekYapilandirma(Sirket NSirket) => Nesne.Yeni<EsnekYapilandirma>(Oturum());
 
-        public Fatura yeniFatura(Sirket NSirket, TFaturaTip DocumentType) => Nesne.Yeni<Fatura>(Oturum());
+        public Fatura yeniFatura(Sirket NSirket, Enum DocumentType) => Nesne.Yeni<Fatura>(Oturum());
 
         public FisAna yeniFis(Sirket NSirket) => Nesne.Yeni<FisAna>(Oturum());
 
@@ -296,9 +299,9 @@ namespace NetOpenX50
 
         public StokSayimIsleme yeniStokSayimIsleme(Sirket NSirket) => Nesne.Yeni<StokSayimIsleme>(Oturum());
 
-        public TopluFatura yeniTopluFatura(Sirket NSirket, TFaturaTip FaturaTip) => Nesne.Yeni<TopluFatura>(Oturum());
+        public TopluFatura yeniTopluFatura(Sirket NSirket, Enum FaturaTip) => Nesne.Yeni<TopluFatura>(Oturum());
 
-        public SiparisTopluIrsFat yeniTopluSiparisToIrsFat(Sirket NSirket, TFaturaTip SourceDocType, TFaturaTip DestinationDocType) => Nesne.Yeni<SiparisTopluIrsFat>(Oturum());
+        public SiparisTopluIrsFat yeniTopluSiparisToIrsFat(Sirket NSirket, Enum SourceDocType, Enum DestinationDocType) => Nesne.Yeni<SiparisTopluIrsFat>(Oturum());
 
         public UAK yeniUAK(Sirket NSirket) => Nesne.Yeni<UAK>(Oturum());
 

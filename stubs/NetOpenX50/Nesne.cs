@@ -15,6 +15,12 @@ namespace NetOpenX50
     using System.Runtime.Remoting.Proxies;
     using System.Text.RegularExpressions;
 
+    /// <summary>COM'un adlı indeksli özelliği (Kalem[i], SatirBaziAcik[i]): sahibinin kalem listesini ya da değerlerini okur.</summary>
+    public interface Dizi<T>
+    {
+        T this[int Index] { get; set; }
+    }
+
     /// <summary>Bir nesnenin değerleri: özellikler, alt nesneler ve kalem listeleri.</summary>
     internal class Durum
     {
@@ -63,6 +69,8 @@ namespace NetOpenX50
         private readonly Oturum oturum;
         internal Durum durum = new Durum();
         private Durum okunan;
+        private Nesne sahip;
+        private string diziAdi;
 
         private Nesne(Type tip, Oturum oturum) : base(tip)
         {
@@ -139,6 +147,29 @@ namespace NetOpenX50
                     oturum.Islem((TTransactionTipi)a[0]);
                     return null;
             }
+            if (ad.StartsWith("Oku") && a.Length > 0)
+            {
+                // OkuUst(FATIRS_NO, CariKod) gibi anahtarla okuma: parametre adları alan adlarıdır
+                var kisit = string.Join(" AND ", metot.GetParameters().Select(p => p.Name + "='" + Convert.ToString(a[p.Position], CultureInfo.InvariantCulture).Replace("'", "''") + "'"));
+                bool bulundu = KayitOku(null, kisit);
+                return donus == typeof(bool) ? (object)bulundu : null;
+            }
+            if (sahip != null)
+            {
+                // Dizi<T>: get_Item(i) / set_Item(i, deger) sahibinin "Ad[i]" değerini ya da T tipli kalemlerinin i'ncisini okur
+                string anahtar = diziAdi + "[" + a[0] + "]";
+                if (ad == "set_Item")
+                {
+                    sahip.durum.Degerler[anahtar] = a[1];
+                    return null;
+                }
+                if (sahip.durum.Degerler.TryGetValue(anahtar, out var dizidekiDeger))
+                {
+                    return dizidekiDeger;
+                }
+                return Arayuz(donus) && sahip.durum.Listeler.TryGetValue(donus, out var kalemler) && (int)a[0] >= 0 && (int)a[0] < kalemler.Count
+                    ? kalemler[(int)a[0]] : Varsayilan(donus);
+            }
             if (ad.StartsWith("set_"))
             {
                 string anahtar = ad.Substring(4) + string.Concat(a.Take(a.Length - 1).Select(x => "[" + x + "]"));
@@ -150,6 +181,10 @@ namespace NetOpenX50
             if (durum.Degerler.TryGetValue(deger, out var kayitli))
             {
                 return kayitli;
+            }
+            if (donus.IsGenericType && donus.GetGenericTypeDefinition() == typeof(Dizi<>))
+            {
+                return new Nesne(donus, oturum) { sahip = this, diziAdi = ozellik }.GetTransparentProxy();
             }
             if (Arayuz(donus))
             {
@@ -231,8 +266,9 @@ namespace NetOpenX50
             var adlar = new[] { kok, "get_" + kok, "Get" + kok, kok + "Getir", "get_" + kok + "Getir" };
             return new[] { arayuz }.Concat(arayuz.GetInterfaces())
                 .SelectMany(t => t.GetMethods())
-                .Where(m => adlar.Contains(m.Name, StringComparer.OrdinalIgnoreCase) && Arayuz(m.ReturnType))
-                .Select(m => m.ReturnType)
+                .Where(m => adlar.Contains(m.Name, StringComparer.OrdinalIgnoreCase))
+                .Select(m => m.ReturnType.IsGenericType && m.ReturnType.GetGenericTypeDefinition() == typeof(Dizi<>) ? m.ReturnType.GetGenericArguments()[0] : m.ReturnType)
+                .Where(Arayuz)
                 .FirstOrDefault();
         }
 

@@ -4,6 +4,7 @@
 namespace NetOpenX50
 {
     using System;
+    using System.Runtime.InteropServices;
 
     public interface BankaSabit : IBankaSabit
     {
@@ -13,6 +14,7 @@ namespace NetOpenX50
     {
     }
 
+    [ComImport, Guid("5C6E2B1D-8F43-4E0A-9B7C-2D1F0A9E3B02"), CoClass(typeof(BarkodBilgiClass))]
     public interface BarkodBilgi
     {
         int Adet { get; set; }
@@ -40,6 +42,9 @@ namespace NetOpenX50
     public interface Basim : IBasim
     {
         string PDFPath { get; set; }
+        bool FaturaBasimDizaynNo(Enum FaturaTipi, string FaturaNo, string CariKodu, int DizaynNo);
+        void CekSenetBasimDizaynNo(Enum BelgeTipi, string BelgeNo, int DizaynNo);
+        void KasaBasim(Kasa Kasa, int DizaynNo, Enum BasimTip);
     }
 
     public interface BelgeKilitleme : IBelgeKilitleme
@@ -131,6 +136,90 @@ namespace NetOpenX50
 
     public interface CariTemelBilgi
     {
+        string ACIK1 { get; set; }
+        string ACIK2 { get; set; }
+        string ACIK3 { get; set; }
+        double AGIRLIK_ISK { get; set; }
+        int B_Yedek1 { get; set; }
+        string BagliCariKod { get; set; }
+        double CARISK { get; set; }
+        string CARI_ADRES { get; set; }
+        string CARI_IL { get; set; }
+        string CARI_ILCE { get; set; }
+        string CARI_ISIM { get; set; }
+        string CARI_KOD { get; set; }
+        string CARI_TEL { get; set; }
+        string CARI_TEL2 { get; set; }
+        string CARI_TEL3 { get; set; }
+        string CARI_TIP { get; set; }
+        double CCRISK { get; set; }
+        double CM_ALACT { get; set; }
+        double CM_BORCT { get; set; }
+        DateTime CM_RAP_TARIH { get; set; }
+        string C_Yedek1 { get; set; }
+        string C_Yedek2 { get; set; }
+        int DETAY_KODU { get; set; }
+        string DOVIZLIMI { get; set; }
+        int DOVIZ_TIPI { get; set; }
+        int DOVIZ_TURU { get; set; }
+        DateTime DuzeltmeTarihi { get; set; }
+        string DuzeltmeYapanKul { get; set; }
+        string EMAIL { get; set; }
+        string FABRIKA_KODU { get; set; }
+        string FAX { get; set; }
+        string FAX2 { get; set; }
+        string FIYATGRUBU { get; set; }
+        double F_Yedek1 { get; set; }
+        double F_Yedek2 { get; set; }
+        string GEKAPHESAPLANMASIN { get; set; }
+        string GSM1 { get; set; }
+        string GSM2 { get; set; }
+        string Grup_Kodu { get; set; }
+        string HESAPTUTMASEKLI { get; set; }
+        double ISKONTO_ORANI { get; set; }
+        int ISLETME_KODU { get; set; }
+        int I_Yedek1 { get; set; }
+        string KOSULKODU { get; set; }
+        string KURFARKIALAC { get; set; }
+        string KURFARKIBORC { get; set; }
+        DateTime KayitTarihi { get; set; }
+        string KayitYapanKul { get; set; }
+        int LISTE_FIATI { get; set; }
+        int LOKALDEPO { get; set; }
+        int L_Yedek1 { get; set; }
+        string MUSTERIBAZIKDV { get; set; }
+        string M_KOD { get; set; }
+        double NAKLIYE_KATSAYISI { get; set; }
+        int NAKLIYE_SURESI { get; set; }
+        int ODEMETIPI { get; set; }
+        int OnayNum { get; set; }
+        string OnayTipi { get; set; }
+        string Onceki_Kod { get; set; }
+        string POSTAKODU { get; set; }
+        string Plasiyer_Kodu { get; set; }
+        string RAPOR_KODU1 { get; set; }
+        string RAPOR_KODU3 { get; set; }
+        string RAPOR_KODU4 { get; set; }
+        string RAPOR_KODU5 { get; set; }
+        double RISK_SINIRI { get; set; }
+        string Rapor_Kodu2 { get; set; }
+        double SARISK { get; set; }
+        double SCRISK { get; set; }
+        string SONCARIKODU { get; set; }
+        string S_Yedek1 { get; set; }
+        string S_Yedek2 { get; set; }
+        string Sonraki_Kod { get; set; }
+        int Sube_Kodu { get; set; }
+        double TEMINATI { get; set; }
+        string TeslimCariBagliMi { get; set; }
+        int Teslimat_Gunu { get; set; }
+        string Teslimat_Periyod_Tipi { get; set; }
+        string ULKE_KODU { get; set; }
+        string Update_Kodu { get; set; }
+        int VADE_GUNU { get; set; }
+        string VERGI_DAIRESI { get; set; }
+        string VERGI_NUMARASI { get; set; }
+        string WEB { get; set; }
     }
 
     public interface Ceki
@@ -151,7 +240,7 @@ namespace NetOpenX50
 
     public interface Disticaret : IDisTicaret
     {
-        DisTicMasrafDekont YeniMasrafDekont(TDisTicTip DisTicTip);
+        DisTicMasrafDekont YeniMasrafDekont(Enum DisTicTip);
     }
 
     public interface DisTicDekMasrafDagitim : IDisTicDekMasrafDagitim
@@ -236,6 +325,7 @@ namespace NetOpenX50
 
     public interface EsnYapKod : IEsnYapKod
     {
+        EsnekOzellik OzellikDegerListItem(int Index);
     }
 
     public interface Fatura : IFatura
@@ -251,7 +341,10 @@ namespace NetOpenX50
 
     public interface HucreHareketKalem
     {
+        string HucreKodu { get; set; }
+        double NetMiktar { get; set; }
         void SeriEkle(object Seri1, object Seri2, object Aciklama1, object Aciklama2, object Prm5);
+        string StokKodu { get; set; }
     }
 
     public interface IBankaSabit
@@ -274,7 +367,8 @@ namespace NetOpenX50
     {
         int HucreHareketAdedi { get; set; }
         double Miktar { get; set; }
-        HucreHareketKalem YeniHucreHareketKalem(object HucreKodu);
+        string StokKodu { get; set; }
+        HucreHareketKalem YeniHucreHareketKalem(string HucreKodu);
         HucreHareketKalem get_HucreHareketKalem(int j);
     }
 
@@ -292,27 +386,27 @@ namespace NetOpenX50
 
     public interface IDisTicDekMasrafDagitim
     {
+        void BelgeleriGetir();
         double DagitilacakDovTut { get; set; }
         double DagitilacakTutar { get; set; }
+        void DagitimHesapla();
         double KalanDovTut { get; set; }
         double KalanTutar { get; set; }
         int MasrafDagitimBelgeAdedi { get; set; }
         TMasrafDagitimYontemi MasrafDagitimYontemi { get; set; }
-        void BelgeleriGetir();
-        void DagitimHesapla();
         DisTicDekMasrafDagitimBelge get_MasrafDagitimBelge(int j);
     }
 
     public interface IDisTicMasrafDekont
     {
         int DekontNo { get; set; }
+        void DekontOku(int dekontNo);
         string DekontSeri { get; set; }
         int MasrafKalemAdedi { get; set; }
         bool MuhasebelesmisBelge { get; set; }
         string Name { get; set; }
         bool TransactSupport { get; set; }
         bool UseLog { get; set; }
-        void DekontOku(int dekontNo);
         int YeniDekontNo();
         DisTicMasrafDekontKalem YeniMasraf();
         DisTicMasrafDekontKalem get_MasrafKalem(int i);
@@ -323,22 +417,24 @@ namespace NetOpenX50
     public interface IDoviz
     {
         void DovizKurGuncelle(DateTime dtKurTarih);
+        int Sira { get; set; }
         bool TransactSupport { get; set; }
         void kayitDuzelt();
         bool kayitOku(TOkumaTipi oku_Sira = default, string Prm2 = "");
         void kayitSil();
         void kayitYeni();
+        string ISIM { get; set; }
     }
 
     public interface IEBelge
     {
         string BelgeNo { get; set; }
         void EBelgeCariGuncelle();
-        bool EBelgeGonderme(string FatIrsNo,string CariKodu,TFaturaTip FaturaTipi);
-        string EBelgeGoruntuleme(string GibFatirsNo,string XmlPath,TEBelgeBoxType BelgeTip,string ZarfId);
-        string EBelgeKabulRet(string GibFatirsNo,TEBelgeYanitTipi YanitTipi);
+        bool EBelgeGonderme(string FatIrsNo,string CariKodu,Enum FaturaTipi);
+        string EBelgeGoruntuleme(string GibFatirsNo,string XmlPath,Enum BelgeTip,string ZarfId);
+        string EBelgeKabulRet(string GibFatirsNo,Enum YanitTipi);
         string EBelgeKalemKabul(string GibFatirsNo);
-        void EBelgeSorgula(DateTime StartDate, DateTime EndDate, TEBelgeBoxType DocumentBoxType, bool AllBranches);
+        void EBelgeSorgula(DateTime StartDate, DateTime EndDate, Enum DocumentBoxType, bool AllBranches);
         EBelgeYanitKalem EBelgeYanitKalemYeni();
         bool Ihracat { get; set; }
         bool IptalFaturasiOlustur();
@@ -352,6 +448,8 @@ namespace NetOpenX50
     public interface IEsnYapKod
     {
         void OzellikDegerEkle(string OzKod, string OzDeger);
+        int OzellikDegerListCount { get; set; }
+        string YapKod { get; set; }
     }
 
     public interface IMaliyetMuhasebesiEvents_Event
@@ -368,22 +466,58 @@ namespace NetOpenX50
 
     public interface ITopluFatura
     {
+        NetStrList Faturalasanlar { get; set; }
         void IrsaliyeleriFaturalastir();
     }
 
     public interface IUAK
     {
+        string ACIK1 { get; set; }
+        string ACIK2 { get; set; }
+        string ACIK3 { get; set; }
+        string ACIK4 { get; set; }
+        string AKTIVITEKODU { get; set; }
+        string ARIZAKODU { get; set; }
+        bool BASLADI_BITMEDI { get; set; }
+        DateTime BASLANGICTARIH { get; set; }
+        int BASLANGICVARDIYA { get; set; }
+        DateTime BITISTARIHSAAT { get; set; }
+        string CONFSIRANO { get; set; }
+        double FIREMIKTAR { get; set; }
         int FireDetayCount();
-        void FireDetayEkle(object FireKodu, object Prm2);
+        int FireDetayEkle(string FireKodu, double Miktar);
         FireDetay FireDetayGetir(int i);
         bool FireDetaySil(int Index);
+        bool ISLENDI { get; set; }
+        int IncKeyNo { get; set; }
+        string IsEmriNo { get; set; }
+        string IstasyonKodu { get; set; }
+        int MRPISCINO { get; set; }
+        int MRPMAKINENO { get; set; }
+        TOlcuBr OLCUBRFIRE { get; set; }
+        TOlcuBr OLCUBRMIKTAR { get; set; }
+        string OPR_KAYNAK_VIEW { get; set; }
+        string OPSIRANO { get; set; }
+        string OpKodu { get; set; }
+        string ProjeKodu { get; set; }
+        string RevNo { get; set; }
+        string SERILOTNO { get; set; }
+        double SIMULTANEOPR { get; set; }
+        string STOKURS_INCKEYNO { get; set; }
+        string SUBISEMRI_NO { get; set; }
+        double SURE { get; set; }
+        int SURETIPI { get; set; }
+        string StokKodu { get; set; }
         void UAKKaydet();
         UAKKaynak UAKKaynakListAdd();
         int UAKKaynakListCount { get; set; }
         void UAKKaynakListRemove(int k);
         void UAKOku(string ProductionOrderNumber, string ConfSiraNo);
         void UAKSil();
-        void UAKYeniKayit(object IsEmriNo);
+        UAK UAKYeniKayit(string IsEmriNo);
+        double URETILENMIKTAR { get; set; }
+        int USKDEPOKODU { get; set; }
+        string YapKod { get; set; }
     }
 
     public interface IUakToUsk
@@ -395,11 +529,56 @@ namespace NetOpenX50
 
     public interface IUretim
     {
+        string Aciklama { get; set; }
+        bool AltRecKullan { get; set; }
+        int AltRecNo { get; set; }
+        sbyte B_Yedek1 { get; set; }
+        sbyte B_Yedek2 { get; set; }
+        string C_Yedek1 { get; set; }
+        string C_Yedek2 { get; set; }
+        DateTime D_Yedek1 { get; set; }
+        DateTime D_Yedek2 { get; set; }
+        DateTime DuzeltmeTarihi { get; set; }
+        string DuzeltmeYapanKul { get; set; }
+        double F_Yedek1 { get; set; }
+        double F_Yedek2 { get; set; }
+        int FireDepo { get; set; }
         int FireDetayCount();
-        void FireDetayEkle(object FireKodu, object Prm2);
+        int FireDetayEkle(string FireKodu, double Miktar);
         FireDetay FireDetayGetir(int Index);
+        string HatKodu { get; set; }
+        int I_Yedek1 { get; set; }
+        int I_Yedek2 { get; set; }
+        int IncKeyNo { get; set; }
+        bool IsEmriDepoKullan { get; set; }
+        DateTime KayitTarihi { get; set; }
+        string KayitYapanKul { get; set; }
+        int KaynakListCount { get; set; }
+        TOlcuBr Mamul_Olcu_Birimi { get; set; }
+        string Name { get; set; }
+        int Oncelik { get; set; }
+        string Proje_Kodu { get; set; }
+        DateTime Recete_Tarih { get; set; }
+        string S_Yedek1 { get; set; }
+        string S_Yedek2 { get; set; }
+        string S_Yedek3 { get; set; }
+        string S_Yedek4 { get; set; }
+        string SetNo { get; set; }
+        string SilmeIcinGerekliSahalar { get; set; }
+        bool SonKayitNoAl { get; set; }
+        bool StokDepoKullan { get; set; }
+        int Sube_Kodu { get; set; }
         bool TransactSupport { get; set; }
-        void kayitFisNoIleUretimSonu(object UretSon_FisNo, TUretSonDepo uDepo, object YariMamuldeStokKullan, object MaliyetlerCarpilsin);
+        int UretSon_Depo { get; set; }
+        string UretSon_FisNo { get; set; }
+        double UretSon_MalY1 { get; set; }
+        double UretSon_Maly2 { get; set; }
+        string UretSon_Mamul { get; set; }
+        double UretSon_Miktar { get; set; }
+        string UretSon_SipNo { get; set; }
+        DateTime UretSon_Tarih { get; set; }
+        string YapKod { get; set; }
+        void kayitFisNoIleUretimSonu(string UretSon_FisNo, TUretSonDepo uDepo, bool YariMamuldeStokKullan, bool MaliyetlerCarpilsin);
         bool kayitOku(TOkumaTipi oktKeyNoIleGetir, string Prm2 = "");
         void kayitSil();
         void kayitYeni();
@@ -409,6 +588,7 @@ namespace NetOpenX50
     {
         DateTime BasTarih { get; set; }
         DateTime BitTarih { get; set; }
+        void Calistir();
         string GrupKodu { get; set; }
         string KOD1 { get; set; }
         string KOD2 { get; set; }
@@ -424,7 +604,6 @@ namespace NetOpenX50
         bool SubelerDahil { get; set; }
         bool TransactSupport { get; set; }
         bool UseLog { get; set; }
-        void Calistir();
     }
 
     public interface IUrunMalzemeMaliyetEvents_Event
@@ -452,10 +631,12 @@ namespace NetOpenX50
         string StokKodu { get; set; }
         int YapKodListCount { get; set; }
         bool YapKodVar { get; set; }
+        EsnYapKod YapKodListItem(int Index);
     }
 
     public interface IYaslandirma
     {
+        void Calistir();
         string CariKod { get; set; }
         string CokluDovizTipi { get; set; }
         int DovizTipi { get; set; }
@@ -467,7 +648,6 @@ namespace NetOpenX50
         string ProjeUst { get; set; }
         DateTime SinirTarihi { get; set; }
         bool TransactSupport { get; set; }
-        void Calistir();
     }
 
     public interface IYevmiyeFisiKilitleme
@@ -475,29 +655,43 @@ namespace NetOpenX50
         string Aciklama { get; set; }
         int AyKodu { get; set; }
         string FisNumarasi { get; set; }
-        TBelgeKilitDurumTipi KilitDurumu { get; set; }
-        TKilitlenecekIslemTipi KilitlenecekIslem { get; set; }
-        int SeciliKullaniciSayisi { get; set; }
-        int YilKodu { get; set; }
         bool Kaydet();
         void KayitGetir();
+        TBelgeKilitDurumTipi KilitDurumu { get; set; }
+        TKilitlenecekIslemTipi KilitlenecekIslem { get; set; }
         int SeciliKullaniciEkle(string KullaniciAdi);
         BelgeKilitlemeSeciliKullanici SeciliKullaniciGetir(int i);
+        int SeciliKullaniciSayisi { get; set; }
+        int YilKodu { get; set; }
     }
 
     public interface KalemSeri
     {
+        string ACIKLAMA3 { get; set; }
+        string Aciklama1 { get; set; }
+        string Aciklama2 { get; set; }
+        string Aciklama4 { get; set; }
+        int HareketTip { get; set; }
+        double Miktar { get; set; }
+        double Miktar2 { get; set; }
+        string Seri1 { get; set; }
+        string Seri2 { get; set; }
+        string Seri3 { get; set; }
+        string Seri4 { get; set; }
+        DateTime SonKulTar { get; set; }
     }
 
     public interface Kasa
     {
-        void CSKOdeme(object cst_Cek);
-        void Islem(object kka_CariVeNakitIslemleri);
+        void CSKOdeme(TCekSenType Tip);
+        void Islem(TKasaIslem Islem);
         KasaKdv KasaKalemYeni();
         KasaBakiye KasaSonBakiye();
         int KdvKalemAdedi { get; set; }
+        int Sira { get; set; }
+        string Tip { get; set; }
         bool TransactSupport { get; set; }
-        object get_KdvKalem(int i);
+        KasaKdv get_KdvKalem(int i);
         bool kayitOku(TOkumaTipi dorlevelKilit, string Prm2);
     }
 
@@ -822,10 +1016,15 @@ namespace NetOpenX50
 
     public interface UAK : IUAK
     {
+        Dizi<UAKKaynak> UAKKaynakList { get; }
     }
 
     public interface UAKKaynak
     {
+        int GozSayisi { get; set; }
+        int MRPISCI_ID { get; set; }
+        double Miktar { get; set; }
+        double Omur { get; set; }
     }
 
     public interface UakToUsk : IUakToUsk
@@ -838,10 +1037,49 @@ namespace NetOpenX50
 
     public interface UretimSonuKayitPrm
     {
+        TBakiye Bakiye { get; set; }
+        int CikisDepo { get; set; }
+        TUAKDepoOncelik DepoOnceligi { get; set; }
+        string FisNoSerisi { get; set; }
+        bool FislerIsEmriBazindaTekTekOlusturulsun { get; set; }
+        bool FislerOtomatikUretilsin { get; set; }
+        int GirisDepo { get; set; }
+        THataliKayitPolitikasi HataliKayitlarPolitikasi { get; set; }
+        string IsEmriNoAralikAlt { get; set; }
+        string IsEmriNoAralikUst { get; set; }
+        DateTime KayitTarihi { get; set; }
+        TMamulOlcuBirimi MamullerOlcuBirimi { get; set; }
+        int Oncelik { get; set; }
+        bool OtoYariMamullerdeGirdiCikti { get; set; }
+        bool OtoYariMamullerdeStoktanKullan { get; set; }
+        DateTime TarihAralikAlt { get; set; }
+        DateTime TarihAralikUst { get; set; }
+        int VardiyaAralikAlt { get; set; }
+        int VardiyaAralikUst { get; set; }
     }
 
     public interface UretimSonuKayitSonuc
     {
+        DateTime BaslangicTarihi { get; set; }
+        DateTime BitisTarihi { get; set; }
+        int DepoKodu { get; set; }
+        double FireMiktari { get; set; }
+        string Fisno { get; set; }
+        NetStrList HataStrList { get; set; }
+        double IsEmriBakiyesi { get; set; }
+        string IsEmriNo { get; set; }
+        string MamulAdi { get; set; }
+        string MamulKodu { get; set; }
+        string ProjeKodu { get; set; }
+        string RevizyonNo { get; set; }
+        string SERILOTNO { get; set; }
+        string SiparisNo { get; set; }
+        int SiparisSiraNo { get; set; }
+        DateTime TeslimTarihi { get; set; }
+        double UretilecekMiktar { get; set; }
+        string YapilandirmaAciklama { get; set; }
+        string YapilandirmaKodu { get; set; }
+        TUskSonucDurum DURUM { get; set; }
     }
 
     public interface UretKaynak
@@ -879,8 +1117,25 @@ namespace NetOpenX50
 
     public interface WFTObject : IWorkFlowTra
     {
+        string Aciklama { get; set; }
+        DateTime CIKISZAMANI { get; set; }
         void Calistir();
+        TIsAkisDBOpType DBOPTYPE { get; set; }
+        TIsAkisDurum DURUMU { get; set; }
+        DateTime GIRISZAMANI { get; set; }
+        string ILKACIKLAMA { get; set; }
+        int IncKeyNo { get; set; }
+        int KAPKULLANICINO { get; set; }
+        int KULLANICINO { get; set; }
+        int ModulNo { get; set; }
+        string Name { get; set; }
+        int ONAYNUMARASI { get; set; }
+        int ONCEKIINCKEYNO { get; set; }
+        string PATHKODU { get; set; }
+        int ProgramNo { get; set; }
         bool TransactSupport { get; set; }
+        string WFONTABLES { get; set; }
+        TIsAkisIslemType WFPROCESSTYPE { get; set; }
         void kayitDuzelt();
     }
 
@@ -922,6 +1177,7 @@ namespace NetOpenX50
     public interface BakimEmri
     {
         int BakimEmriIslemiCount { get; set; }
+        string BakimEmriNo { get; set; }
         bool BelgeYukle(string MaintenanceOrderNumber);
         BakimEmriIslemi GetBakimIslemi(int i);
         void Kaydet();
@@ -960,13 +1216,13 @@ namespace NetOpenX50
     {
         string Aciklama { get; set; }
         string BakimEmriNo { get; set; }
-        TBelgeKilitDurumTipi KilitDurumu { get; set; }
-        TKilitlenecekIslemTipi KilitlenecekIslem { get; set; }
-        int SeciliKullaniciSayisi { get; set; }
         void Kaydet();
         void KayitGetir();
+        TBelgeKilitDurumTipi KilitDurumu { get; set; }
+        TKilitlenecekIslemTipi KilitlenecekIslem { get; set; }
         void SeciliKullaniciEkle(string KullaniciAdi);
         BelgeKilitlemeSeciliKullanici SeciliKullaniciGetir(int i);
+        int SeciliKullaniciSayisi { get; set; }
     }
 
     public interface BankaHavaleEftVirman
@@ -982,6 +1238,7 @@ namespace NetOpenX50
 
     public interface BankaHesTra
     {
+        int OtoSiraNo { get; set; }
     }
 
     public interface BankaHesTraAna
@@ -1001,6 +1258,7 @@ namespace NetOpenX50
 
     public interface CariHareket
     {
+        int IncKeyNo { get; set; }
         bool TransactSupport { get; set; }
         void kayitDuzelt();
         bool kayitOku(TOkumaTipi oktTekilEdit, string Prm2 = "");
@@ -1050,8 +1308,10 @@ namespace NetOpenX50
 
     public interface CekSenetAna
     {
+        string BordroNo { get; set; }
         CekSenet EvrakYeni();
-        void EvraklariKaydet(object Value);
+        void EvraklariKaydet(Enum Value);
+        bool OtoNumaraGetir { get; set; }
         bool TransactSupport { get; set; }
         void kayitOku(TOkumaTipi Prm1, string Prm2);
         void kayitSil();
@@ -1059,20 +1319,45 @@ namespace NetOpenX50
 
     public interface DekCekSen
     {
-        object BCSDOdeme(TCekSenType CheckPNoteType);
-        object CSDOdeme(TCekSenType CheckPNoteType);
+        string Aciklama { get; set; }
+        string AlacakCari { get; set; }
+        bool BCSDOdeme(Enum CheckPNoteType);
+        double BankaBorcBedel { get; set; }
+        string Banka_Kodu { get; set; }
+        string BorcCari { get; set; }
+        bool CSDOdeme(Enum CheckPNoteType);
+        string C_M { get; set; }
+        string CariRaporKodu { get; set; }
+        DateTime Dekont_Tarihi { get; set; }
+        double DovizKuru { get; set; }
+        short DovizTipi { get; set; }
+        string Fisno { get; set; }
+        string GiderHesapKodu { get; set; }
+        DateTime Islem_Tarihi { get; set; }
+        double KURFARKI { get; set; }
+        string Plasiyer_Kodu { get; set; }
+        string Proje_Kodu { get; set; }
+        string ReferansKodu { get; set; }
+        string SC_NO { get; set; }
+        string Seri { get; set; }
+        string TTHesap_Kodu { get; set; }
+        double TahsilMasraf { get; set; }
+        double Tutar { get; set; }
+        string VirmanHesapKodu { get; set; }
     }
 
     public interface Dekomas
     {
         void BelgeGetir(string Seri_No, int Dekont_No);
-        object Kalem(int i);
+        int Dekont_No { get; set; }
+        Dekont Kalem(int i);
         int KalemAdedi { get; set; }
-        Dekont KalemEkle(object Value);
+        Dekont KalemEkle(Enum DekontTip);
+        string Seri_No { get; set; }
         void Tamamla();
         bool TransactSupport { get; set; }
         void TumKalemleriSil();
-        void YeniNumaraAl(string Seri_No);
+        int YeniNumaraAl(string Seri_No);
     }
 
     public interface Dekont
@@ -1165,13 +1450,13 @@ namespace NetOpenX50
 
     public interface DorlevelBildirim
     {
-        string Baslik { get; set; }
-        DateTime GonderimTarih { get; set; }
-        string Mesaj { get; set; }
         void AliciEkle(string item);
+        string Baslik { get; set; }
         void DorlevelLinkEkle(DorlevelLink link);
         void DosyaEkle(string item);
         bool Gonder();
+        DateTime GonderimTarih { get; set; }
+        string Mesaj { get; set; }
     }
 
     public interface DorlevelHata
@@ -1184,17 +1469,26 @@ namespace NetOpenX50
     public interface DorlevelLink
     {
         int ModulNo { get; set; }
-        int ProgramNo { get; set; }
         void ParamEkle(string param);
+        int ProgramNo { get; set; }
     }
 
     public interface EsnekYapilandirma
     {
+        void Hazirla();
         string IleriKisit { get; set; }
         bool MuhasebelesmisBelge { get; set; }
         string Name { get; set; }
+        void OzellikKaydet();
+        EsnekOzellik OzellikYeni();
+        int StokListCount();
+        YapKodStok StokListItem(int i);
+        void StoklariGetir();
         bool TransactSupport { get; set; }
         bool UseLog { get; set; }
+        void YapKodKaydet();
+        void YapKodSil(string yapKod);
+        EsnYapKod YapKodYeni();
     }
 
     public interface FatKalem : IFatKalem
@@ -1244,6 +1538,7 @@ namespace NetOpenX50
         string EXPORTREFNO { get; set; }
         int EXPORTTYPE { get; set; }
         string EfatOzelKodAciklama { get; set; }
+        bool EfaturaCarisiMi { get; set; }
         string FATIRS_NO { get; set; }
         double FAT_ALTM1 { get; set; }
         double FAT_ALTM2 { get; set; }
@@ -1313,7 +1608,6 @@ namespace NetOpenX50
         string YEDEK { get; set; }
         double YUVARLAMA { get; set; }
         string ZRaporNo { get; set; }
-        bool EfaturaCarisiMi { get; set; }
     }
 
     public interface FaturaBelgesiKilitleme
@@ -1321,13 +1615,13 @@ namespace NetOpenX50
         string Aciklama { get; set; }
         string CariKodu { get; set; }
         string FisNumarasi { get; set; }
-        TBelgeKilitDurumTipi KilitDurumu { get; set; }
-        TKilitlenecekIslemTipi KilitlenecekIslem { get; set; }
-        int SeciliKullaniciSayisi { get; set; }
         void Kaydet();
         void KayitGetir();
+        TBelgeKilitDurumTipi KilitDurumu { get; set; }
+        TKilitlenecekIslemTipi KilitlenecekIslem { get; set; }
         void SeciliKullaniciEkle(string KullaniciAdi);
         BelgeKilitlemeSeciliKullanici SeciliKullaniciGetir(int i);
+        int SeciliKullaniciSayisi { get; set; }
     }
 
     public interface FisAna
@@ -1341,11 +1635,11 @@ namespace NetOpenX50
         int GunKodu { get; set; }
         bool MuhasebelesmisBelge { get; set; }
         string Name { get; set; }
+        void Oku(int Month, string GLSlipsId, int year);
         DateTime Tarih { get; set; }
         bool TransactSupport { get; set; }
         bool UseLog { get; set; }
         int YilKodu { get; set; }
-        void Oku(int Month, string GLSlipsId, int year);
         FisAnaDetay detayOku(int i);
         int detaySayisi();
         FisAnaDetay detayYeni();
@@ -1436,12 +1730,12 @@ namespace NetOpenX50
         string KasaKod { get; set; }
         bool MuhasebelesmisBelge { get; set; }
         string Name { get; set; }
-        int OdemeKalemAdedi { get; set; }
-        bool TransactSupport { get; set; }
-        bool UseLog { get; set; }
         void OdemeIade(string BelgeNo, string CariKod, DateTime Date, string KrtKodu, double Tutar);
+        int OdemeKalemAdedi { get; set; }
         HizliOdeme OdemeYeni();
         void Oku(string belgeNo, string cariKod, DateTime islemTarihi);
+        bool TransactSupport { get; set; }
+        bool UseLog { get; set; }
         HizliOdeme get_Odeme(int i);
         void kayitSil();
         void kayitYeni();
@@ -1597,6 +1891,7 @@ namespace NetOpenX50
     {
         double AlisKDVOran { get; set; }
         string Ambarkabulno { get; set; }
+        void AsortiKalemIsle(object AsortiKod, object AozDegerKod, object SetMiktar, object Fiyat);
         int BaglantiNo { get; set; }
         int BirimPuan { get; set; }
         double BolgeFark { get; set; }
@@ -1638,10 +1933,12 @@ namespace NetOpenX50
         double KalemGenIskOran2 { get; set; }
         double KalemGenIskOran3 { get; set; }
         double KalemStopajOran { get; set; }
+        void KarmaKoliIsle();
         string Kilit { get; set; }
         bool KoliStok { get; set; }
         int Koli_Inc { get; set; }
         double KonaklamaVergiOran { get; set; }
+        void KosulMalFazIsle();
         double Kul_Mik { get; set; }
         string Kull1S { get; set; }
         string KunyeNo { get; set; }
@@ -1712,6 +2009,9 @@ namespace NetOpenX50
         string Satici_Kodu { get; set; }
         double SatisKDVOran { get; set; }
         string SatisKilit { get; set; }
+        void SeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm5, double Prm6, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm11);
+        KalemSeri SeriOku(int seriNo2);
+        int SeriSayisi { get; set; }
         string SeriTakibi { get; set; }
         int SevkSubeDepo { get; set; }
         int SipTesKont { get; set; }
@@ -1739,22 +2039,21 @@ namespace NetOpenX50
         DateTime Vadetar { get; set; }
         string YapKod { get; set; }
         double Yed_Bf { get; set; }
-        void AsortiKalemIsle(object AsortiKod, object AozDegerKod, object SetMiktar, object Fiyat);
-        void KarmaKoliIsle();
-        void KosulMalFazIsle();
-        void SeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm5, double Prm6, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm11);
-        KalemSeri SeriOku(int seriNo2);
-        int SeriSayisi { get; set; }
         void set_SatirBaziAcik(int sbAcikNo, object Prm2);
+        Dizi<string> SatirBaziAcik { get; }
     }
 
     public interface IFatura
     {
+        bool AcikBelgeTahsilat { get; set; }
         double BaglantiAcikTutar(int baglantiID);
+        bool BaglantiKontrol { get; set; }
         void DizaynEpostaGonder(int Prm1);
-        object EIrsUstBilgileriOku();
+        EIrsEkBilgi EIrsUstBilgileriOku();
         bool EPostaGonderilsin { get; set; }
         void FaturaBasimYap(int DesignNumber, bool StreamSupport, ref string nCrystal);
+        bool FaturaOtvTevkifatHesaplansin { get; set; }
+        bool FiyatSistemineGoreHesapla { get; set; }
         string GetFaturaHTML(string Code);
         HalFaturasiEkBilgiler HalFaturasiEkBilgiOku();
         HalFaturasiEkBilgiler HalFaturasiEkYeni();
@@ -1763,26 +2062,50 @@ namespace NetOpenX50
         void IrsaliyeBagliFaturaSil();
         int KalemAdedi { get; set; }
         bool KasayaIslenmesin { get; set; }
+        bool KayitliNumaraOtomatikGuncellensin { get; set; }
         void KodDegistir(string NewCustomerCode, string DependentCustomerCode, bool ChangeDependentCustomerCode, bool NotChangeDeliveryCode, bool ChangeAdditionalField);
         void Kopyala(string NewDocNumber, bool DecreaseDeliverQuantity, bool TransferZeroOrNegativeItems, bool CloseOldOrder, bool DomesticTransaction);
         bool KosulluHesapla { get; set; }
+        bool MaliyetTipineGoreHesapla { get; set; }
+        bool MuhasebelesmisBelge { get; set; }
         string NoArtiBir(string Code);
         void NumaraDegistir(string NewDocumentNumber, string NewCustomerCode, bool NotChangeDeliveryCode);
+        int OdemeKalemAdedi { get; set; }
+        bool OdemeKayitKullan { get; set; }
         void OkuKalem();
-        void OkuUst(string DocumentNumber, string CustomerCode);
+        void OkuUst(string FATIRS_NO, string CariKod);
+        bool OtoBolgeFarkIskGetir { get; set; }
+        bool OtoIskontoGetir { get; set; }
+        bool OtoNakliyeKatSayisiGetir { get; set; }
+        bool OtoVadeGunGetir { get; set; }
+        bool OtomatikCevrimYapilsin { get; set; }
+        bool OtomatikIslemTipiGetir { get; set; }
+        bool OtomatikOdemeKoduGetir { get; set; }
+        bool ProjeKodKontrol { get; set; }
+        bool RiskKontrol { get; set; }
+        bool SeriliHesapla { get; set; }
         void Siparis2IrsFat(Fatura oFatura);
         void SiparisRevizyon(string RevisionOrderNumber, DateTime DeliverStartingDate);
+        string Siralama { get; set; }
+        bool SonNumaraYazilsin { get; set; }
+        bool StokKartinaGoreHesapla { get; set; }
+        int TahsilatKalemAdedi { get; set; }
+        bool TahsilatKayitKullan { get; set; }
         bool TransactSupport { get; set; }
         FatUst Ust();
-        object YeniEArsivNumara(string dto);
+        string YeniEArsivNumara(string Seri);
         string YeniEIrsaliyeNumara(string Code);
         string YeniEfaturaNumara(string Seri);
         string YeniNumara(string Seri);
-        object get_Kalem(object i);
+        bool YuklemeGunuHesapla { get; set; }
+        FatKalem get_Kalem(int Index);
         FatKalem kalemYeni(string StokKodu);
         void kayitSil();
         void kayitYeni();
         HizliTahsilat tahsilatYeni();
+        TFaturaTip FaturaTip { get; set; }
+        Dizi<FatKalem> Kalem { get; }
+        Dizi<FatKalem> YedekKalem { get; }
     }
 
     public interface IIsEmriKilitleme
@@ -1801,11 +2124,19 @@ namespace NetOpenX50
     public interface IReceteAna
     {
         string MamulYapKod { get; set; }
+        string Name { get; set; }
+        string OlcuBirimi { get; set; }
         string PrmMamulKodu { get; set; }
+        string PrmOprBil { get; set; }
+        string PrmOtoUret { get; set; }
+        string PrmSetNo { get; set; }
+        int PrmSeviye { get; set; }
+        int PrmSira { get; set; }
         int ReceteSayisi { get; set; }
+        double ReceteToplami { get; set; }
         void SilRecete(int ReceteIndex);
         bool TransactSupport { get; set; }
-        object YeniRecete(object Ham_Kodu);
+        Recete YeniRecete(string Ham_Kodu);
         void hazirlaReceteListe();
         void kayitDuzelt();
         bool kayitOku(TOkumaTipi oksecilen, string Prm2 = "");
@@ -1817,15 +2148,15 @@ namespace NetOpenX50
     public interface IReceteKaydiKilitleme
     {
         string Aciklama { get; set; }
+        void Kaydet();
+        void KayitGetir();
         TBelgeKilitDurumTipi KilitDurumu { get; set; }
         TKilitlenecekIslemTipi KilitlenecekIslem { get; set; }
         string MamulKodu { get; set; }
         string MamulYapKod { get; set; }
-        int SeciliKullaniciSayisi { get; set; }
-        void Kaydet();
-        void KayitGetir();
         void SeciliKullaniciEkle(string KullaniciAdi);
         BelgeKilitlemeSeciliKullanici SeciliKullaniciGetir(int i);
+        int SeciliKullaniciSayisi { get; set; }
     }
 
     public interface IRecetedenIsemri
@@ -1833,12 +2164,12 @@ namespace NetOpenX50
         int AltReceteNo { get; set; }
         string IsEmriNo { get; set; }
         RecetedenIsemriSecimList IsemriSecimList { get; set; }
+        void IsemriSecimListHazirla();
+        void IsemriSecimListtenIsemirleriniOlustur();
         bool ReceteSakla { get; set; }
         string RevNo { get; set; }
         int UstIsEmriId { get; set; }
         string UstIsEmriNo { get; set; }
-        void IsemriSecimListHazirla();
-        void IsemriSecimListtenIsemirleriniOlustur();
     }
 
     public interface ITopluSipToIrsFatFilterPrm
@@ -1921,14 +2252,14 @@ namespace NetOpenX50
     {
         void FisYukle(string QualityControlNumber);
         int HareketCount();
-        object HareketGetir(int j);
+        KaliteKontrolHareketi HareketGetir(int Index);
         void HareketKaydet();
         bool HareketSil();
         string KaliteKontrolNo { get; set; }
         bool Kaydet();
         bool KaydiSil();
         int OlcumCount(int j);
-        object OlcumGetir(int j, int x);
+        KaliteKontrolOlcumu OlcumGetir(int HareketIndex, int Index);
         void OlcumKaydet();
         bool OlcumSil();
     }
@@ -1939,6 +2270,18 @@ namespace NetOpenX50
 
     public interface KasaKdv
     {
+        string Aciklama { get; set; }
+        double DOVTUT { get; set; }
+        double KdvDovTut { get; set; }
+        string KdvMuhKod { get; set; }
+        double KdvTutar { get; set; }
+        bool Kdv_Dahil { get; set; }
+        double Kdv_Oran { get; set; }
+        string Kod { get; set; }
+        double Miktar { get; set; }
+        string ProjeKodu { get; set; }
+        string ReferansKodu { get; set; }
+        double Tutar { get; set; }
     }
 
     public interface Mrp
@@ -1952,50 +2295,50 @@ namespace NetOpenX50
         bool EslesenMevcutBelgeMiktarArttir { get; set; }
         string FabrikaKodu { get; set; }
         bool FazlaMesaiKullanilsin { get; set; }
+        void GereksinimPlanlamaOlustur(MrpGereksinimPlanOlusturPrm p);
         bool GnlYapKodDestek { get; set; }
         bool IleriTarihliBelgelerledeEsles { get; set; }
+        void IsEmirleriniDengele(IsEmriDengelemePrm p);
         string IsEmrHaricNoBas { get; set; }
         string IsEmrHaricNoBit { get; set; }
         int IsEmriDengelemeListCount { get; set; }
+        void IsEmriDengelemeListesiHazirla(IsEmriDengelemePrm p);
+        int IsEmriDengelemeSonucCount();
+        IsEmriDengelemeSonuc IsEmriDengelemeSonucGetir(int Index);
         bool IsEmriKont { get; set; }
         string IsEmriNoBas { get; set; }
         string IsEmriNoBit { get; set; }
         bool IsEmriRecetesiKontrolEdilsin { get; set; }
+        void IsemriDengelemeKaydet();
         bool KapasiteDengelemeYapilsin { get; set; }
         TKapBolmePol KapasiteIhtiyaclariBolunsun { get; set; }
         bool KapasiteKullanimlariKontrolEdilsin { get; set; }
+        void MGPCalistir();
         bool MamKont { get; set; }
         bool MaxStokTamamla { get; set; }
         bool MinStokBak { get; set; }
         bool PlanliSiparisIcinIsEmriAcilmasin { get; set; }
         bool SaticiKoduKontrolu { get; set; }
         bool SipKont { get; set; }
-        int SiparisDengelemeListCount { get; set; }
-        NetStrList SirketListesi { get; set; }
-        int TalepDengelemeListCount { get; set; }
-        bool TalepKontrol { get; set; }
-        string VardiyaPlanNo { get; set; }
-        bool YapKodKontrol { get; set; }
-        void GereksinimPlanlamaOlustur(MrpGereksinimPlanOlusturPrm p);
-        void IsEmirleriniDengele(IsEmriDengelemePrm p);
-        void IsEmriDengelemeListesiHazirla(IsEmriDengelemePrm p);
-        int IsEmriDengelemeSonucCount();
-        object IsEmriDengelemeSonucGetir(int i);
-        void IsemriDengelemeKaydet();
-        void MGPCalistir();
         void SiparisDengelemeKaydet();
+        int SiparisDengelemeListCount { get; set; }
         void SiparisDengelemeListesiHazirla(SiparisDengelemePrm p);
         int SiparisDengelemeSonucCount();
-        object SiparisDengelemeSonucGetir(int i);
+        SiparisDengelemeSonuc SiparisDengelemeSonucGetir(int Index);
         void SiparisleriDengele(SiparisDengelemePrm p);
+        NetStrList SirketListesi { get; set; }
         void TalepDengelemeKaydet();
+        int TalepDengelemeListCount { get; set; }
         void TalepDengelemeListesiHazirla(TalepDengelemePrm p);
-        object TalepDengelemeSonucCount();
-        object TalepDengelemeSonucGetir(int i);
+        int TalepDengelemeSonucCount();
+        TalepDengelemeSonuc TalepDengelemeSonucGetir(int Index);
+        bool TalepKontrol { get; set; }
         void TalepleriDengele(TalepDengelemePrm p);
-        object get_IsEmriDengelemeListGetir(int i);
-        object get_SiparisDengelemeListGetir(int i);
-        object get_TalepDengelemeListGetir(int i);
+        string VardiyaPlanNo { get; set; }
+        bool YapKodKontrol { get; set; }
+        IsEmriDengelemeSonuc get_IsEmriDengelemeListGetir(int Index);
+        SiparisDengelemeSonuc get_SiparisDengelemeListGetir(int Index);
+        TalepDengelemeSonuc get_TalepDengelemeListGetir(int Index);
     }
 
     public interface MrpGereksinimPlanOlusturPrm
@@ -2029,32 +2372,37 @@ namespace NetOpenX50
 
     public interface MuplanEkBilgi
     {
+        string Hesap_Kodu { get; set; }
     }
 
     public interface MuplanTemelBilgi
     {
+        string Hesap_Kodu { get; set; }
     }
 
     public interface Mustahsil
     {
         int KalemAdedi { get; set; }
-        MustahsilKalem KalemEkle(object Stra_Kod);
+        MustahsilKalem KalemEkle(string Stra_Kod);
         void MakbuzIptal();
         void MakbuzOku(string DocumentNumber);
         void NumaraDegistir(string NewReceiptNumber);
         void Sakla();
-        object SonNumaraOku();
+        string SonNumaraOku();
         bool TransactSupport { get; set; }
         MustahsilUst Ust { get; set; }
-        object get_Kalem(int i);
+        MustahsilKalem get_Kalem(int i);
     }
 
     public interface MustahsilKalem
     {
+        string Stra_Kod { get; set; }
     }
 
     public interface MustahsilUst
     {
+        string Cari_Kodu { get; set; }
+        string FATIRS_NO { get; set; }
     }
 
     public interface NetStrList
@@ -2084,27 +2432,27 @@ namespace NetOpenX50
     public interface OzelHesKapat
     {
         int AlacakListCount { get; set; }
+        OzHesCaHarItem AlacakListItem(int i);
         TBakiyeDurumu BakiyeDurumu { get; set; }
         int BorcListCount { get; set; }
+        OzHesCaHarItem BorcListItem(int i);
         string CariKod { get; set; }
         string CariKod2 { get; set; }
         bool CokluKapatmaYapilsin { get; set; }
+        void DovizTipiEkle(int item);
+        void Hazirla();
         string IleriKisit { get; set; }
         int KapananListCount { get; set; }
+        OzelHesapItem KapananListItem(int i);
+        void OzelHesapIptal();
+        void OzelHesapKapat(double KapatilacakBorcTutari, double KapatilacakAlacakTutari);
         TPariteTarihiTipi PariteTarihiTipi { get; set; }
+        void PlasiyerKoduEkle(string item);
+        void ProjeKoduEkle(string item);
         string RaporKodu2 { get; set; }
         DateTime Tarih1 { get; set; }
         DateTime Tarih2 { get; set; }
         TTarihAraligi TarihAralikTip { get; set; }
-        OzHesCaHarItem AlacakListItem(int i);
-        OzHesCaHarItem BorcListItem(int i);
-        void DovizTipiEkle(int item);
-        void Hazirla();
-        OzelHesapItem KapananListItem(int i);
-        void OzelHesapIptal();
-        void OzelHesapKapat(double KapatilacakBorcTutari, double KapatilacakAlacakTutari);
-        void PlasiyerKoduEkle(string item);
-        void ProjeKoduEkle(string item);
     }
 
     public interface OzelHesapItem
@@ -2196,6 +2544,7 @@ namespace NetOpenX50
         string PERFORMANSKODU { get; set; }
         short PLAN_AY_SAYISI { get; set; }
         short PLAN_HAFTA_SAYISI { get; set; }
+        void PlanlamaKayitGetir(string CARI_KOD, string STOK_KODU, string YAPKOD, DateTime BASTAR);
         string PlanlamaTipi { get; set; }
         string REC_ISEM_OLUS { get; set; }
         string REZERV_BAK_TAKIP { get; set; }
@@ -2220,7 +2569,6 @@ namespace NetOpenX50
         string Yedek1 { get; set; }
         string Yedek2 { get; set; }
         short ZAMANSKALASI { get; set; }
-        void PlanlamaKayitGetir(string CARI_KOD, string STOK_KODU, string YAPKOD, DateTime BASTAR);
         void kayitDuzelt();
         void kayitSil();
         void kayitYeni();
@@ -2228,6 +2576,7 @@ namespace NetOpenX50
 
     public interface Proje
     {
+        string Proje_Kodu { get; set; }
         bool TransactSupport { get; set; }
         void kayitDuzelt();
         bool kayitOku(TOkumaTipi oxIndeksDegeriIle, string Prm2);
@@ -2238,6 +2587,9 @@ namespace NetOpenX50
     public interface ProsesKontrol
     {
         string Aciklama { get; set; }
+        void BelgeGetir(string ProcessControlNumber);
+        void BelgeKaydet();
+        void BelgeSil();
         string C_Yedek1 { get; set; }
         string C_Yedek2 { get; set; }
         DateTime D_YEDEK7 { get; set; }
@@ -2248,6 +2600,9 @@ namespace NetOpenX50
         int I_YEDEK3 { get; set; }
         int I_YEDEK4 { get; set; }
         int OlcumCount { get; set; }
+        ProsesKontrolOlcum OlcumGetir(int i);
+        void OlcumSil(int i);
+        ProsesKontrolOlcum OlcumYeni(string OlcumKodu);
         int PersonelId { get; set; }
         string ProsesKontrolNo { get; set; }
         short RevizyonNo { get; set; }
@@ -2256,21 +2611,58 @@ namespace NetOpenX50
         DateTime Tarih { get; set; }
         string V_YEDEK10 { get; set; }
         string V_YEDEK9 { get; set; }
-        void BelgeGetir(string ProcessControlNumber);
-        void BelgeKaydet();
-        void BelgeSil();
-        ProsesKontrolOlcum OlcumGetir(int i);
-        void OlcumSil(int i);
-        object OlcumYeni(string OlcumKodu);
     }
 
     public interface ProsesKontrolOlcum
     {
+        string OlcumKodu { get; set; }
         int OlcumSiraNo { get; set; }
     }
 
     public interface Recete
     {
+        string Aciklama { get; set; }
+        TAlternatifPolitikalar AmbarCikisFisi { get; set; }
+        TAlternatifPolitikalar DATransferFisi { get; set; }
+        double DigerMaliyetler { get; set; }
+        double FiktifMam_Maliyet { get; set; }
+        bool FiktifMi { get; set; }
+        double FireMik { get; set; }
+        double GecisMiktari { get; set; }
+        double H_ALIS_FIAT1 { get; set; }
+        bool H_Kilit { get; set; }
+        bool H_MamulMu { get; set; }
+        bool H_OTOMATIK_URETIM { get; set; }
+        string H_Olcu_Br1 { get; set; }
+        string H_Stok_Adi { get; set; }
+        string HamYapKod { get; set; }
+        string Ham_Kodu { get; set; }
+        double HazirlikSuresi { get; set; }
+        int IncKeyNo { get; set; }
+        double IscilikMaliyeti { get; set; }
+        string IstasyonKodu { get; set; }
+        double M_Formul_Toplami { get; set; }
+        string M_Olcu_Br1 { get; set; }
+        string M_Stok_Adi { get; set; }
+        string Mamul_Kodu { get; set; }
+        double Miktar { get; set; }
+        bool MiktarSabitle { get; set; }
+        TAltPolitikaMrp Mrp { get; set; }
+        int Oncelik { get; set; }
+        bool OncelikDegissin { get; set; }
+        string OpKodu { get; set; }
+        string OpNo { get; set; }
+        string Opr_Bil { get; set; }
+        double Planlama_Orani { get; set; }
+        double SabitFireMik { get; set; }
+        string SarfMamul_Kodu { get; set; }
+        double SimTezMiktari { get; set; }
+        bool SonOperasyon { get; set; }
+        string Stok_Maliyet { get; set; }
+        double TransferSuresi { get; set; }
+        bool UEDahilEdilsin { get; set; }
+        TAlternatifPolitikalar UretimSonuKaydi { get; set; }
+        double UretimSuresi { get; set; }
     }
 
     public interface ReceteKaydiKilitleme : IReceteKaydiKilitleme
@@ -2297,7 +2689,7 @@ namespace NetOpenX50
     public interface RecetedenIsemriSecimList
     {
         int Count { get; set; }
-        object Get(int i);
+        RecetedenIsemriSecim Get(int Index);
     }
 
     public interface SerbestUSK
@@ -2319,16 +2711,35 @@ namespace NetOpenX50
         double F_Yedek1 { get; set; }
         double F_Yedek2 { get; set; }
         int FireDepo { get; set; }
+        int FireDetayCount();
+        void FireDetayEkle(string FireKodu, double Prm2);
+        FireDetay FireDetayGetir(int s);
+        void FisUret();
+        void FisYukle(string Id);
         string HatKodu { get; set; }
         int HataKodu { get; set; }
         string HataMesaji { get; set; }
         int I_Yedek1 { get; set; }
         int I_Yedek2 { get; set; }
         int IncKeyNo { get; set; }
+        void IsEmrindenGetir(string ISEmriNo);
+        int KalemCount();
+        int KalemFireDetayCount(int i);
+        void KalemFireDetayEkle(int i, string FireKodu, double Prm3);
+        FireDetay KalemFireDetayGetir(int i, int x);
+        void KalemFireDetaySil(int i, int Prm2);
+        SerbestUSKKalem KalemGetir(int i);
+        int KalemSeriCount(int i);
+        void KalemSeriEkle(int i, string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm6, double Prm7, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm12);
+        KalemSeri KalemSeriGetir(int i, int x);
+        void KalemSeriSil(int i, int Prm2);
+        bool Kaydet();
         DateTime KayitTarihi { get; set; }
         string KayitYapanKul { get; set; }
         bool KayitlaraGecilsin { get; set; }
         int KaynakListCount { get; set; }
+        void MamulFireSeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm5, double Prm6, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm11);
+        KalemSeri MamulFireSeriOku(int s);
         int MamulFireSeriSayisi { get; set; }
         TOlcuBr Mamul_Olcu_Birimi { get; set; }
         bool MuhasebelesmisBelge { get; set; }
@@ -2343,9 +2754,12 @@ namespace NetOpenX50
         string S_Yedek2 { get; set; }
         string S_Yedek3 { get; set; }
         string S_Yedek4 { get; set; }
+        void SeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm5, double Prm6, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm11);
+        KalemSeri SeriOku(int s);
         int SeriSayisi { get; set; }
         bool SeriVarMi { get; set; }
         string SetNo { get; set; }
+        string SonFisNumarasi(string FisSeri);
         bool StokDepoKullan { get; set; }
         int Sube_Kodu { get; set; }
         bool TransactSupport { get; set; }
@@ -2359,28 +2773,6 @@ namespace NetOpenX50
         DateTime UretSon_Tarih { get; set; }
         bool UseLog { get; set; }
         string YapKod { get; set; }
-        int FireDetayCount();
-        void FireDetayEkle(string FireKodu, double Prm2);
-        FireDetay FireDetayGetir(int s);
-        void FisUret();
-        void FisYukle(string Id);
-        void IsEmrindenGetir(string ISEmriNo);
-        int KalemCount();
-        int KalemFireDetayCount(int i);
-        void KalemFireDetayEkle(int i, string FireKodu, double Prm3);
-        FireDetay KalemFireDetayGetir(int i, int x);
-        void KalemFireDetaySil(int i, int Prm2);
-        SerbestUSKKalem KalemGetir(int i);
-        int KalemSeriCount(int i);
-        void KalemSeriEkle(int i, string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm6, double Prm7, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm12);
-        KalemSeri KalemSeriGetir(int i, int x);
-        void KalemSeriSil(int i, int Prm2);
-        bool Kaydet();
-        void MamulFireSeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm5, double Prm6, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm11);
-        KalemSeri MamulFireSeriOku(int s);
-        void SeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm5, double Prm6, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm11);
-        KalemSeri SeriOku(int s);
-        string SonFisNumarasi(string FisSeri);
         SerbestUSKKalem YeniKalem(string StokKodu);
         void kalemSil(int i);
         void kayitSil();
@@ -2389,6 +2781,8 @@ namespace NetOpenX50
     public interface SerbestUSKKalem
     {
         TGirisCikis GC { get; set; }
+        int IncKeyNo { get; set; }
+        int Index { get; set; }
         string StokKodu { get; set; }
         string YapKod { get; set; }
     }
@@ -2454,10 +2848,56 @@ namespace NetOpenX50
         bool kayitOku(TOkumaTipi FilteredRead, string Prm2);
         void kayitSil();
         void kayitYeni();
+        Sirket Sirket { get; }
     }
 
     public interface StokEkBilgi
     {
+        string AmbarCikisyeri { get; set; }
+        string AmbarMasraf { get; set; }
+        int B_Yedek1 { get; set; }
+        double Birim_Maliyet { get; set; }
+        double CURBIRIM_MALIYET { get; set; }
+        string C_Yedek1 { get; set; }
+        string C_Yedek2 { get; set; }
+        string Dagitici_Kodu { get; set; }
+        DateTime DuzeltmeTarihi { get; set; }
+        string DuzeltmeYapanKul { get; set; }
+        double F_Yedek1 { get; set; }
+        double F_Yedek2 { get; set; }
+        int I_Yedek1 { get; set; }
+        string Ingisim { get; set; }
+        DateTime KayitTarihi { get; set; }
+        string KayitYapanKul { get; set; }
+        double Kull1N { get; set; }
+        string Kull1S { get; set; }
+        double Kull2N { get; set; }
+        string Kull2S { get; set; }
+        double Kull3N { get; set; }
+        string Kull3S { get; set; }
+        double Kull4N { get; set; }
+        string Kull4S { get; set; }
+        double Kull5N { get; set; }
+        string Kull5S { get; set; }
+        double Kull6N { get; set; }
+        string Kull6S { get; set; }
+        double Kull7N { get; set; }
+        string Kull7S { get; set; }
+        double Kull8N { get; set; }
+        string Kull8S { get; set; }
+        int L_Yedek1 { get; set; }
+        string Mensei { get; set; }
+        string Mgrup { get; set; }
+        string Name { get; set; }
+        string OtvKod { get; set; }
+        string RISKLIMALKODU { get; set; }
+        string S_Yedek1 { get; set; }
+        string S_Yedek2 { get; set; }
+        double Son_Satal_Fiat { get; set; }
+        DateTime Son_Satal_Tar { get; set; }
+        DateTime Sonsattar { get; set; }
+        string Stok_Kodu { get; set; }
+        string Tur { get; set; }
     }
 
     public interface StokHareket
@@ -2558,6 +2998,10 @@ namespace NetOpenX50
 
     public interface StokPH
     {
+        double Top_Giris_Mik { get; set; }
+        double Top_Cikis_Mik { get; set; }
+        int Depo_Kodu { get; set; }
+        string Stok_Kodu { get; set; }
     }
 
     public interface StokSayimGirisi
@@ -2566,6 +3010,7 @@ namespace NetOpenX50
         int DepoKodu { get; set; }
         string HucreKodu { get; set; }
         int IncKeyNo { get; set; }
+        bool Kaydet();
         DateTime KayitTarihi { get; set; }
         string KayitYapanKullanici { get; set; }
         double Miktar { get; set; }
@@ -2576,13 +3021,12 @@ namespace NetOpenX50
         string SayimPersoneli { get; set; }
         DateTime SayimTarihi { get; set; }
         int SeriCount { get; set; }
-        DateTime SonIslemeTarihi { get; set; }
-        string StokKodu { get; set; }
-        string YapKod { get; set; }
-        bool Kaydet();
         void SeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm5, double Prm6, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm11);
         StokSayimSeri SeriGetir(int j);
         void Sil();
+        DateTime SonIslemeTarihi { get; set; }
+        string StokKodu { get; set; }
+        string YapKod { get; set; }
     }
 
     public interface StokSayimGirisiAna
@@ -2595,6 +3039,17 @@ namespace NetOpenX50
 
     public interface StokSayimSeri
     {
+        string ACIKLAMA3 { get; set; }
+        string Aciklama1 { get; set; }
+        string Aciklama2 { get; set; }
+        string Aciklama4 { get; set; }
+        double Miktar { get; set; }
+        double Miktar2 { get; set; }
+        string Seri1 { get; set; }
+        string Seri2 { get; set; }
+        string Seri3 { get; set; }
+        string Seri4 { get; set; }
+        DateTime SonKulTar { get; set; }
     }
 
     public interface TalepDengelemePrm
@@ -2674,5 +3129,45 @@ namespace NetOpenX50
         DateTime TeslimTarihi { get; set; }
         TTopluSipTevkifatHesap TevkifatHesapSekli { get; set; }
         bool TransitIrsaliye { get; set; }
+    }
+
+    public interface EIrsEkBilgi
+    {
+        string DORSEPLAKA1 { get; set; }
+        string DORSEPLAKA2 { get; set; }
+        string DORSEPLAKA3 { get; set; }
+        bool MATBUKULLANILSIN { get; set; }
+        string MATBUNO { get; set; }
+        DateTime MATBUTARIH { get; set; }
+        string PLAKA { get; set; }
+        DateTime SEVKTAR { get; set; }
+        string SOFOR1ACIKLAMA { get; set; }
+        string SOFOR1ADI { get; set; }
+        string SOFOR1SOYADI { get; set; }
+        string SOFOR1TCKN { get; set; }
+        string SOFOR2ACIKLAMA { get; set; }
+        string SOFOR2ADI { get; set; }
+        string SOFOR2SOYADI { get; set; }
+        string SOFOR2TCKN { get; set; }
+        string SOFOR3ACIKLAMA { get; set; }
+        string SOFOR3ADI { get; set; }
+        string SOFOR3SOYADI { get; set; }
+        string SOFOR3TCKN { get; set; }
+        string TASIYICIADI { get; set; }
+        string TASIYICIIL { get; set; }
+        string TASIYICIILCE { get; set; }
+        string TASIYICIPOSTAKODU { get; set; }
+        string TASIYICIULKE { get; set; }
+        string TASIYICIVKN { get; set; }
+    }
+
+    public interface KaliteKontrolHareketi
+    {
+        int SIRANO { get; set; }
+    }
+
+    public interface KaliteKontrolOlcumu
+    {
+        int OlcumSiraNo { get; set; }
     }
 }

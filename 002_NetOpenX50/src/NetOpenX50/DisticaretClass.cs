@@ -8,7 +8,7 @@ namespace NetOpenX50
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("95242996-DA8A-4679-9920-8E0560A953CB")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	public class DisticaretClass : IDisTicaret,Disticaret
+	public partial class DisticaretClass : IDisTicaret,Disticaret
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(201)]

@@ -8,7 +8,7 @@ namespace NetOpenX50
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.Guid("4F68AD20-841C-4722-9145-BED7A69A85E9")]
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-	public class EsnYapKodClass : IEsnYapKod,EsnYapKod
+	public partial class EsnYapKodClass : IEsnYapKod,EsnYapKod
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(203)]

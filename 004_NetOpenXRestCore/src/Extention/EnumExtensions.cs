@@ -20,7 +20,7 @@ namespace NetOpenX.Rest.Core.Extention
             return (Enum)Enum.Parse(Type.GetType(string.Format("NetOpenX50.{0}, Interop.NetOpenX50", baseType.Name.Substring(1))), nEnum.ToString());
         }
 
-        public static bool Contains(this Enum nEnum, string[] enumValList)
+        public static bool Contains(this Enum nEnum, params string[] enumValList)
         {
             string nEnumVal = nEnum.ToString().ToLower();
 

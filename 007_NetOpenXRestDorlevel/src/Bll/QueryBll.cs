@@ -37,7 +37,7 @@ namespace NetOpenX.Rest.Dorlevel
         {
             if (!ServiceParamManager.Self.Param.QueriesEnabled)
                 return new TResult<List<JObject>>(ErrorHelper.ErrorCode.ApiCallError, new Exception(_queriesNotAllowedMessage));
-            if (((JLogin)Auth).DbType == JNVTTipi.ORACLE)
+            if (((JLogin)Auth).DbType == JNVTTipi.vtOracle)
                 return new TResult<List<JObject>>(ErrorHelper.ErrorCode.ApiCallError, new Exception("Oracle not supported. Please use NetRS method for Oracle."));
 
             var queryResultString = Query.qpm.TSql;
@@ -113,7 +113,7 @@ namespace NetOpenX.Rest.Dorlevel
         {
             if (!ServiceParamManager.Self.Param.QueriesEnabled)
                 return new TResult<List<JObject>>(ErrorHelper.ErrorCode.ApiCallError, new Exception(_queriesNotAllowedMessage));
-            if (((JLogin)Auth).DbType == JNVTTipi.ORACLE)
+            if (((JLogin)Auth).DbType == JNVTTipi.vtOracle)
                 return new TResult<List<JObject>>(ErrorHelper.ErrorCode.ApiCallError, new Exception("Oracle not supported. Please use NetRS method for Oracle."));
 
 

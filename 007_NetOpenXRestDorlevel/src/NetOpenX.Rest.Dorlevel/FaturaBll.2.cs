@@ -3,7 +3,6 @@ using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Model.Custom;
 using NetOpenX.Rest.Model.Enums;
 using NetOpenX.Rest.Model.NetOpenX;
-using NetOpenX.Rest.Model.Result;
 using NetOpenX.Rest.Utils;
 using Newtonsoft.Json;
 using System;

@@ -75,7 +75,7 @@ namespace NetOpenX.Rest.Core.BLL
 			return _query_;
         }
 
-        public string GenerateSimpleQuery(Type classType, string _tableName)
+        public string GenerateSimpleQuery(Type classType, string _tableName = "")
 		{
             string tableName = _tableName;
             JXCLassAttribute _classAttr = ModelCommon.GetClassAttributeValue(classType);

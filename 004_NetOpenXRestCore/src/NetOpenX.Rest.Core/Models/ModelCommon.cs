@@ -170,7 +170,7 @@ namespace NetOpenX.Rest.Core.Models
             else
                 return null;
         }
-        public static object GetValue(this object o)
+        public static dynamic GetValue(this object o)
 
         {
             if (o is string)

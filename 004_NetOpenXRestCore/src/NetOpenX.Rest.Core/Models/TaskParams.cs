@@ -20,7 +20,7 @@ namespace NetOpenX.Rest.Core.Models
 
         private Hashtable parameterList = new Hashtable();
 
-        public object Get(string key)
+        public dynamic Get(string key)
         {
             return parameterList.ContainsKey(key) ? parameterList[key] : null;
         }

@@ -8,7 +8,7 @@ using NetOpenX50;
 namespace NetOpenX.Rest.Model.NetOpenX
 {
        [JXCLass("TBLDEKOTRA", "Seri_No,Dekont_No,Sira_No")]
-    public class Statements : IModel
+    public partial class Statements : IModel
     {
 
              public bool? TransactSupport { get; set; } 

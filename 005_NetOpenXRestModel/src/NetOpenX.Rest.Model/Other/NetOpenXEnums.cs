@@ -170,7 +170,11 @@ namespace NetOpenX.Rest.Model.Enums
         csMCEK = 0,
         csMSEN = 1,
         csBCEK = 2,
-        csBSEN = 3
+        csBSEN = 3,
+        MusteriCek = csMCEK,
+        MusteriSenet = csMSEN,
+        FirmaCek = csBCEK,
+        FirmaSenet = csBSEN
     }
     public enum JTCekSenetEvrakKaydetmeTipi
     {
@@ -248,7 +252,9 @@ namespace NetOpenX.Rest.Model.Enums
     public enum JTDisTicTip
     {
         dttIhracat = 0,
-        dttIthalat = 1
+        dttIthalat = 1,
+        DISTICARET_OZETLENEN_SARTNAME = 2,
+        DISTICARET_OZEL_SARTNAME = 3
     }
     public enum JTDovCevrimTipi
     {
@@ -399,7 +405,40 @@ namespace NetOpenX.Rest.Model.Enums
         ftSProforma = 18,
         ftAProforma = 19,
         ftSBirIrs = 20,
-        ftAKProforma = 21
+        ftAKProforma = 21,
+        ftPratikFatura = 22,
+        ftUretimden = 23,
+        ftOnMaliyet = 24,
+        Efatura = 25,
+        EfaturaIade = 26,
+        EfaturaIadeIrsaliye = 27,
+        EfaturaIrsaliye = 28,
+        ftEArsiv = 29,
+        ftFIsIrs = 30,
+        ftFatIrs = 31,
+        ftHal = 32,
+        ftHizmetAlis = 33,
+        ftHizmetFat = 34,
+        ftHizmetIade = 35,
+        ftHizmetSat = 36,
+        ftIrsFat = 37,
+        ftMustahsil = 38,
+        ftPerakendeIade = 39,
+        ftPerakendeSatis = 40,
+        ftProjeFaturasi = 41,
+        ftSipTop = 42,
+        ftTopluMustahsil = 43,
+        ftTopsip = 44,
+        ftToptanIade = 45,
+        ftToptanSatis = 46,
+        jtfAlisIrsaliyesi = 47,
+        jtfIhracatFaturasi = 48,
+        jtfPerakendeAlisFaturasi = 49,
+        jtfPerakendeSatisFaturasi = 50,
+        jtfSatisFaturasi = 51,
+        jtfSatisIrsaliyesi = 52,
+        jtfUretimDekontu = 53,
+        jtfVarsayilan = 54
     }
     public enum JTFaturaTipi
     {
@@ -411,7 +450,10 @@ namespace NetOpenX.Rest.Model.Enums
         ft_ZIade = 5,
         ft_Ihracat = 6,
         ft_YurtIci = 7,
-        ft_YurtDisi = 8
+        ft_YurtDisi = 8,
+        TahsilatMakbuzu = 9,
+        ft4Makbuz = 10,
+        EAkaryakitFatura = 11
     }
     public enum JTFisAnaDetayType
     {
@@ -456,7 +498,8 @@ namespace NetOpenX.Rest.Model.Enums
         hftHalBos = 0,
         hftHalKomisyon = 1,
         hftSatici = 2,
-        hftIrsaliye = 3
+        hftIrsaliye = 3,
+        normal = hftHalBos
     }
     public enum JTHareketTipAraligi
     {
@@ -769,7 +812,9 @@ namespace NetOpenX.Rest.Model.Enums
     public enum JTUretSonDepo
     {
         usdAktif = 0,
-        usdTum = 1
+        usdTum = 1,
+        urs_lot_depo_kullanilir = 2,
+        urs_parametre_gecerlioldugu_depo_kullanilir = 3
     }
     public enum JTUskDurumu
     {

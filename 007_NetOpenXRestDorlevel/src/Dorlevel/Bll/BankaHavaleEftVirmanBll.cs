@@ -1,5 +1,5 @@
 using NetOpenX.Rest.Model.Enums;
-using NetOpenX.Rest.Core.Helper.ErrorHelper;
+using static NetOpenX.Rest.Core.Helper.ErrorHelper;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Model.Custom;

@@ -1,4 +1,4 @@
-using NetOpenX.Rest.Core.Helper.ErrorHelper;
+using static NetOpenX.Rest.Core.Helper.ErrorHelper;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Utils;

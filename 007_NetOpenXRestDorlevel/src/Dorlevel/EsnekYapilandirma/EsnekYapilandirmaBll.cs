@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
-using NetOpenX.Rest.Model.Trigger;
 using System.Data.SqlClient;
 using NetOpenX.Rest.Core.Models;
-using NetOpenX.Rest.Utils.Hints;
 using NetOpenX.Rest.Core.Helper;
-using DbParametresi = NetOpenX.Rest.Core.Models.DbParameter;
-using DbParametreleri = NetOpenX.Rest.Core.Models.DatabaseParams;
 using NetOpenX.Rest.Model.NetOpenX;
 using NetOpenX.Rest.Utils;
 using NetOpenX50;

@@ -3,6 +3,8 @@ using System.Runtime.InteropServices;
 using NetOpenX.Rest.Core.BLL;
 using NetOpenX.Rest.Core.DB;
 using NetOpenX.Rest.Core.Models;
+using NetOpenX.Rest.Core.Models.DTO;
+using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Models.OAuth;
 using static NetOpenX.Rest.Core.Models.ServiceParams;
 using NetOpenX.Rest.Utils;
@@ -28,6 +30,8 @@ namespace NetOpenX.Rest.Dorlevel
         }
 
         public bool UseTrans { get; set; }
+
+        public DorlevelLog Log { get; } = new DorlevelLog();
 
         public BaseBll(TaskParams prms)
         {
@@ -78,12 +82,21 @@ namespace NetOpenX.Rest.Dorlevel
         {
             if (item.isAssigned())
             {
-                Marshal.ReleaseComObject(item);
+                if (Marshal.IsComObject(item)) // ERP'nin yerine geçen nesneler COM nesnesi değildir
+                    Marshal.ReleaseComObject(item);
                 item = null;
             }
         }
 
-        protected void CheckUserAuths(int pMdlNo, int pPrgNo, TNXHakTipi pAuthType)
+        // IBaseBll<T> işlemlerinden bir Bll'in yazmadıkları: "Not Implemented." sonucu
+        public TSelectData<T> GetInternal() => new TSelectData<T>(ErrorHelper.ErrorCode.NotImplemented);
+        public TResult<T> GetInternalById() => new TResult<T>(ErrorHelper.ErrorCode.NotImplemented);
+        public TResult<T> PostInternal() => new TResult<T>(ErrorHelper.ErrorCode.NotImplemented);
+        public TResult<T> PutInternal() => new TResult<T>(ErrorHelper.ErrorCode.NotImplemented);
+        public TResult<T> PatchInternal() => new TResult<T>(ErrorHelper.ErrorCode.NotImplemented);
+        public TResult<string> DeleteInternal() => new TResult<string>(ErrorHelper.ErrorCode.NotImplemented);
+
+        protected void CheckUserAuths(int pMdlNo, int pPrgNo, TNXHakTipi pAuthType = TNXHakTipi.htIzle)
         {
             if (Auth.isAssigned())
             {

@@ -1,4 +1,4 @@
-using System; using System.Collections.Generic; using System.Data; using NetOpenX.Rest.Core; using NetOpenX.Rest.Core.Constants; using NetOpenX.Rest.Core.DB; using NetOpenX.Rest.Core.Helper; using NetOpenX.Rest.Core.Models; using NetOpenX.Rest.Core.Models.Constants; using NetOpenX.Rest.Core.Models.DTO; using NetOpenX.Rest.Model; using NetOpenX.Rest.Model.NetOpenX.Cari; using NetOpenX.Rest.Utils; using NetOpenX50; using HakTipi = NetOpenX50.TNXHakTipi; using NetOpenX.Rest.Model.NetOpenX;
+using System; using System.Collections.Generic; using System.Data; using NetOpenX.Rest.Core; using NetOpenX.Rest.Core.DB; using NetOpenX.Rest.Core.Helper; using NetOpenX.Rest.Core.Models; using NetOpenX.Rest.Core.Models.DTO; using NetOpenX.Rest.Model; using NetOpenX.Rest.Utils; using NetOpenX50; using HakTipi = NetOpenX50.TNXHakTipi; using NetOpenX.Rest.Model.NetOpenX;
 namespace NetOpenX.Rest.Dorlevel { public class ProjeBll : BaseBll<Project>, IBaseBll<Project> { public ProjeBll(TaskParams prms) : base(prms) { }
         #region << INTERNAL >>
 

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Runtime.CompilerServices;
 using TDataTable = NetOpenX.Rest.Model.NetOpenX.Print;
-using NetOpenX.Rest.Core.Extensions;
 using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using TDataTable = NetOpenX.Rest.Model.NetOpenX.CheckAndPNoteStatements;
-using NetOpenX.Rest.Core.Extensions;
 using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;

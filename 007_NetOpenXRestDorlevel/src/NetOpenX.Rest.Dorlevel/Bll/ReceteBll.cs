@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
+using NetOpenX.Rest.Core;
 
 namespace NetOpenX.Rest.Dorlevel
 {
@@ -37,7 +38,7 @@ namespace NetOpenX.Rest.Dorlevel
 
                     bool r = false;
 
-                    if (Auth.DbType == JNVTTipi.MSSQL)
+                    if (Auth.DbType == JNVTTipi.vtMSSQL)
                     {
                         r = recete.kayitOku(TOkumaTipi.oksecilen, $"ESNSTMAS.STOKKODU='{SqlEscape(prm.ItemCode)}' AND ISNULL(ESNSTMAS.YAPKOD,'')='{SqlEscape(prm.ConfigCode)}'");
                     }
@@ -86,7 +87,7 @@ namespace NetOpenX.Rest.Dorlevel
 
                     bool r = false;
 
-                    if (Auth.DbType == JNVTTipi.MSSQL)
+                    if (Auth.DbType == JNVTTipi.vtMSSQL)
                     {
                         r = recete.kayitOku(TOkumaTipi.oksecilen, $"ESNSTMAS.STOKKODU='{SqlEscape(prm.ItemCode)}' AND ISNULL(ESNSTMAS.YAPKOD,'')='{SqlEscape(prm.ConfigCode)}'");
                     }
@@ -197,7 +198,7 @@ namespace NetOpenX.Rest.Dorlevel
 
                 bool r = false;
 
-                if (Auth.DbType == JNVTTipi.MSSQL)
+                if (Auth.DbType == JNVTTipi.vtMSSQL)
                 {
                     r = recete.kayitOku(TOkumaTipi.oksecilen, $"ESNSTMAS.STOKKODU='{SqlEscape(prm.ItemCode)}' AND ISNULL(ESNSTMAS.YAPKOD,'')='{SqlEscape(prm.ConfigCode)}'");
                 }
@@ -299,7 +300,7 @@ namespace NetOpenX.Rest.Dorlevel
                 if (UseTrans) recete.TransactSupport = false;
                 bool r = false;
 
-                if (Auth.DbType == JNVTTipi.MSSQL)
+                if (Auth.DbType == JNVTTipi.vtMSSQL)
                 {
                     r = recete.kayitOku(TOkumaTipi.oksecilen, $"ESNSTMAS.STOKKODU='{SqlEscape(prm.ItemCode)}' AND ISNULL(ESNSTMAS.YAPKOD,'')='{SqlEscape(prm.ConfigCode)}'");
                 }

@@ -16,6 +16,35 @@ namespace NetOpenX.Rest.Dorlevel
         {
         }
 
+        public TResult<DemandOffer> PostInternal()
+        {
+            NetOpenX50.TalepTeklifIslem islem = null;
+            try
+            {
+                islem = Auth.NKernel.YeniTalepTeklifIslem(Auth.NSirket, Data.BelgeTipi.Value);
+                Data.ToCom(ref islem);
+                if (this.UseTrans)
+                    islem.TransactSupport = false;
+
+                islem.kayitYeni();
+                Data.ToJson(islem);
+
+                return new TResult<DemandOffer>
+                {
+                    IsSuccessful = true,
+                    Data = Data
+                };
+            }
+            catch (Exception ex)
+            {
+                return new TResult<DemandOffer>(ErrorHelper.ErrorCode.Operation_Unsuccessfull, ex);
+            }
+            finally
+            {
+                DisposeComObject(islem);
+            }
+        }
+
         public TResult<string> ConvertToOrder()
         {
             NetOpenX50.TalepTeklifIslem islem = null;

@@ -5,7 +5,6 @@ using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Model.Custom;
 using NetOpenX.Rest.Model.NetOpenX;
-using NetOpenX.Rest.Dorlevel.Exception;
 using NetOpenX.Rest.Utils;
 using NetOpenX50;
 using System;

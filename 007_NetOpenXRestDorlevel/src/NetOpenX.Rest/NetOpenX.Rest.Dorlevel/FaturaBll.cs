@@ -1,25 +1,18 @@
 using NetOpenX.Rest.Utils;
 using NetOpenX.Rest.Core;
-using NetOpenX.Rest.Model;
+using Enums = NetOpenX.Rest.Model.Enums;
 using System;
 using System.Linq;
 using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using NetOpenX.Rest.Model.NetOpenX;
-using NetOpenX.Rest.Dorlevel.NetOpenXRest.BaseData;
 
 namespace NetOpenX.Rest.Dorlevel
 {
     public partial class FaturaBll : BaseBll<ItemSlips>, IBaseBll<ItemSlips>
     {
 
-
-        private static string EscapeJsonText(object value)
-        {
-            string quoted = JsonConvert.ToString(Convert.ToString(value) ?? string.Empty);
-            return quoted.Substring(1, quoted.Length - 2);
-        }
 
         private void GetFaturaNoxSaveJSon(StringBuilder tmpSb, ItemSlips pData)
 

@@ -1,5 +1,4 @@
 using NetOpenX.Rest.Core.DB;
-using NetOpenX.Rest.Core.Extensions;
 using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;

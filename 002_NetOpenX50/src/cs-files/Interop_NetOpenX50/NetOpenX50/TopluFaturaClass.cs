@@ -5,7 +5,7 @@ namespace NetOpenX50
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("8A87473F-FFB0-46A4-82BA-5A0DCFBA9491"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class TopluFaturaClass : ITopluFatura, TopluFatura
+    public partial class TopluFaturaClass : ITopluFatura, TopluFatura
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xe5)]
         public virtual extern void IrsaliyeleriFaturalastir();

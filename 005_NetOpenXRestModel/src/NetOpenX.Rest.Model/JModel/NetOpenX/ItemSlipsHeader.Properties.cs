@@ -446,5 +446,15 @@ namespace NetOpenX.Rest.Model.NetOpenX
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         [JXCLassProperty("EFATOZELKODACIKLAMA")]
         public string EfatOzelKodAciklama { get; set; }
+
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        [JXCLassProperty("S_YEDEK1")]
+        public string S_Yedek1 { get; set; }
+
+        /// <summary>
+        /// Cari e-fatura carisi mi (BLL tarafından cari bilgisinden doldurulur; tablo kolonu değildir)
+        /// </summary>
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public bool? EfaturaCarisiMi { get; set; }
     }
 }

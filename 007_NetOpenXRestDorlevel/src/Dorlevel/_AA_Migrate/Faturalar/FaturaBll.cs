@@ -1,9 +1,7 @@
 using System.Linq;
 using Newtonsoft.Json;
-using NetOpenX.Rest.Core.Utils;
 using NetOpenX.Rest.Model;
 using NetOpenX.Rest.Model.NetOpenX;
-using NetOpenX.Rest.Dorlevel.Entities;
 using NetOpenX.Rest.Utils;
 
 namespace NetOpenX.Rest.Dorlevel

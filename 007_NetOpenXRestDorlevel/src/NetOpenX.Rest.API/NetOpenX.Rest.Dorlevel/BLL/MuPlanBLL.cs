@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using NetOpenX.Rest.Core.BLL;
 using NetOpenX.Rest.Core.DB;
-using NetOpenX.Rest.Core.Helper.ErrorHelper;
+using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Model.NetOpenX;
 using NetOpenX.Rest.Utils;
@@ -11,7 +11,7 @@ using NetOpenX50;
 
 namespace NetOpenX.Rest.Dorlevel
 {
-    public class MuPlanBll: BaseBll<GLAccounts>, Core.BLL.IBaseBll<GLAccounts>
+    public class MuPlanBll: BaseBll<GLAccounts>, IBaseBll<GLAccounts>
     {
         public MuPlanBll(Core.Models.TaskParams prms) : base(prms)
         {

@@ -1,4 +1,3 @@
-using NetOpenX.Rest.Core.BllGeneric;
 using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Model;

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using NetOpenX.Rest.Core.Models.Attributes;
+using NetOpenX.Rest.Model.Custom;
 using NetOpenX.Rest.Model.Enums;
 using Newtonsoft.Json;
 
@@ -582,5 +584,50 @@ namespace NetOpenX.Rest.Model.NetOpenX
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         [JXCLassProperty("KONAKLAMAVERGIORAN")]
         public double? KonaklamaVergiOran { get; set; }
+
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public bool? EsnekMi { get; set; }
+
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public int? SeriSayisi { get; set; }
+
+        /// <summary>
+        /// Satır bazı açıklamalar (FatKalem.SatirBaziAcik[1..10], BLL tarafından işlenir)
+        /// </summary>
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public List<string> SatirBaziAciks { get; set; }
+
+        /// <summary>
+        /// Kalem ek bilgileri (KalemDetay)
+        /// </summary>
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public ItemSlipLines2 EkBilgiler { get; set; }
+
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string DovizAdi { get; set; }
+
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string STra_DovizAdi { get; set; }
+
+        /// <summary>
+        /// Kalem seri bilgileri (FatKalem.SeriEkle, BLL tarafından işlenir)
+        /// </summary>
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public List<ItemSlipLineSeries> KalemSeri { get; set; }
+
+        /// <summary>
+        /// Asorti bilgileri (FatKalem.AsortiKalemIsle, BLL tarafından işlenir)
+        /// </summary>
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public List<ItemSlipLinesAssortment> Asorti { get; set; }
+
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public bool KosulMalFazlasiIsle { get; set; }
+
+        /// <summary>
+        /// Karma koli kalemlerinin seri bilgileri (FatKalem.KarmaKoliIsle sonrası, BLL tarafından işlenir)
+        /// </summary>
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public List<MixedCaseInfo> MixedCaseInfos { get; set; }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using NetOpenX.Rest.Core.Models.DTO;
 using static NetOpenX.Rest.Core.Helper.ErrorHelper;
-using NetOpenX.Rest.Core.Serivces.Dorlevel.ProductMaterialCost;
 
 using NetOpenX.Rest.Model.NetOpenX;
 

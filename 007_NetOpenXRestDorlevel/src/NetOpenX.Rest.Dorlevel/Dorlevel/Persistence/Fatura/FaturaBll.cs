@@ -4,20 +4,17 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Core.Consts;
 using Core.Extention;
 using Core.Helper;
 using Core.Models.DTO;
-using Core.Models.Query;
-using Core.Utils;
 using Model;
 using Model.Custom;
 using Model.Enums;
-using Model.Interface;
 using Model.NetOpenX;
 using NetOpenX50;
 using Utils;
 using Utils.Json;
+using Json = Utils.Json;
 
 public partial class FaturaBll : BaseBll<ItemSlips>, IBaseBll<ItemSlips> {        
 

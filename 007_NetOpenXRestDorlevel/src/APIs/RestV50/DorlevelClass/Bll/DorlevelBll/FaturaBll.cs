@@ -7,11 +7,9 @@ using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Model;
 using NetOpenX.Rest.Model.Enums;
 using NetOpenX.Rest.Core.Extention;
-using NetOpenX.Rest.Dorlevel.Helper;
 using NetOpenX.Rest.Model.NetOpenX;
 using NetOpenX.Rest.Model.Custom;
 using NetOpenX.Rest.Utils;
-using NetOpenX.Rest.Utils.File;
 using NetOpenX.Rest.Utils.Json;
 
 namespace NetOpenX.Rest.Dorlevel
