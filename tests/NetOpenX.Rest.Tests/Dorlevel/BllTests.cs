@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using NetOpenX.Rest.Core.BLL;
+using NetOpenX.Rest.Core.Models;
+using NetOpenX.Rest.Core.Models.DTO;
+using NetOpenX.Rest.Core.Models.OAuth;
+using NetOpenX.Rest.Dorlevel;
+using NetOpenX.Rest.Model.Enums;
+using NetOpenX.Rest.Model.NetOpenX;
+using NetOpenX.Rest.Tests.Core;
+using Xunit;
+
+namespace NetOpenX.Rest.Tests.Dorlevel
+{
+    public class BllTests
+    {
+        /// <summary>The parameters a controller hands its Bll (BaseController.GetTaskParam), logged in to the ERP stand-in.</summary>
+        private static TaskParams Task(object dto, OAuthItem auth = null)
+        {
+            if (auth == null)
+            {
+                auth = new OAuthItem(LoginTests.Demo());
+                Assert.True(auth.LogIn().IsSuccessful);
+            }
+            var query = new QueryManager();
+            query.LoadQueryParams(new HttpRequestMessage(HttpMethod.Post, "http://localhost/api/v2/ItemSlips"));
+            var task = new TaskParams();
+            task.Add("query", query);
+            task.Add("auth", auth);
+            task.Add("dto", dto);
+            return task;
+        }
+
+        private static ItemSlips Invoice(string number) => new ItemSlips
+        {
+            FaturaTip = JTFaturaTip.ftSFat,
+            FatUst = new ItemSlipsHeader { Tip = JTFaturaTip.ftSFat, FATIRS_NO = number, CariKod = "120-01-001", Tarih = new DateTime(2026, 12, 10) },
+            Kalems = new List<ItemSlipLines>
+            {
+                new ItemSlipLines { StokKodu = "STK-1", STra_GCMIK = 2, STra_NF = 150.5 },
+                new ItemSlipLines { StokKodu = "STK-2", STra_GCMIK = 1, STra_NF = 40 }
+            }
+        };
+
+        [Fact]
+        public void Fatura_PostInternalSavesTheInvoiceAndGivesItBack()
+        {
+            var result = new FaturaBll(Task(Invoice("SAT000000000001"))).PostInternal();
+
+            Assert.True(result.IsSuccessful, result.ErrorDesc);
+            Assert.Equal("SAT000000000001", result.Data.FatUst.FATIRS_NO);
+            Assert.Equal("120-01-001", result.Data.FatUst.CariKod);
+            Assert.Equal(new[] { "STK-1", "STK-2" }, result.Data.Kalems.ConvertAll(k => k.StokKodu));
+            Assert.Equal(150.5, result.Data.Kalems[0].STra_NF);
+        }
+
+        [Fact]
+        public void Bll_ErrorsComeBackAsErrorResults()
+        {
+            var withoutHeader = Invoice("SAT000000000002");
+            withoutHeader.FaturaTip = null;
+            withoutHeader.FatUst.Tip = null;
+            var noType = new FaturaBll(Task(withoutHeader)).PostInternal();
+            Assert.False(noType.IsSuccessful);
+            Assert.NotNull(noType.ErrorDesc);
+
+            var offer = new DemandOffer { CariKod = "120-01-001" };
+            var noDocumentType = new TalepTeklifBll(Task(offer)).PostInternal();
+            Assert.False(noDocumentType.IsSuccessful);
+
+            var notImplemented = new FaturaBll(Task(Invoice("SAT000000000003"))).PutInternal();
+            Assert.False(notImplemented.IsSuccessful);
+        }
+
+        [Fact]
+        public void Transaction_ReplaysTheBllByItsTypeName()
+        {
+            var auth = new OAuthItem(LoginTests.Demo());
+            Assert.True(auth.LogIn().IsSuccessful);
+            var id = TransactionManager.Self.Open("bll-token");
+            TransactionManager.Self.AddTransaction("bll-token", id, new TransactionItem
+            {
+                ClassName = "NetOpenX.Rest.Dorlevel.FaturaBll,NetOpenX.Rest.Dorlevel",
+                FunctionName = "PostInternal",
+                Param = Task(Invoice("SAT000000000004"), auth)
+            });
+
+            var result = TransactionManager.Self.Commit("bll-token", id);
+
+            var saved = (TResult<ItemSlips>)Assert.Single(result.Data);
+            Assert.True(saved.IsSuccessful, saved.ErrorDesc);
+            Assert.Equal("SAT000000000004", saved.Data.FatUst.FATIRS_NO);
+        }
+    }
+}
