@@ -21,6 +21,7 @@ namespace NetOpenX.Rest.Service
         private static ServiceManager sm;
         public bool IsStarted { get; set; }
         private DateTime StartedTime { get; set; }
+        private IDisposable webApp;
 
         public static ServiceManager Self
         {
@@ -95,7 +96,7 @@ namespace NetOpenX.Rest.Service
                     {
 
                     }
-                    WebApp.Start<Startup>(pOptions);
+                    webApp = WebApp.Start<Startup>(pOptions);
                     Thread.Sleep(300);
                     IsStarted = true;
                     LogMe.Add("Servis Başlatıldı.", LogType.LogAndWindowsEvent);
@@ -290,6 +291,8 @@ namespace NetOpenX.Rest.Service
                 LogMe.Add(ex, "Servis threadleri dispose edilemedi.");
             }
 
+            webApp?.Dispose();
+            webApp = null;
             IsStarted = false;
             LogMe.Add("Servis Durduruldu.", LogType.LogAndWindowsEvent);
 

@@ -18,7 +18,6 @@ using System.Web;
 using System.Web.Http;
 using System.Web.Http.Description;
 using Swashbuckle.Swagger.Annotations;
-using NetOpenX.Rest.Service.Filters;
 
 namespace NetOpenX.Rest.Service.Controllers
 {

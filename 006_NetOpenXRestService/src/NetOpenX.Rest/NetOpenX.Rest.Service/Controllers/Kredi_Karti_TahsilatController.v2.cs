@@ -3,7 +3,6 @@ using NetOpenX.Rest.Core;
 using NetOpenX.Rest.Core.BLL;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
-using NetOpenX.Rest.Client;
 using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Service.Helper;
 using NetOpenX.Rest.Service.Helper.Extensions;

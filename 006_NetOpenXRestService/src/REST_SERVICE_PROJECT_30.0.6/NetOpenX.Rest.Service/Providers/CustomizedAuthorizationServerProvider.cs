@@ -12,7 +12,6 @@ using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Core.Models.OAuth;
 using NetOpenX.Rest.Core;
 using NetOpenX.Rest.Utils;
-using NetOpenX.Rest.Core.Models.OData;
 
 namespace NetOpenX.Rest.Service.Providers
 {
@@ -57,7 +56,7 @@ namespace NetOpenX.Rest.Service.Providers
 
 
                     LogMe.Add($"Access Token Request =>{login.GetLimitedData()}");
-                    accessLogin = (OAuthItem)OAuthManager.Self.CachedData(login);
+                    accessLogin = (OAuthItem)OAuthManager.Self.CachedData(login, true);
 
                     if (ServiceParamManager.Self.Param.ExistingLoginCreateNewKernel && accessLogin.isAssigned())
                     {

@@ -151,7 +151,7 @@ namespace NetOpenX.Rest.Service.Controllers
                         }
                         finally
                         {
-                            if (_sirketList != null) Marshal.ReleaseComObject(_sirketList);
+                            if (_sirketList != null && Marshal.IsComObject(_sirketList)) Marshal.ReleaseComObject(_sirketList);
                         }
                     }
                     catch (System.Exception exc)
@@ -249,13 +249,13 @@ namespace NetOpenX.Rest.Service.Controllers
                                 }
                                 finally
                                 {
-                                    if (_sirketList != null) Marshal.ReleaseComObject(_sirketList);
+                                    if (_sirketList != null && Marshal.IsComObject(_sirketList)) Marshal.ReleaseComObject(_sirketList);
                                 }
                             }
                         }
                         finally
                         {
-                            if (_sirketLists != null) Marshal.ReleaseComObject(_sirketLists);
+                            if (_sirketLists != null && Marshal.IsComObject(_sirketLists)) Marshal.ReleaseComObject(_sirketLists);
                         }
                     }
                     catch (System.Exception exc)
@@ -461,7 +461,7 @@ namespace NetOpenX.Rest.Service.Controllers
                         }
                         finally
                         {
-                            if (_sirketList != null) Marshal.ReleaseComObject(_sirketList);
+                            if (_sirketList != null && Marshal.IsComObject(_sirketList)) Marshal.ReleaseComObject(_sirketList);
                         }
                     }
                     catch (System.Exception exc)
