@@ -97,7 +97,7 @@ namespace NetOpenX50
             set { }
         }
 
-        public bool CanCastTo(Type fromType, object o) => fromType.IsInterface || fromType.IsAssignableFrom(typeof(MarshalByRefObject));
+        public bool CanCastTo(Type fromType, object o) => Arayuz(fromType) || fromType.IsAssignableFrom(typeof(MarshalByRefObject));
 
         public override IMessage Invoke(IMessage msg)
         {
@@ -142,7 +142,8 @@ namespace NetOpenX50
                     okunan = null;
                     return null;
                 case "kayitoku":
-                    return KayitOku(a.Length > 0 ? a[0] : null, a.Length > 1 ? a[1] as string : "");
+                    bool okundu = KayitOku(a.Length > 0 ? a[0] : null, a.Length > 1 ? a[1] as string : "");
+                    return donus == typeof(bool) ? (object)okundu : null;
                 case "dorleveltransaction":
                     oturum.Islem((TTransactionTipi)a[0]);
                     return null;
