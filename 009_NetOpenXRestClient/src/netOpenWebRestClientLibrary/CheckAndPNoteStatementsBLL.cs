@@ -1,6 +1,7 @@
 using System;
 using NetOpenX.Rest.Client.Helper;
 using NetOpenX.Rest.Client.Model.Custom;
+using NetOpenX.Rest.Client.Model;
 using NetOpenX.Rest.Client.Model.Enums;
 using NetOpenX.Rest.Client.Model.NetOpenX;
 

@@ -8,7 +8,6 @@ using NetOpenX.Rest.Client.Model;
 using NetOpenX.Rest.Client.Model.NetOpenX;
 
 
-using NetOpenX.Rest.Client.DAL;
 using NetOpenX.Rest.Client.Model.Custom;
 using NetOpenX.Rest.Client.Helper;
 using System.Threading.Tasks;

@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 using System;
 using System.Xml.Serialization;
 
-namespace IxsaVo.Rest.Client.Model.IxsaVo
+namespace NetOpenX.Rest.Client.Model.NetOpenX
 {
     /// <summary>
     /// ARPsSuppInfo

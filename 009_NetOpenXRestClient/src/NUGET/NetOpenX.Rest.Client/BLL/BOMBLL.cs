@@ -5,6 +5,7 @@ using System.Net.Http.Formatting;
 using System.Threading.Tasks;
 using System.Web;
 using NetOpenX.Rest.Client.Helper;
+using NetOpenX.Rest.Client.Model;
 using NetOpenX.Rest.Client.Model.Enums;
 using NetOpenX.Rest.Client.Model.NetOpenX;
 

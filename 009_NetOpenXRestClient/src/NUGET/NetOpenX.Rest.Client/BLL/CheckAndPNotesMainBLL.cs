@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using NetOpenX.Rest.Client.Helper;
 using NetOpenX.Rest.Client.Model.Custom;
+using NetOpenX.Rest.Client.Model;
 using NetOpenX.Rest.Client.Model.Enums;
 using NetOpenX.Rest.Client.Model.NetOpenX;
 

@@ -3,6 +3,7 @@ using System.Web;
 using NetOpenX.Rest.Client.Model;
 using System.Threading.Tasks;
 using NetOpenX.Rest.Client.Model.Custom;
+using Custom = NetOpenX.Rest.Client.Model.Custom;
 using System;
 using NetOpenX.Rest.Client.Helper;
 using System.Linq;

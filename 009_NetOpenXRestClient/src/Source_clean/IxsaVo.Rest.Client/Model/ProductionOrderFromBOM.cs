@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
 using System;
 
-namespace IxsaVo.Rest.Client.Model.IxsaVo
+namespace NetOpenX.Rest.Client.Model.NetOpenX
 {
     public class ProductionOrderFromBOM
     {

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace IxsaVo.Rest.Client.Model.IxsaVo
+namespace NetOpenX.Rest.Client.Model.NetOpenX
 {
     public class ProductionResource
     {

@@ -3,7 +3,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using NetOpenX.Rest.Client.Model;
 using NetOpenX.Rest.Client.Model.Custom;
-using NetOpenX.Rest.Client.Model.GenericNavigation;
 using System.Threading.Tasks;
 
 namespace NetOpenX.Rest.Client.BLL

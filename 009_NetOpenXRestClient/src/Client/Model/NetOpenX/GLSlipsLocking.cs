@@ -1,0 +1,32 @@
+using Newtonsoft.Json;
+using NetOpenX.Rest.Client.Model.Enums;
+
+namespace NetOpenX.Rest.Client.Model.NetOpenX
+{
+    public class GLSlipsLocking : DocumentLocking
+    {
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public Meta Meta { get; set; }
+
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public JTBelgeKilitDurumTipi? KilitDurumu { get; set; }
+
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public JTKilitlenecekIslemTipi? KilitlenecekIslem { get; set; }
+
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public int? SeciliKullaniciSayisi { get; set; }
+
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string Aciklama { get; set; }
+
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public int? AyKodu { get; set; }
+
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public int? YilKodu { get; set; }
+
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string FisNumarasi { get; set; }
+    }
+}
