@@ -30,6 +30,21 @@ namespace NetOpenX.Rest.Utils
             }
         }
 
+        /// <summary>UTF-8 text in, Base64 ciphertext out ("" for an empty input): what Dencryption reads back.</summary>
+        public string Encryption(string plainText)
+        {
+            if (string.IsNullOrEmpty(plainText))
+            {
+                return "";
+            }
+            byte[] data = Encoding.UTF8.GetBytes(plainText);
+            using (var algorithm = new T())
+            using (var encryptor = algorithm.CreateEncryptor(KeyBytes(algorithm, _key), ToBytes(_iv, algorithm.BlockSize / 8)))
+            {
+                return Convert.ToBase64String(encryptor.TransformFinalBlock(data, 0, data.Length));
+            }
+        }
+
         /// <summary>UTF-8 bytes of the key: as they are when that is a valid key size, else fitted to the default key size.</summary>
         internal static byte[] KeyBytes(SymmetricAlgorithm algorithm, string key)
         {
