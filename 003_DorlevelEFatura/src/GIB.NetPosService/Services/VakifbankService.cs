@@ -9,8 +9,6 @@ using EFatura.Enums;
 using EFatura.EFaturaVakifBankService;
 using EFatura.EFaturaWebService;
 using EFaturaContracts;
-using EFaturaContracts.BaseClasses;
-using EFaturaContracts.Services;
 using Dorlevel.EFatura.DataObjects;
 using Dorlevel.EFatura.DataObjects.Entity;
 using Dorlevel.EFatura.DataObjects.Repository;
