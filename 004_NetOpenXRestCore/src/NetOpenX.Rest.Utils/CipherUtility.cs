@@ -1,6 +1,5 @@
 using System;
 using System.Security.Cryptography;
-using System.Text;
 
 namespace NetOpenX.Rest.Utils
 {
@@ -12,13 +11,8 @@ namespace NetOpenX.Rest.Utils
         /// <summary>Encrypts the UTF-8 text with T and returns base64 (URL-escaped when urlEncode).</summary>
         public static string Encrypt<T>(string value, bool urlEncode) where T : SymmetricAlgorithm, new()
         {
-            byte[] data = Encoding.UTF8.GetBytes(value ?? "");
-            using (var algorithm = new T())
-            using (var encryptor = algorithm.CreateEncryptor(SymmetricAlgorithms<T>.KeyBytes(algorithm, Key), SymmetricAlgorithms<T>.ToBytes(IV, algorithm.BlockSize / 8)))
-            {
-                string result = Convert.ToBase64String(encryptor.TransformFinalBlock(data, 0, data.Length));
-                return urlEncode ? Uri.EscapeDataString(result) : result;
-            }
+            string result = SymmetricAlgorithms<T>.Encrypt(value ?? "", Key, IV);
+            return urlEncode ? Uri.EscapeDataString(result) : result;
         }
     }
 }

@@ -33,27 +33,29 @@ namespace NetOpenX.Rest.Utils
         /// <summary>UTF-8 text in, Base64 ciphertext out ("" for an empty input): what Dencryption reads back.</summary>
         public string Encryption(string plainText)
         {
-            if (string.IsNullOrEmpty(plainText))
-            {
-                return "";
-            }
+            return string.IsNullOrEmpty(plainText) ? "" : Encrypt(plainText, _key, _iv);
+        }
+
+        /// <summary>UTF-8 text in, Base64 ciphertext out, with the given key and IV (CipherUtility's keys too).</summary>
+        internal static string Encrypt(string plainText, string key, string iv)
+        {
             byte[] data = Encoding.UTF8.GetBytes(plainText);
             using (var algorithm = new T())
-            using (var encryptor = algorithm.CreateEncryptor(KeyBytes(algorithm, _key), ToBytes(_iv, algorithm.BlockSize / 8)))
+            using (var encryptor = algorithm.CreateEncryptor(KeyBytes(algorithm, key), ToBytes(iv, algorithm.BlockSize / 8)))
             {
                 return Convert.ToBase64String(encryptor.TransformFinalBlock(data, 0, data.Length));
             }
         }
 
         /// <summary>UTF-8 bytes of the key: as they are when that is a valid key size, else fitted to the default key size.</summary>
-        internal static byte[] KeyBytes(SymmetricAlgorithm algorithm, string key)
+        private static byte[] KeyBytes(SymmetricAlgorithm algorithm, string key)
         {
             byte[] bytes = Encoding.UTF8.GetBytes(key ?? "");
             return algorithm.ValidKeySize(bytes.Length * 8) ? bytes : ToBytes(key, algorithm.KeySize / 8);
         }
 
         /// <summary>UTF-8 bytes of the text, cut or repeated to the given length.</summary>
-        internal static byte[] ToBytes(string text, int length)
+        private static byte[] ToBytes(string text, int length)
         {
             byte[] bytes = Encoding.UTF8.GetBytes(text ?? "");
             var result = new byte[length];

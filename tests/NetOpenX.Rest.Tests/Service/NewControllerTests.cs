@@ -1,6 +1,4 @@
 using System.Net.Http;
-using System.Net.Http.Headers;
-using System.Text;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -27,25 +25,14 @@ namespace NetOpenX.Rest.Tests.Service
         {
             string token = service.Token();
 
-            var saved = Send(HttpMethod.Post, "Project/", token, new JObject { ["Proje_Kodu"] = "PRJ-SRV-1" });
+            var saved = service.Send(HttpMethod.Post, "Project/", token, new JObject { ["Proje_Kodu"] = "PRJ-SRV-1" });
             Assert.True((bool)saved["IsSuccessful"], (string)saved["ErrorDesc"]);
 
-            var read = Send(HttpMethod.Get, "Project/PRJ-SRV-1/", token);
+            var read = service.Send(HttpMethod.Get, "Project/PRJ-SRV-1/", token);
             Assert.True((bool)read["IsSuccessful"], (string)read["ErrorDesc"]);
             Assert.Equal("PRJ-SRV-1", (string)read["Data"]["Proje_Kodu"]);
 
-            Assert.False((bool)Send(HttpMethod.Get, "Project/PRJ-YOK/", token)["IsSuccessful"]);
-        }
-
-        private JObject Send(HttpMethod method, string url, string token, JObject body = null)
-        {
-            var request = new HttpRequestMessage(method, url);
-            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", token);
-            if (body != null)
-            {
-                request.Content = new StringContent(body.ToString(), Encoding.UTF8, "application/json");
-            }
-            return JObject.Parse(service.Client.SendAsync(request).Result.Content.ReadAsStringAsync().Result);
+            Assert.False((bool)service.Send(HttpMethod.Get, "Project/PRJ-YOK/", token)["IsSuccessful"]);
         }
     }
 }

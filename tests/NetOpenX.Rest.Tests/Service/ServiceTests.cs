@@ -38,6 +38,17 @@ namespace NetOpenX.Rest.Tests.Service
             return (string)body["access_token"];
         }
 
+        public JObject Send(HttpMethod method, string url, string token, JObject body = null)
+        {
+            var request = new HttpRequestMessage(method, url);
+            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", token);
+            if (body != null)
+            {
+                request.Content = new StringContent(body.ToString(), Encoding.UTF8, "application/json");
+            }
+            return JObject.Parse(Client.SendAsync(request).Result.Content.ReadAsStringAsync().Result);
+        }
+
         public static FormUrlEncodedContent Form(string password) => new FormUrlEncodedContent(new Dictionary<string, string>
         {
             ["grant_type"] = "password", ["username"] = "NETSIS", ["password"] = password, ["branchcode"] = "0",
@@ -103,11 +114,7 @@ namespace NetOpenX.Rest.Tests.Service
                     new JObject { ["StokKodu"] = "STK-2", ["STra_GCMIK"] = 1, ["STra_NF"] = 40 }
                 }
             };
-            var request = new HttpRequestMessage(HttpMethod.Post, "ItemSlips");
-            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", service.Token());
-            request.Content = new StringContent(invoice.ToString(), Encoding.UTF8, "application/json");
-
-            var body = JObject.Parse(service.Client.SendAsync(request).Result.Content.ReadAsStringAsync().Result);
+            var body = service.Send(HttpMethod.Post, "ItemSlips", service.Token(), invoice);
 
             Assert.True((bool)body["IsSuccessful"], (string)body["ErrorDesc"]);
             Assert.Equal("SRV000000000001", (string)body["Data"]["FatUst"]["FATIRS_NO"]);
