@@ -1,7 +1,10 @@
 // Stand-in for the ERP's COM objects (NetOpenX50 cannot run here): ONE generic object that serves any
 // NetOpenX50 interface a Kernel.yeniXxx(...) call returns. Properties keep what is set; a member that
-// returns an interface gives a child object; kalemYeni-style members add to a list that counts and
-// indexers read; kayitYeni/kayitDuzelt/kayitOku/kayitSil keep records in the company's memory (Oturum).
+// returns an interface gives a child object; kalemYeni/XEkle-style members add to a list that counts and
+// indexers read. Record calls keep records in the company's memory (Oturum): kayitYeni, kayitDuzelt and
+// every *Kaydet and Sakla save (a line saves the document it belongs to, with the auto keys a save gives);
+// kayitOku, Oku*, *Yukle, *Getir, *Oku and *Hazirla load by the key values or filter given; kayitSil,
+// Sil and *Sil delete what was loaded; any other bool operation answers whether the object holds something.
 namespace NetOpenX50
 {
     using System;
@@ -28,21 +31,22 @@ namespace NetOpenX50
         public Dictionary<string, object> Cocuklar = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         public Dictionary<Type, List<object>> Listeler = new Dictionary<Type, List<object>>();
 
-        public Durum Kopya(Oturum oturum)
+        /// <summary>Değerlerin, alt nesnelerin ve kalemlerin kopyası; kopyalanan alt nesneler ve kalemler ust'e bağlanır.</summary>
+        public Durum Kopya(Oturum oturum, Nesne ust = null)
         {
             var kopya = new Durum { Degerler = new Dictionary<string, object>(Degerler, StringComparer.OrdinalIgnoreCase) };
             foreach (var cocuk in Cocuklar)
             {
-                kopya.Cocuklar[cocuk.Key] = Nesne.Kopyala(cocuk.Value, oturum);
+                kopya.Cocuklar[cocuk.Key] = Nesne.Kopyala(cocuk.Value, oturum, ust);
             }
             foreach (var liste in Listeler)
             {
-                kopya.Listeler[liste.Key] = liste.Value.Select(o => Nesne.Kopyala(o, oturum)).ToList();
+                kopya.Listeler[liste.Key] = liste.Value.Select(o => Nesne.Kopyala(o, oturum, ust)).ToList();
             }
             return kopya;
         }
 
-        /// <summary>Kendi ve alt nesnelerinin değerleri, adları alt çizgisiz küçük harfle (CARI_KOD = CariKod).</summary>
+        /// <summary>Kendi, alt nesnelerinin ve kalemlerinin değerleri, adları alt çizgisiz küçük harfle (CARI_KOD = CariKod).</summary>
         public void Duzlestir(Dictionary<string, string> hedef)
         {
             foreach (var deger in Degerler)
@@ -53,7 +57,7 @@ namespace NetOpenX50
                     hedef[ad] = Convert.ToString(deger.Value, CultureInfo.InvariantCulture);
                 }
             }
-            foreach (var cocuk in Cocuklar.Values)
+            foreach (var cocuk in Cocuklar.Values.Concat(Listeler.Values.SelectMany(l => l)))
             {
                 Nesne.Al(cocuk).durum.Duzlestir(hedef);
             }
@@ -62,13 +66,16 @@ namespace NetOpenX50
 
     internal class Nesne : RealProxy, IRemotingTypeInfo
     {
-        private static readonly Regex Kosul = new Regex(@"([\w\.]+)\s*=\s*('(?:[^']|'')*'|[-\w\.]+)");
+        private static readonly Regex Kosul = new Regex(@"(?:\w+\()?([\w\.]+)(?:\s*,[^=]*\))?\s*=\s*('(?:[^']|'')*'|[-\w\.]+)");
+        private static readonly Regex Yukleme = new Regex("^Oku|(Yukle|Getir|Oku)$|Hazirla", RegexOptions.IgnoreCase);
+        private static readonly Regex OtoAnahtar = new Regex("^(IncKeyNo|OtoSiraNo|SIRANO|OlcumSiraNo)$", RegexOptions.IgnoreCase);
         private static readonly string[] SayiEkleri = { "Adedi", "Count", "Sayisi", "Sayi" };
 
         private readonly Type tip;
         private readonly Oturum oturum;
         internal Durum durum = new Durum();
         private Durum okunan;
+        private Nesne ust;
         private Nesne sahip;
         private string diziAdi;
 
@@ -84,12 +91,19 @@ namespace NetOpenX50
 
         internal static Nesne Al(object o) => (Nesne)RemotingServices.GetRealProxy(o);
 
-        internal static object Kopyala(object o, Oturum oturum)
+        internal static object Kopyala(object o, Oturum oturum, Nesne ust)
         {
             var kaynak = Al(o);
-            var kopya = new Nesne(kaynak.tip, oturum) { durum = kaynak.durum.Kopya(oturum) };
+            var kopya = new Nesne(kaynak.tip, oturum) { ust = ust, okunan = kaynak.okunan };
+            kopya.durum = kaynak.durum.Kopya(oturum, kopya);
             return kopya.GetTransparentProxy();
         }
+
+        /// <summary>Bu nesnenin ait olduğu belge: alt nesnenin ya da kalemin en üstteki sahibi.</summary>
+        private Nesne Kok => ust == null ? this : ust.Kok;
+
+        /// <summary>Çağrının üzerinde çalışacağı bir şey var mı: okunmuş kayıt, verilen değer ya da kalem.</summary>
+        private bool Dolu => okunan != null || durum.Degerler.Count > 0 || durum.Listeler.Values.Any(l => l.Count > 0);
 
         public string TypeName
         {
@@ -132,14 +146,13 @@ namespace NetOpenX50
             switch (ad.ToLowerInvariant())
             {
                 case "kayityeni":
-                    okunan = oturum.Kaydet(tip, durum.Kopya(oturum), null);
+                    Kaydet(true);
                     return null;
                 case "kayitduzelt":
-                    okunan = oturum.Kaydet(tip, durum.Kopya(oturum), okunan);
+                    Kaydet(false);
                     return null;
                 case "kayitsil":
-                    oturum.Sil(tip, okunan);
-                    okunan = null;
+                    SilVeyaHata(donus);
                     return null;
                 case "kayitoku":
                     bool okundu = KayitOku(a.Length > 0 ? a[0] : null, a.Length > 1 ? a[1] as string : "");
@@ -148,12 +161,41 @@ namespace NetOpenX50
                     oturum.Islem((TTransactionTipi)a[0]);
                     return null;
             }
-            if (ad.StartsWith("Oku") && a.Length > 0)
+            bool islem = sahip == null && !ad.StartsWith("get_") && !ad.StartsWith("set_");
+            if (islem && (ad.EndsWith("Kaydet") || ad == "Sakla"))
             {
-                // OkuUst(FATIRS_NO, CariKod) gibi anahtarla okuma: parametre adları alan adlarıdır
-                var kisit = string.Join(" AND ", metot.GetParameters().Select(p => p.Name + "='" + Convert.ToString(a[p.Position], CultureInfo.InvariantCulture).Replace("'", "''") + "'"));
-                bool bulundu = KayitOku(null, kisit);
+                Kaydet(false);
+                return donus == typeof(bool) ? (object)true : Varsayilan(donus);
+            }
+            bool silme = islem && Regex.IsMatch(ad, "^Sil|(Sil|Remove)$");
+            if (silme && a.Length == 0)
+            {
+                return SilVeyaHata(donus);
+            }
+            if (silme && a.Length == 1 && a[0] is int silinecek)
+            {
+                // kalemSil(i), OlcumSil(i), SilRecete(i), UAKKaynakListRemove(i): listenin i'nci kalemini çıkarır
+                var liste = durum.Listeler.TryGetValue(ElemanTipi(tip, Regex.Replace(ad, "^Sil|(Sil|Remove)$", "")) ?? typeof(void), out var l) ? l : null;
+                bool cikti = liste != null && silinecek >= 0 && silinecek < liste.Count;
+                if (cikti)
+                {
+                    liste.RemoveAt(silinecek);
+                    KokuKaydet();
+                }
+                return donus == typeof(bool) ? (object)cikti : Varsayilan(donus);
+            }
+            if (islem && (donus == typeof(void) || donus == typeof(bool)) && Yukleme.IsMatch(ad) && !a.Any(Vekil))
+            {
+                // anahtarla okuma: parametre adı alan adıysa o alan, değilse değeri taşıyan alan eşleşir (FisAna.Oku(ay, fisNo, yil))
+                var kosullar = metot.GetParameters().Where(p => !Bos(a[p.Position])).Select(p => Kosulu(p.Name, a[p.Position])).ToList();
+                bool bulundu = a.Length > 0 ? Bul(kosullar) : okunan != null ? KayitOku(null, "") : Bul(durum.Degerler.Where(d => !Bos(d.Value)).Select(d => Kosulu(d.Key, d.Value)).ToList());
                 return donus == typeof(bool) ? (object)bulundu : null;
+            }
+            if (islem && (donus == typeof(string) || donus == typeof(int)) && ad.Contains("Numara") && a.Length == 1 && a[0] is string seri)
+            {
+                // YeniNumara(Seri), SonFisNumarasi(FisSeri): serinin bu tip için sıradaki numarası
+                int no = oturum.Sira(tip.Name + "|" + seri);
+                return donus == typeof(int) ? (object)no : seri + no.ToString().PadLeft(Math.Max(15 - seri.Length, 1), '0');
             }
             if (sahip != null)
             {
@@ -193,17 +235,27 @@ namespace NetOpenX50
                 {
                     return kalemler[sira];
                 }
-                if (!ad.StartsWith("get_") && (ad.IndexOf("yeni", StringComparison.OrdinalIgnoreCase) >= 0 || ad.EndsWith("Ekle")))
+                if (islem && (ad.IndexOf("yeni", StringComparison.OrdinalIgnoreCase) >= 0 || ad.EndsWith("Ekle") || ad.EndsWith("Add")))
                 {
-                    var kalem = Yeni(donus, oturum);
-                    Liste(donus).Add(kalem);
-                    return kalem;
+                    return KalemEkle(donus, metot, a);
+                }
+                if (a.Length == 0 && durum.Listeler.TryGetValue(donus, out var okunanlar) && okunanlar.Count > 0)
+                {
+                    // OkunanHesTra, OkunanKayit, detayEkOku(): okunan ya da eklenen kalem
+                    return okunanlar[0];
                 }
                 if (!durum.Cocuklar.TryGetValue(deger, out var cocuk))
                 {
-                    durum.Cocuklar[deger] = cocuk = Yeni(donus, oturum);
+                    durum.Cocuklar[deger] = cocuk = new Nesne(donus, oturum) { ust = this }.GetTransparentProxy();
                 }
                 return cocuk;
+            }
+            Type eklenen = islem && ad.EndsWith("Ekle") ? ElemanTipi(tip, ad.Substring(0, ad.Length - 4)) : null;
+            if (eklenen != null)
+            {
+                // SeriEkle(Seri1, ...), FireDetayEkle(FireKodu, Miktar): parametreleri alanlarına yazılmış yeni kalem
+                KalemEkle(eklenen, metot, a);
+                return donus == typeof(int) ? (object)(Liste(eklenen).Count - 1) : Varsayilan(donus);
             }
             if (donus == typeof(int) && a.Length == 0)
             {
@@ -214,25 +266,87 @@ namespace NetOpenX50
                     return durum.Listeler.TryGetValue(eleman, out var liste) ? liste.Count : 0;
                 }
             }
+            if (islem && donus == typeof(bool) && a.Length == 0)
+            {
+                // Gonder(), SayimiIsle(), SayimIslemeIptali(): üzerinde çalışacağı bir şey varsa başarılı
+                return Dolu;
+            }
             return donus == typeof(void) ? null : Varsayilan(donus);
         }
 
-        /// <summary>Kısıttaki KOLON='değer' eşitliklerine uyan kaydı yükler; kısıt boşsa okunan kaydı, ilk kaydı ya da sonrakini.</summary>
+        /// <summary>Kaydeder: bir belgenin kalemi ya da alt nesnesiyse okunmuş belgesini, değilse kendini otomatik anahtarlarıyla.</summary>
+        private void Kaydet(bool yeni)
+        {
+            if (ust != null && Kok.okunan != null)
+            {
+                Kok.Kaydet(false);
+                return;
+            }
+            Numarala();
+            okunan = oturum.Kaydet(tip, durum.Kopya(oturum), yeni ? null : okunan);
+        }
+
+        private void KokuKaydet()
+        {
+            if (Kok.okunan != null)
+            {
+                Kok.Kaydet(false);
+            }
+        }
+
+        /// <summary>INCKEYNO, OtoSiraNo, SIRANO, OlcumSiraNo: verilmemişse bu tipin sıradaki numarası; kalemlerde ve alt nesnelerde de.</summary>
+        private void Numarala()
+        {
+            foreach (var p in Arayuzler(tip).SelectMany(t => t.GetProperties()).Where(p => p.PropertyType == typeof(int) && OtoAnahtar.IsMatch(p.Name)))
+            {
+                if (!durum.Degerler.TryGetValue(p.Name, out var no) || Bos(no))
+                {
+                    durum.Degerler[p.Name] = oturum.Sira(tip.Name + "." + p.Name);
+                }
+            }
+            foreach (var alt in durum.Cocuklar.Values.Concat(durum.Listeler.Values.SelectMany(l => l)))
+            {
+                Al(alt).Numarala();
+            }
+        }
+
+        /// <summary>Okunan kaydı siler; bir belgenin kalemiyse onu belgeden çıkarıp belgeyi kaydeder. Okunan yoksa false.</summary>
+        private bool Sil()
+        {
+            if (ust != null && Kok.okunan != null)
+            {
+                var vekil = GetTransparentProxy();
+                bool cikti = ust.durum.Listeler.Values.Any(l => l.Remove(vekil));
+                KokuKaydet();
+                return cikti;
+            }
+            if (okunan == null)
+            {
+                return false;
+            }
+            oturum.Sil(tip, okunan);
+            okunan = null;
+            return true;
+        }
+
+        private object SilVeyaHata(Type donus)
+        {
+            bool silindi = Sil();
+            if (!silindi && donus != typeof(bool))
+            {
+                throw new System.Runtime.InteropServices.COMException("Silinecek kayıt okunmadı.");
+            }
+            return donus == typeof(bool) ? (object)silindi : null;
+        }
+
+        /// <summary>Kısıttaki KOLON='değer' eşitliklerine uyan kaydı yükler; kısıt boşsa okunan kaydı, ilk kaydı (otIlk, oIlkKayit...) ya da sonrakini.</summary>
         private bool KayitOku(object okumaTipi, string kisit)
         {
             List<Durum> kayitlar = oturum.Kayitlar(tip);
             Durum bulunan;
             if (!string.IsNullOrEmpty(kisit))
             {
-                var kosullar = Kosul.Matches(kisit).Cast<Match>()
-                    .Select(m => new { Ad = m.Groups[1].Value.Split('.').Last().Replace("_", "").ToLowerInvariant(), Deger = m.Groups[2].Value.Trim('\'').Replace("''", "'") })
-                    .ToList();
-                bulunan = kayitlar.FirstOrDefault(k =>
-                {
-                    var degerler = new Dictionary<string, string>();
-                    k.Duzlestir(degerler);
-                    return kosullar.All(c => degerler.TryGetValue(c.Ad, out var d) && string.Equals(d, c.Deger, StringComparison.OrdinalIgnoreCase));
-                });
+                return Bul(Kosul.Matches(kisit).Cast<Match>().Select(m => Kosulu(m.Groups[1].Value, m.Groups[2].Value.Trim('\'').Replace("''", "'"))).ToList());
             }
             else if (okumaTipi != null && Regex.IsMatch(okumaTipi.ToString(), "Sonraki", RegexOptions.IgnoreCase))
             {
@@ -241,15 +355,89 @@ namespace NetOpenX50
             }
             else
             {
-                bulunan = okunan != null && kayitlar.Contains(okunan) ? okunan : kayitlar.FirstOrDefault();
+                bulunan = okunan != null && kayitlar.Contains(okunan) ? okunan
+                    : okumaTipi == null || okumaTipi.ToString().Contains("Ilk") ? kayitlar.FirstOrDefault() : null;
             }
             if (bulunan == null)
             {
                 return false;
             }
-            okunan = bulunan;
-            durum = bulunan.Kopya(oturum);
+            Yukle(bulunan);
             return true;
+        }
+
+        /// <summary>
+        /// Koşullara uyan kaydı yükler. Bu tipin kaydı yoksa kalem tiplerinin uyan kayıtlarını kalem listesine doldurur
+        /// (SayimGirisleriniYukle). Bir koşul, adı kayıttaki bir alanın adıysa o alanla, değilse değeri taşıyan herhangi bir alanla eşleşir.
+        /// </summary>
+        private bool Bul(List<KeyValuePair<string, string>> kosullar)
+        {
+            var bulunan = kosullar.Count == 0 ? null : oturum.Kayitlar(tip).FirstOrDefault(k => Uyar(k, kosullar));
+            if (bulunan != null)
+            {
+                Yukle(bulunan);
+                return true;
+            }
+            okunan = null;
+            bool doldu = false;
+            foreach (var satirTipi in Arayuzler(tip).SelectMany(t => t.GetMethods()).Where(m => m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == typeof(int)).Select(m => m.ReturnType).Where(Arayuz).Distinct())
+            {
+                var satirlar = oturum.Kayitlar(satirTipi).Where(k => Uyar(k, kosullar)).ToList();
+                if (satirlar.Count > 0 && kosullar.Count > 0)
+                {
+                    durum.Listeler[satirTipi] = satirlar.Select(k => new Nesne(satirTipi, oturum) { ust = this, okunan = k }.Doldur(k)).ToList();
+                    doldu = true;
+                }
+            }
+            return doldu;
+        }
+
+        private static bool Uyar(Durum kayit, List<KeyValuePair<string, string>> kosullar)
+        {
+            var degerler = new Dictionary<string, string>();
+            kayit.Duzlestir(degerler);
+            return kosullar.All(c => degerler.TryGetValue(c.Key, out var d)
+                ? string.Equals(d, c.Value, StringComparison.OrdinalIgnoreCase)
+                : c.Value == "" || degerler.Values.Contains(c.Value, StringComparer.OrdinalIgnoreCase));
+        }
+
+        private static KeyValuePair<string, string> Kosulu(string kolon, object deger) => new KeyValuePair<string, string>(
+            kolon.Split('.').Last().Replace("_", "").ToLowerInvariant(), Convert.ToString(deger, CultureInfo.InvariantCulture));
+
+        private void Yukle(Durum kayit)
+        {
+            okunan = kayit;
+            Doldur(kayit);
+        }
+
+        /// <summary>Kaydın değerlerini alır; önceden verilmiş alt nesneler yerinde kalır ve kaydınkilerle doldurulur.</summary>
+        private object Doldur(Durum kaynak)
+        {
+            var onceki = durum.Cocuklar;
+            durum = kaynak.Kopya(oturum, this);
+            foreach (var cocuk in onceki)
+            {
+                Al(cocuk.Value).Doldur(durum.Cocuklar.TryGetValue(cocuk.Key, out var yeni) ? Al(yeni).durum : new Durum());
+                durum.Cocuklar[cocuk.Key] = cocuk.Value;
+            }
+            return GetTransparentProxy();
+        }
+
+        /// <summary>Yeni kalem: parametreleri aynı adlı alanlarına yazılır (YeniKalem(StokKodu), OlcumYeni(OlcumKodu)).</summary>
+        private object KalemEkle(Type eleman, MethodInfo metot, object[] a)
+        {
+            var kalem = new Nesne(eleman, oturum) { ust = this };
+            foreach (var p in metot.GetParameters())
+            {
+                var alan = Arayuzler(eleman).SelectMany(t => t.GetProperties()).FirstOrDefault(o => string.Equals(o.Name, p.Name, StringComparison.OrdinalIgnoreCase));
+                if (alan != null && a[p.Position] != null)
+                {
+                    kalem.durum.Degerler[alan.Name] = alan.PropertyType == typeof(DateTime) && a[p.Position] is double tarih ? DateTime.FromOADate(tarih)
+                        : alan.PropertyType.IsInstanceOfType(a[p.Position]) ? a[p.Position] : Convert.ChangeType(a[p.Position], alan.PropertyType, CultureInfo.InvariantCulture);
+                }
+            }
+            Liste(eleman).Add(kalem.GetTransparentProxy());
+            return kalem.GetTransparentProxy();
         }
 
         private List<object> Liste(Type eleman)
@@ -261,20 +449,30 @@ namespace NetOpenX50
             return liste;
         }
 
-        /// <summary>"Kalem" kökü için arayüzde Kalem/get_Kalem/GetKalem/KalemGetir adlı, arayüz döndüren üyenin tipi.</summary>
+        /// <summary>
+        /// "Kalem" kökünün kalem tipi: arayüzde Kalem/get_Kalem/GetKalem/KalemGetir/KalemOku/okuKalem adlı, tek int parametreyle
+        /// arayüz döndüren üyenin tipi; yoksa adı kökle başlayan böyle bir üyenin, o da yoksa kökle aynı adlı arayüz.
+        /// </summary>
         private static Type ElemanTipi(Type arayuz, string kok)
         {
-            var adlar = new[] { kok, "get_" + kok, "Get" + kok, kok + "Getir", "get_" + kok + "Getir" };
-            return new[] { arayuz }.Concat(arayuz.GetInterfaces())
-                .SelectMany(t => t.GetMethods())
-                .Where(m => adlar.Contains(m.Name, StringComparer.OrdinalIgnoreCase))
-                .Select(m => m.ReturnType.IsGenericType && m.ReturnType.GetGenericTypeDefinition() == typeof(Dizi<>) ? m.ReturnType.GetGenericArguments()[0] : m.ReturnType)
-                .Where(Arayuz)
-                .FirstOrDefault();
+            var adaylar = Arayuzler(arayuz).SelectMany(t => t.GetMethods())
+                .Where(m => m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == typeof(int) || m.ReturnType.IsGenericType && m.ReturnType.GetGenericTypeDefinition() == typeof(Dizi<>))
+                .Select(m => new { Ad = Regex.Replace(m.Name, "^(get_|Get|oku)|(Getir|Oku)$", ""), Tip = m.ReturnType.IsGenericType ? m.ReturnType.GetGenericArguments()[0] : m.ReturnType })
+                .Where(m => Arayuz(m.Tip))
+                .ToList();
+            return adaylar.Where(m => string.Equals(m.Ad, kok, StringComparison.OrdinalIgnoreCase)).Select(m => m.Tip).FirstOrDefault()
+                ?? adaylar.Where(m => m.Ad.StartsWith(kok, StringComparison.OrdinalIgnoreCase)).Select(m => m.Tip).FirstOrDefault()
+                ?? new[] { typeof(Nesne).Assembly.GetType(typeof(Nesne).Namespace + "." + kok) }.FirstOrDefault(t => t != null && Arayuz(t));
         }
+
+        private static IEnumerable<Type> Arayuzler(Type arayuz) => new[] { arayuz }.Concat(arayuz.GetInterfaces());
 
         private static bool Arayuz(Type t) => t.IsInterface && t.Namespace == typeof(Nesne).Namespace;
 
-        internal static object Varsayilan(Type t) => t == typeof(string) ? "" : t.IsValueType ? Activator.CreateInstance(t) : null;
+        private static bool Vekil(object o) => o != null && RemotingServices.IsTransparentProxy(o);
+
+        private static bool Bos(object o) => o == null || o.Equals(Varsayilan(o.GetType())) || o is DateTime t && t == DateTime.MinValue;
+
+        internal static object Varsayilan(Type t) => t == typeof(string) ? "" : t.IsValueType && t != typeof(void) ? Activator.CreateInstance(t) : null;
     }
 }

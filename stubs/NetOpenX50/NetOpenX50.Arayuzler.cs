@@ -2009,7 +2009,7 @@ namespace NetOpenX50
         string Satici_Kodu { get; set; }
         double SatisKDVOran { get; set; }
         string SatisKilit { get; set; }
-        void SeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm5, double Prm6, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm11);
+        void SeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Miktar, double Miktar2, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double SonKulTar);
         KalemSeri SeriOku(int seriNo2);
         int SeriSayisi { get; set; }
         string SeriTakibi { get; set; }
@@ -2712,7 +2712,7 @@ namespace NetOpenX50
         double F_Yedek2 { get; set; }
         int FireDepo { get; set; }
         int FireDetayCount();
-        void FireDetayEkle(string FireKodu, double Prm2);
+        void FireDetayEkle(string FireKodu, double Miktar);
         FireDetay FireDetayGetir(int s);
         void FisUret();
         void FisYukle(string Id);
@@ -2738,7 +2738,7 @@ namespace NetOpenX50
         string KayitYapanKul { get; set; }
         bool KayitlaraGecilsin { get; set; }
         int KaynakListCount { get; set; }
-        void MamulFireSeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm5, double Prm6, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm11);
+        void MamulFireSeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Miktar, double Miktar2, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double SonKulTar);
         KalemSeri MamulFireSeriOku(int s);
         int MamulFireSeriSayisi { get; set; }
         TOlcuBr Mamul_Olcu_Birimi { get; set; }
@@ -2754,7 +2754,7 @@ namespace NetOpenX50
         string S_Yedek2 { get; set; }
         string S_Yedek3 { get; set; }
         string S_Yedek4 { get; set; }
-        void SeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm5, double Prm6, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm11);
+        void SeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Miktar, double Miktar2, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double SonKulTar);
         KalemSeri SeriOku(int s);
         int SeriSayisi { get; set; }
         bool SeriVarMi { get; set; }
@@ -3021,7 +3021,7 @@ namespace NetOpenX50
         string SayimPersoneli { get; set; }
         DateTime SayimTarihi { get; set; }
         int SeriCount { get; set; }
-        void SeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Prm5, double Prm6, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double Prm11);
+        void SeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Miktar, double Miktar2, string Seri3, string Seri4, string ACIKLAMA3, string Aciklama4, double SonKulTar);
         StokSayimSeri SeriGetir(int j);
         void Sil();
         DateTime SonIslemeTarihi { get; set; }

@@ -1,5 +1,6 @@
 // Stand-in for the ERP's company session (NetOpenX50 cannot run here): the records that kayitYeni and
-// kayitDuzelt save, kept in memory for each company, and the transaction that DorlevelTransaction opens.
+// kayitDuzelt save, kept in memory for each company, the company's running numbers (auto keys, new document
+// numbers) and the transaction that DorlevelTransaction opens.
 namespace NetOpenX50
 {
     using System;
@@ -10,11 +11,15 @@ namespace NetOpenX50
     {
         private static readonly Dictionary<string, Dictionary<Type, List<Durum>>> Bellek = new Dictionary<string, Dictionary<Type, List<Durum>>>(StringComparer.OrdinalIgnoreCase);
 
+        private static readonly Dictionary<string, int> Sayaclar = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+
+        private readonly string sirketAdi;
         private readonly Dictionary<Type, List<Durum>> kayitlar;
         private Dictionary<Type, List<Durum>> islemOncesi;
 
         public Oturum(string sirketAdi)
         {
+            this.sirketAdi = sirketAdi;
             lock (Bellek)
             {
                 if (!Bellek.TryGetValue(sirketAdi, out kayitlar))
@@ -51,6 +56,16 @@ namespace NetOpenX50
                     liste.Add(yeni);
                 }
                 return yeni;
+            }
+        }
+
+        /// <summary>Şirketin bu anahtar için sıradaki numarası (1, 2, ...).</summary>
+        public int Sira(string anahtar)
+        {
+            lock (Sayaclar)
+            {
+                Sayaclar.TryGetValue(sirketAdi + "|" + anahtar, out int no);
+                return Sayaclar[sirketAdi + "|" + anahtar] = no + 1;
             }
         }
 
