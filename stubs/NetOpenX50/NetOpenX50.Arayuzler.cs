@@ -1635,7 +1635,7 @@ namespace NetOpenX50
         int GunKodu { get; set; }
         bool MuhasebelesmisBelge { get; set; }
         string Name { get; set; }
-        void Oku(int Month, string GLSlipsId, int year);
+        void Oku(int AyKodu, string Fisno, int YilKodu);
         DateTime Tarih { get; set; }
         bool TransactSupport { get; set; }
         bool UseLog { get; set; }
@@ -1649,6 +1649,14 @@ namespace NetOpenX50
 
     public interface FisAnaDetay
     {
+        string Aciklama { get; set; }
+        int AyKodu { get; set; }
+        TFisAnaDetayType BA { get; set; }
+        string Fisno { get; set; }
+        string HesapKodu { get; set; }
+        int Sira { get; set; }
+        double Tutar { get; set; }
+        int YilKodu { get; set; }
         FisAnaDetayEk detayEkOku();
         FisAnaDetayEk detayEkYeni();
     }

@@ -131,7 +131,7 @@ namespace SignatureVerifier
 
             foreach (XmlNode signatureNode in signatureNodeList)
             {
-                _prefix = XmlUtilities.GetPrefix(_nsList, signatureNode.NamespaceURI) + ":";
+                _prefix = XmlUtilities.GetPrefix(_nsList, signatureNode.NamespaceURI, _xmlDsigContext) + ":";
 
                 _signatureNode = signatureNode;
 
@@ -301,7 +301,7 @@ namespace SignatureVerifier
             if (nodeList == null || !(nodeList.Count > 0))
             {
                 string securityTokenReferenceUri = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd";
-                string wsseNamespace = XmlUtilities.GetPrefix(_nsList, securityTokenReferenceUri);
+                string wsseNamespace = XmlUtilities.GetPrefix(_nsList, securityTokenReferenceUri, _xmlDsigContext);
                 nodeList = _signatureNode.SelectNodes("./" + _prefix + "KeyInfo/" + wsseNamespace + ":SecurityTokenReference/" + wsseNamespace + ":Reference", _xmlDsigContext);
                 if (nodeList != null && nodeList.Count > 0)
                 {

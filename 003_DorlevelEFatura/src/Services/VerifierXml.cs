@@ -81,10 +81,24 @@ namespace SignatureVerifier
 
     public static class XmlUtilities
     {
-        public static string GetPrefix(List<NameSpacesUtil.NameSpaceInfo> nameSpaces, string uri)
+        /// <summary>
+        /// The document's prefix for the namespace; when it declares none, a prefix of its own bound in the context,
+        /// so that an XPath naming the namespace runs (and finds nothing the document does not have).
+        /// </summary>
+        public static string GetPrefix(List<NameSpacesUtil.NameSpaceInfo> nameSpaces, string uri, XmlDsigContext context)
         {
             NameSpacesUtil.NameSpaceInfo prefixed = nameSpaces.FirstOrDefault(n => n.uri == uri && n.name != "");
-            return prefixed == null ? "" : prefixed.name;
+            if (prefixed != null)
+            {
+                return prefixed.name;
+            }
+            string prefix = "ns";
+            for (int i = 1; context.HasNamespace(prefix) && context.LookupNamespace(prefix) != uri; i++)
+            {
+                prefix = "ns" + i;
+            }
+            context.AddNamespace(prefix, uri);
+            return prefix;
         }
 
         /// <summary>

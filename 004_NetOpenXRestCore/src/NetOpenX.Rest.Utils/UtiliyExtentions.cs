@@ -9,19 +9,24 @@ namespace NetOpenX.Rest.Utils
 {
     public static class UtiliyExtentions
     {
-        /// <summary>False for null, DBNull and the empty string.</summary>
+        /// <summary>False for null and DBNull (a generic T binds here: TResult&lt;string&gt; keeps "").</summary>
         public static bool isAssigned(this object value)
         {
-            return value != null && !(value is DBNull) && !(value is string s && s.Length == 0);
+            return value != null && !(value is DBNull);
         }
+
+        /// <summary>False for null and the empty string.</summary>
+        public static bool isAssigned(this string value) => !string.IsNullOrEmpty(value);
 
         /// <summary>An int counts as unassigned when it is 0 (e.g. JLogin.BranchCode).</summary>
         public static bool isAssigned(this int value) => value != 0;
 
         /// <summary>Plain static form for callers that write isAssigned(x) under "using static".</summary>
-        public static bool isAssigned<T>(T value) => isAssigned((object)value);
+        public static bool isAssigned<T>(T value) => typeof(T) == typeof(string) ? isAssigned((string)(object)value) : isAssigned((object)value);
 
         public static bool isNotAssigned(this object value) => !isAssigned(value);
+
+        public static bool isNotAssigned(this string value) => !isAssigned(value);
 
         public static bool isNotAssigned(this int value) => value == 0;
 

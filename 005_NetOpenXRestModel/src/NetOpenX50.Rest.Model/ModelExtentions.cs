@@ -565,8 +565,10 @@ namespace NetOpenX.Rest.Model
             switch (str)
             {
                 case "1":
+                case "B":
                     return JTFisAnaDetayType.fdtBorc;
                 case "2":
+                case "A":
                     return JTFisAnaDetayType.fdtAlacak;
                 default:
                     return null;

@@ -6,6 +6,7 @@ using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Core.Models.OAuth;
 using NetOpenX.Rest.Dorlevel;
+using NetOpenX.Rest.Model.Custom;
 using NetOpenX.Rest.Model.Enums;
 using NetOpenX.Rest.Model.NetOpenX;
 using NetOpenX.Rest.Tests.Core;
@@ -53,6 +54,47 @@ namespace NetOpenX.Rest.Tests.Dorlevel
             Assert.Equal("120-01-001", result.Data.FatUst.CariKod);
             Assert.Equal(new[] { "STK-1", "STK-2" }, result.Data.Kalems.ConvertAll(k => k.StokKodu));
             Assert.Equal(150.5, result.Data.Kalems[0].STra_NF);
+        }
+
+        [Fact]
+        public void TalepTeklif_ConvertToOfferAnswersTheOffersNumber()
+        {
+            var demand = new DemandOffer { BelgeTipi = JTFaturaTip.ftAlTalep, BelgeNo = "TLP000000000001", CariKod = "120-01-001" };
+            Assert.True(new TalepTeklifBll(Task(demand)).PostInternal().IsSuccessful);
+
+            var offer = new TalepTeklifBll(Task(new ConvertToOfferParam
+            {
+                KaynakBelgeTipi = JTFaturaTip.ftAlTalep,
+                Parametreler = new DemandOffer { BelgeNo = "TKL000000000001", CariKod = "120-01-001" },
+                Belgeler = new List<DemandOfferConversionDocument> { new DemandOfferConversionDocument { DocumentNumber = "TLP000000000001", CurrentCode = "120-01-001", ItemOrderNo = 1 } }
+            })).ConvertToOffer();
+
+            Assert.True(offer.IsSuccessful, offer.ErrorDesc);
+            Assert.Equal("TKL000000000001", offer.Data);
+        }
+
+        [Fact]
+        public void FisAna_PostsASlipWithTwoLinesAndReadsThemBack()
+        {
+            var slip = new GLSlips
+            {
+                AyKodu = 12, YilKodu = 2026, Fisno = "MUH000000000001", Tarih = new DateTime(2026, 12, 10),
+                Details = new List<GLSlipLines>
+                {
+                    new GLSlipLines { HesapKodu = "100-01-001", BA = JTFisAnaDetayType.fdtBorc, Tutar = 150.5, Aciklama = "Kasa", Additional = new GLSlipLines2() },
+                    new GLSlipLines { HesapKodu = "600-01-001", BA = JTFisAnaDetayType.fdtAlacak, Tutar = 150.5, Aciklama = "Satış", Additional = new GLSlipLines2() }
+                }
+            };
+            Assert.True(new FisAnaBll(Task(slip)).PostInternal().IsSuccessful);
+
+            var read = new FisAnaBll(Task(new GLSlipsParam { Month = 12, GLSlipsId = "MUH000000000001", Year = 2026 })).GetInternalById();
+
+            Assert.True(read.IsSuccessful, read.ErrorDesc);
+            Assert.Equal("MUH000000000001", read.Data.Fisno);
+            Assert.Equal(new[] { "100-01-001", "600-01-001" }, read.Data.Details.ConvertAll(d => d.HesapKodu));
+            Assert.Equal(new JTFisAnaDetayType?[] { JTFisAnaDetayType.fdtBorc, JTFisAnaDetayType.fdtAlacak }, read.Data.Details.ConvertAll(d => d.BA));
+            Assert.Equal(150.5, read.Data.Details[1].Tutar);
+            Assert.Equal("Satış", read.Data.Details[1].Aciklama);
         }
 
         [Fact]

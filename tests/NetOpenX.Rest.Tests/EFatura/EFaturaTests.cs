@@ -83,7 +83,7 @@ namespace NetOpenX.Rest.Tests.EFatura
             File.Delete(DosyaYolu);
         }
 
-        private static void KokDeposu(Action<X509Store> change)
+        internal static void KokDeposu(Action<X509Store> change)
         {
             var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadWrite);
@@ -133,6 +133,25 @@ namespace NetOpenX.Rest.Tests.EFatura
             List<VerificationResult> results = Dogrula(document);
 
             Assert.Contains(results, r => r.Status == VerificationStatus.Nok && r.Message == "İmzalama zamanından sonra imzalanan içerik değişmiştir");
+        }
+
+        [Fact]
+        public void GuvenilmeyenSertifikayla_SertifikasizImza_DogrulamaSonucuDoner()
+        {
+            YazilimToken.KokDeposu(store => store.Remove(_token.Sertifika));
+            try
+            {
+                XmlDocument document = ImzaliFatura(false);
+                Assert.Empty(document.GetElementsByTagName("X509Certificate", "http://www.w3.org/2000/09/xmldsig#"));
+
+                List<VerificationResult> results = Dogrula(document);
+
+                Assert.Contains(results, r => r.Status == VerificationStatus.Nok && r.Message == "PublicKey not found");
+            }
+            finally
+            {
+                YazilimToken.KokDeposu(store => store.Add(_token.Sertifika));
+            }
         }
 
         [Theory]

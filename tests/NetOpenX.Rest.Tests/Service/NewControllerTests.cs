@@ -34,5 +34,18 @@ namespace NetOpenX.Rest.Tests.Service
 
             Assert.False((bool)service.Send(HttpMethod.Get, "Project/PRJ-YOK/", token)["IsSuccessful"]);
         }
+
+        [Fact]
+        public void GLAccounts_DeleteAnswersSuccessAndTheAccountIsGone()
+        {
+            string token = service.Token();
+            var account = new JObject { ["MuPlanTemelBilgi"] = new JObject { ["Hesap_Kodu"] = "770-01-001" } };
+            Assert.True((bool)service.Send(HttpMethod.Post, "GLAccounts/", token, account)["IsSuccessful"]);
+
+            var deleted = service.Send(HttpMethod.Delete, "GLAccounts/770-01-001/", token);
+
+            Assert.True((bool)deleted["IsSuccessful"], (string)deleted["ErrorDesc"]);
+            Assert.False((bool)service.Send(HttpMethod.Delete, "GLAccounts/770-01-001/", token)["IsSuccessful"]);
+        }
     }
 }

@@ -74,8 +74,7 @@ namespace NetOpenX.Rest.Dorlevel
             }
             finally
             {
-                if (islem != null)
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(islem);
+                DisposeComObject(islem);
             }
         }
 
@@ -108,8 +107,7 @@ namespace NetOpenX.Rest.Dorlevel
             }
             finally
             {
-                if (islem != null)
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(islem);
+                DisposeComObject(islem);
             }
         }
 

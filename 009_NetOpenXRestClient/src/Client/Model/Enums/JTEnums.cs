@@ -223,6 +223,11 @@ namespace NetOpenX.Rest.Client.Model.Enums
         ft4Makbuz = 10,
         EAkaryakitFatura = 11
     }
+    public enum JTFisAnaDetayType
+    {
+        fdtBorc = 0,
+        fdtAlacak = 1
+    }
     public enum JTFisType
     {
         ftMahsup = 0,

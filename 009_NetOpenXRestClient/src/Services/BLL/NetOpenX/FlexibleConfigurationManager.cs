@@ -40,7 +40,7 @@ namespace NetOpenX.Rest.Client.BLL
 		#region FlexibleConfigurationManagerDelete
 		public TResult<bool> DeleteFlexibleConfiguration(string flexibleConfigurationCode)
 		{
-			return baseGetInternal<TResult<bool>>($"{BASEURL}/",null);
+			return baseDeleteInternal<TResult<bool>>($"{BASEURL}/DeleteFlexibleConfiguration?flexibleConfigurationCode={flexibleConfigurationCode}");
 		}
 
 		public async Task<TResult<bool>> DeleteFlexibleConfigurationAsync(string flexibleConfigurationCode)

@@ -188,7 +188,7 @@ namespace NetOpenX.Rest.Dorlevel
             }
             finally
             {
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(fatura);
+                DisposeComObject(fatura);
             }
         }
 
@@ -221,8 +221,8 @@ namespace NetOpenX.Rest.Dorlevel
             }
             finally
             {
-                if (fatura != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(fatura);
-                if (ust != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(ust);
+                DisposeComObject(fatura);
+                DisposeComObject(ust);
             }
         }
 
