@@ -68,5 +68,18 @@ namespace NetOpenX.Rest.Tests.Service
             Assert.Equal("UR-SRV-2", (string)second["Data"]["UretSon_FisNo"]);
             Assert.NotEqual((int)first["Data"]["IncKeyNo"], (int)second["Data"]["IncKeyNo"]);
         }
+
+        [Fact]
+        public void GLAccounts_DeleteAnswersSuccessAndTheAccountIsGone()
+        {
+            string token = service.Token();
+            var account = new JObject { ["MuPlanTemelBilgi"] = new JObject { ["Hesap_Kodu"] = "770-01-001" } };
+            Assert.True((bool)service.Send(HttpMethod.Post, "GLAccounts/", token, account)["IsSuccessful"]);
+
+            var deleted = service.Send(HttpMethod.Delete, "GLAccounts/770-01-001/", token);
+
+            Assert.True((bool)deleted["IsSuccessful"], (string)deleted["ErrorDesc"]);
+            Assert.False((bool)service.Send(HttpMethod.Delete, "GLAccounts/770-01-001/", token)["IsSuccessful"]);
+        }
     }
 }
