@@ -169,6 +169,7 @@ namespace NetOpenX50
     public class KernelClass : Kernel
     {
         private Oturum oturum;
+        private Ayarlar.SirketAyari sirketAyari;
 
         public TIntDorlevelAppEnv DorlevelAppEnv { get; set; }
         public string HashCode { get; set; }
@@ -193,6 +194,7 @@ namespace NetOpenX50
                 ?? throw new COMException("Kullanıcı adı ya da şifresi hatalı.");
 
             oturum = new Oturum(sirket.SirketAdi);
+            sirketAyari = sirket;
             var sonuc = Nesne.Yeni<Sirket>(oturum);
             var degerler = Nesne.Al(sonuc).durum.Degerler;
             degerler["DBConnectionParams"] = sirket.DBConnectionParams;
@@ -215,7 +217,7 @@ namespace NetOpenX50
             throw new COMException("IDM jetonu doğrulanamadı.");
         }
 
-        public NetRS yeniNetRS(Sirket Sirket) => new NetRSClass(Oturum());
+        public NetRS yeniNetRS(Sirket Sirket) => new NetRSClass(Oturum(), sirketAyari);
 
         public RestServiceManager yeniRestServiceManager(Sirket Sirket) => Nesne.Yeni<RestServiceManager>(Oturum());
 
@@ -338,7 +340,7 @@ namespace NetOpenX50
 
         private Oturum Oturum() => oturum ?? throw new COMException("Şirket açılmadı.");
 
-        private static bool Ayni(string a, string b) => string.Equals(a ?? "", b ?? "", StringComparison.OrdinalIgnoreCase);
+        internal static bool Ayni(string a, string b) => string.Equals(a ?? "", b ?? "", StringComparison.OrdinalIgnoreCase);
 
         private SirketList Liste(List<Ayarlar.SirketAyari> sirketler)
         {
@@ -365,36 +367,68 @@ namespace NetOpenX50
         }
     }
 
-    /// <summary>The ERP's record set: SQL Server is not faked here, so every set opens empty.</summary>
+    /// <summary>The ERP's record set: Ac runs its SQL on the company's database (Veritabani) and walks the rows it read.</summary>
     public class NetRSClass : NetRS
     {
         private readonly Oturum oturum;
+        private readonly Ayarlar.SirketAyari sirket;
+        private string[] alanlar = new string[0];
+        private List<object[]> satirlar = new List<object[]>();
+        private int sira;
 
-        internal NetRSClass(Oturum oturum)
+        internal NetRSClass(Oturum oturum, Ayarlar.SirketAyari sirket)
         {
             this.oturum = oturum;
+            this.sirket = sirket;
         }
 
         public bool TransactSupport { get; set; }
-        public bool EOF => true;
-        public int FieldCount => 0;
+        public bool EOF => sira >= satirlar.Count;
+        public int FieldCount => alanlar.Length;
 
         public void DorlevelTransaction(TTransactionTipi TransactionTipi) => oturum.Islem(TransactionTipi);
 
         public void Ac(string SQL)
         {
+            satirlar = Veritabani.Calistir(sirket, SQL, out alanlar);
+            sira = 0;
         }
 
-        public NetRSField Fields(int Index) => null;
+        public NetRSField Fields(int Index) => new Alan(alanlar[Index], EOF ? null : satirlar[sira][Index]);
 
-        public NetRSField FieldByName(string FieldName) => null;
+        public NetRSField FieldByName(string FieldName)
+        {
+            int i = Array.FindIndex(alanlar, a => KernelClass.Ayni(a, FieldName));
+            return i < 0 ? null : Fields(i);
+        }
 
         public void IlkK()
         {
+            sira = 0;
         }
 
         public void SonrakiK()
         {
+            sira++;
+        }
+
+        /// <summary>Kaydın bir alanı: NULL AsString'de null, sayı ve tarih okumalarında tipinin boş değeri.</summary>
+        private class Alan : NetRSField
+        {
+            private readonly object deger;
+
+            public Alan(string ad, object deger)
+            {
+                FieldName = ad;
+                this.deger = deger;
+            }
+
+            public string FieldName { get; }
+            public string AsString => deger?.ToString();
+            public int AsInteger => Convert.ToInt32(deger);
+            public double AsFloat => Convert.ToDouble(deger);
+            public DateTime AsDateTime => Convert.ToDateTime(deger);
+            public object AsVariant => deger;
         }
     }
 
@@ -415,6 +449,7 @@ namespace NetOpenX50
             public string VTKulAdi { get; set; }
             public string VTKulSifre { get; set; } = "";
             public string DBConnectionParams { get; set; }
+            public string Veritabani { get; set; }
             public List<SubeAyari> Subeler { get; set; } = new List<SubeAyari>();
             public List<KullaniciAyari> Kullanicilar { get; set; } = new List<KullaniciAyari>();
         }
@@ -431,14 +466,12 @@ namespace NetOpenX50
             public string Sifre { get; set; }
         }
 
-        public static Ayarlar Oku()
+        public static Ayarlar Oku() => JsonConvert.DeserializeObject<Ayarlar>(File.ReadAllText(Yol(), Encoding.UTF8));
+
+        public static string Yol()
         {
             string yol = Environment.GetEnvironmentVariable("NETOPENX50_AYARLAR");
-            if (string.IsNullOrEmpty(yol))
-            {
-                yol = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NetOpenX50.json");
-            }
-            return JsonConvert.DeserializeObject<Ayarlar>(File.ReadAllText(yol, Encoding.UTF8));
+            return string.IsNullOrEmpty(yol) ? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NetOpenX50.json") : yol;
         }
     }
 }

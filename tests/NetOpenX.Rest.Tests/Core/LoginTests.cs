@@ -8,10 +8,10 @@ namespace NetOpenX.Rest.Tests.Core
 {
     public class LoginTests
     {
-        /// <summary>The demo company of the ERP stand-in's settings (stubs/NetOpenX50/NetOpenX50.json).</summary>
-        internal static JLogin Demo(string password = "net1") => new JLogin
+        /// <summary>The demo company of the ERP stand-in's settings (stubs/NetOpenX50/NetOpenX50.json); vtOracle reads through NetRS.</summary>
+        internal static JLogin Demo(string password = "net1", JNVTTipi dbType = JNVTTipi.vtMSSQL) => new JLogin
         {
-            DbType = JNVTTipi.vtMSSQL, DbName = "DEMO", DbUser = "TEMELSET", DbPassword = "",
+            DbType = dbType, DbName = "DEMO", DbUser = "TEMELSET", DbPassword = "",
             DorlevelUser = "NETSIS", DorlevelPassword = password, BranchCode = 0, SessionId = "login-tests"
         };
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
+using NetOpenX.Rest.Core;
 using NetOpenX.Rest.Core.BLL;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
@@ -16,7 +17,7 @@ namespace NetOpenX.Rest.Tests.Dorlevel
     public class BllTests
     {
         /// <summary>The parameters a controller hands its Bll (BaseController.GetTaskParam), logged in to the ERP stand-in.</summary>
-        private static TaskParams Task(object dto, OAuthItem auth = null)
+        private static TaskParams Task(object dto, OAuthItem auth = null, string url = "ItemSlips")
         {
             if (auth == null)
             {
@@ -24,11 +25,15 @@ namespace NetOpenX.Rest.Tests.Dorlevel
                 Assert.True(auth.LogIn().IsSuccessful);
             }
             var query = new QueryManager();
-            query.LoadQueryParams(new HttpRequestMessage(HttpMethod.Post, "http://localhost/api/v2/ItemSlips"));
+            query.LoadQueryParams(new HttpRequestMessage(HttpMethod.Post, "http://localhost/api/v2/" + url));
+            query.DbType = auth.DbType;
             var task = new TaskParams();
             task.Add("query", query);
             task.Add("auth", auth);
-            task.Add("dto", dto);
+            if (dto != null)
+            {
+                task.Add("dto", dto);
+            }
             return task;
         }
 
@@ -71,6 +76,36 @@ namespace NetOpenX.Rest.Tests.Dorlevel
 
             var notImplemented = new FaturaBll(Task(Invoice("SAT000000000003"))).PutInternal();
             Assert.False(notImplemented.IsSuccessful);
+        }
+
+        /// <summary>The demo company on the ERP's record set path (dbtype 2): the stand-in's DEMO.sql holds its tables.</summary>
+        private static TaskParams NetRSTask(string url, string id = "")
+        {
+            var auth = new OAuthItem(LoginTests.Demo(dbType: JNVTTipi.vtOracle));
+            Assert.True(auth.LogIn().IsSuccessful);
+            var task = Task(null, auth, url);
+            task.Add("id", id);
+            return task;
+        }
+
+        [Fact]
+        public void Doviz_ListReadsTheCompanysRowsThroughFilterAndPaging()
+        {
+            var page = new DovizBll(NetRSTask("ForExs?q=SIRA>'1'&limit=1&offset=1")).GetInternal();
+
+            Assert.True(page.IsSuccessful, page.ErrorDesc);
+            Assert.Equal(2, page.TotalCount);
+            Assert.Equal("GBP", Assert.Single(page.Data).ISIM);
+        }
+
+        [Fact]
+        public void Doviz_ReadByIdFindsTheRowOrNothing()
+        {
+            Assert.Equal("EUR", new DovizBll(NetRSTask("ForExs/2", "2")).GetInternalById().Data.ISIM);
+
+            var missing = new DovizBll(NetRSTask("ForExs/99", "99")).GetInternalById();
+            Assert.False(missing.IsSuccessful);
+            Assert.Null(missing.Data);
         }
 
         [Fact]

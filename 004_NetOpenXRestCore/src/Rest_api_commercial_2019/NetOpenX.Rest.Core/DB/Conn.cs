@@ -277,7 +277,8 @@ namespace NetOpenX.Rest.Core.DB
                     DBClose();
                 }
 
-                CloseHandle(handle);
+                if (handle != IntPtr.Zero)
+                    CloseHandle(handle);
                 handle = IntPtr.Zero;
             }
             disposed = true;

@@ -5,6 +5,7 @@ using Newtonsoft.Json;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {
+    [JXCLass("FATUIRS", "FATIRS_NO")]
     public partial class ItemSlipsHeader
     {
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]

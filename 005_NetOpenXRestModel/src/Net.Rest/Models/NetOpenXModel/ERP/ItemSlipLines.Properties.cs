@@ -7,6 +7,7 @@ using Newtonsoft.Json;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {
+    [JXCLass("STHAR", "STra_FATIRSNO")]
     public partial class ItemSlipLines
     {
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
