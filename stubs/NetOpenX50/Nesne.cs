@@ -186,7 +186,7 @@ namespace NetOpenX50
             }
             if (islem && (donus == typeof(void) || donus == typeof(bool)) && Yukleme.IsMatch(ad) && !a.Any(Vekil))
             {
-                // anahtarla okuma: parametre adı alan adıysa o alan, değilse değeri taşıyan alan eşleşir (FisAna.Oku(ay, fisNo, yil))
+                // anahtarla okuma: parametre adı alan adıysa o alan, değilse değeri taşıyan alan eşleşir (BelgeYukle(MaintenanceOrderNumber))
                 var kosullar = metot.GetParameters().Where(p => !Bos(a[p.Position])).Select(p => Kosulu(p.Name, a[p.Position])).ToList();
                 bool bulundu = a.Length > 0 ? Bul(kosullar) : okunan != null ? KayitOku(null, "") : Bul(durum.Degerler.Where(d => !Bos(d.Value)).Select(d => Kosulu(d.Key, d.Value)).ToList());
                 return donus == typeof(bool) ? (object)bulundu : null;
