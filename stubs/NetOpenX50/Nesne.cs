@@ -380,10 +380,10 @@ namespace NetOpenX50
             }
             okunan = null;
             bool doldu = false;
-            foreach (var satirTipi in Arayuzler(tip).SelectMany(t => t.GetMethods()).Where(m => m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == typeof(int)).Select(m => m.ReturnType).Where(Arayuz).Distinct())
+            foreach (var satirTipi in kosullar.Count == 0 ? new Type[0] : KalemOkuyanlar(tip).Select(m => m.Value).Distinct())
             {
                 var satirlar = oturum.Kayitlar(satirTipi).Where(k => Uyar(k, kosullar)).ToList();
-                if (satirlar.Count > 0 && kosullar.Count > 0)
+                if (satirlar.Count > 0)
                 {
                     durum.Listeler[satirTipi] = satirlar.Select(k => new Nesne(satirTipi, oturum) { ust = this, okunan = k }.Doldur(k)).ToList();
                     doldu = true;
@@ -455,15 +455,18 @@ namespace NetOpenX50
         /// </summary>
         private static Type ElemanTipi(Type arayuz, string kok)
         {
-            var adaylar = Arayuzler(arayuz).SelectMany(t => t.GetMethods())
-                .Where(m => m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == typeof(int) || m.ReturnType.IsGenericType && m.ReturnType.GetGenericTypeDefinition() == typeof(Dizi<>))
-                .Select(m => new { Ad = Regex.Replace(m.Name, "^(get_|Get|oku)|(Getir|Oku)$", ""), Tip = m.ReturnType.IsGenericType ? m.ReturnType.GetGenericArguments()[0] : m.ReturnType })
-                .Where(m => Arayuz(m.Tip))
-                .ToList();
-            return adaylar.Where(m => string.Equals(m.Ad, kok, StringComparison.OrdinalIgnoreCase)).Select(m => m.Tip).FirstOrDefault()
-                ?? adaylar.Where(m => m.Ad.StartsWith(kok, StringComparison.OrdinalIgnoreCase)).Select(m => m.Tip).FirstOrDefault()
+            var adaylar = KalemOkuyanlar(arayuz);
+            return adaylar.Where(m => string.Equals(m.Key, kok, StringComparison.OrdinalIgnoreCase)).Select(m => m.Value).FirstOrDefault()
+                ?? adaylar.Where(m => m.Key.StartsWith(kok, StringComparison.OrdinalIgnoreCase)).Select(m => m.Value).FirstOrDefault()
                 ?? new[] { typeof(Nesne).Assembly.GetType(typeof(Nesne).Namespace + "." + kok) }.FirstOrDefault(t => t != null && Arayuz(t));
         }
+
+        /// <summary>Arayüzün kalem okuyan üyeleri (tek int parametreyle arayüz döndüren ya da Dizi&lt;T&gt;): kök adı ve kalem tipi.</summary>
+        private static List<KeyValuePair<string, Type>> KalemOkuyanlar(Type arayuz) => Arayuzler(arayuz).SelectMany(t => t.GetMethods())
+            .Where(m => m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == typeof(int) || m.ReturnType.IsGenericType && m.ReturnType.GetGenericTypeDefinition() == typeof(Dizi<>))
+            .Select(m => new KeyValuePair<string, Type>(Regex.Replace(m.Name, "^(get_|Get|oku)|(Getir|Oku)$", ""), m.ReturnType.IsGenericType ? m.ReturnType.GetGenericArguments()[0] : m.ReturnType))
+            .Where(m => Arayuz(m.Value))
+            .ToList();
 
         private static IEnumerable<Type> Arayuzler(Type arayuz) => new[] { arayuz }.Concat(arayuz.GetInterfaces());
 
