@@ -225,29 +225,29 @@ namespace NetOpenX50
 
         public MuPlan YeniMuPlan(Sirket NSirket) => Nesne.Yeni<MuPlan>(Oturum());
 
-        public TalepTeklifIslem YeniTalepTeklifIslem(Sirket NSirket, Enum KaynakBelgeTipi) => Nesne.Yeni<TalepTeklifIslem>(Oturum());
+        public TalepTeklifIslem YeniTalepTeklifIslem(Sirket NSirket, Enum KaynakBelgeTipi) => Nesne.Yeni<TalepTeklifIslem>(Oturum(), KaynakBelgeTipi);
 
         public BaglantiAna yeniBaglantiAna(Sirket NSirket) => Nesne.Yeni<BaglantiAna>(Oturum());
 
         public BakimEmri yeniBakimEmri(Sirket NSirket) => Nesne.Yeni<BakimEmri>(Oturum());
 
-        public BankaHavaleEftVirman yeniBankaHavaleEftVirman(Sirket NSirket, Enum Tip, int GelGid, string BankaHesKodu) => Nesne.Yeni<BankaHavaleEftVirman>(Oturum());
+        public BankaHavaleEftVirman yeniBankaHavaleEftVirman(Sirket NSirket, Enum Tip, int GelGid, string BankaHesKodu) => Nesne.Yeni<BankaHavaleEftVirman>(Oturum(), Tip, GelGid, BankaHesKodu);
 
         public BankaHesTraAna yeniBankaHesTraAna(Sirket NSirket) => Nesne.Yeni<BankaHesTraAna>(Oturum());
 
         public Basim yeniBasim(Sirket NSirket) => Nesne.Yeni<Basim>(Oturum());
 
-        public BelgeKilitleme yeniBelgeKilitleme(Sirket NSirket, TBelgeKilitlemeBelgeTipi BelgeTipi) => Nesne.Yeni<BelgeKilitleme>(Oturum());
+        public BelgeKilitleme yeniBelgeKilitleme(Sirket NSirket, TBelgeKilitlemeBelgeTipi BelgeTipi) => Nesne.Yeni<BelgeKilitleme>(Oturum(), BelgeTipi);
 
-        public DekCekSen yeniCSDekont(Sirket NSirket, Enum StatementCheckPNoteType) => Nesne.Yeni<DekCekSen>(Oturum());
+        public DekCekSen yeniCSDekont(Sirket NSirket, Enum StatementCheckPNoteType) => Nesne.Yeni<DekCekSen>(Oturum(), StatementCheckPNoteType);
 
         public CariHareket yeniCariHareket(Sirket NSirket) => Nesne.Yeni<CariHareket>(Oturum());
 
-        public CekSenetAna yeniCekSenAna(Sirket NSirket, Enum Tip) => Nesne.Yeni<CekSenetAna>(Oturum());
+        public CekSenetAna yeniCekSenAna(Sirket NSirket, Enum Tip) => Nesne.Yeni<CekSenetAna>(Oturum(), Tip);
 
         public Dekomas yeniDekomas(Sirket NSirket) => Nesne.Yeni<Dekomas>(Oturum());
 
-        public DinamikDepo yeniDinamikDepo(Sirket NSirket, Enum HareketTipi, Enum BelgeTipi) => Nesne.Yeni<DinamikDepo>(Oturum());
+        public DinamikDepo yeniDinamikDepo(Sirket NSirket, Enum HareketTipi, Enum BelgeTipi) => Nesne.Yeni<DinamikDepo>(Oturum(), HareketTipi, BelgeTipi);
 
         public Disticaret yeniDisTicaret(Sirket NSirket) => Nesne.Yeni<Disticaret>(Oturum());
 
@@ -255,11 +255,11 @@ namespace NetOpenX50
 
         public Doviz yeniDoviz(Sirket NSirket) => Nesne.Yeni<Doviz>(Oturum());
 
-        public EBelge yeniEBelge(Sirket NSirket, Enum EDocumentType) => Nesne.Yeni<EBelge>(Oturum());
+        public EBelge yeniEBelge(Sirket NSirket, Enum EDocumentType) => Nesne.Yeni<EBelge>(Oturum(), EDocumentType);
 
         public EsnekYapilandirma yeniEsnekYapilandirma(Sirket NSirket) => Nesne.Yeni<EsnekYapilandirma>(Oturum());
 
-        public Fatura yeniFatura(Sirket NSirket, Enum DocumentType) => Nesne.Yeni<Fatura>(Oturum());
+        public Fatura yeniFatura(Sirket NSirket, Enum DocumentType) => Nesne.Yeni<Fatura>(Oturum(), DocumentType);
 
         public FisAna yeniFis(Sirket NSirket) => Nesne.Yeni<FisAna>(Oturum());
 
@@ -273,15 +273,15 @@ namespace NetOpenX50
 
         public KrediTahsilatAna yeniKrediTahsilatKayit(Sirket NSirket) => Nesne.Yeni<KrediTahsilatAna>(Oturum());
 
-        public UrunMalzemeMaliyet yeniMaliyet(Sirket NSirket, TMaliyetTipi MaliyetTipi) => Nesne.Yeni<UrunMalzemeMaliyet>(Oturum());
+        public UrunMalzemeMaliyet yeniMaliyet(Sirket NSirket, TMaliyetTipi MaliyetTipi) => Nesne.Yeni<UrunMalzemeMaliyet>(Oturum(), MaliyetTipi);
 
         public Mrp yeniMrp(Sirket NSirket) => Nesne.Yeni<Mrp>(Oturum());
 
-        public Mustahsil yeniMustahsil(Sirket NSirket, string Cari_Kodu) => Nesne.Yeni<Mustahsil>(Oturum());
+        public Mustahsil yeniMustahsil(Sirket NSirket, string Cari_Kodu) => Nesne.Yeni<Mustahsil>(Oturum(), Cari_Kodu);
 
         public OzelHesKapat yeniOzelHesKapat(Sirket NSirket) => Nesne.Yeni<OzelHesKapat>(Oturum());
 
-        public PlanlamaKayitlari yeniPlanlamaKayitlari(Sirket NSirket, TStokPlanlamaKayitTip KayitTip) => Nesne.Yeni<PlanlamaKayitlari>(Oturum());
+        public PlanlamaKayitlari yeniPlanlamaKayitlari(Sirket NSirket, TStokPlanlamaKayitTip KayitTip) => Nesne.Yeni<PlanlamaKayitlari>(Oturum(), KayitTip);
 
         public Proje yeniProje(Sirket NSirket) => Nesne.Yeni<Proje>(Oturum());
 
@@ -301,9 +301,9 @@ namespace NetOpenX50
 
         public StokSayimIsleme yeniStokSayimIsleme(Sirket NSirket) => Nesne.Yeni<StokSayimIsleme>(Oturum());
 
-        public TopluFatura yeniTopluFatura(Sirket NSirket, Enum FaturaTip) => Nesne.Yeni<TopluFatura>(Oturum());
+        public TopluFatura yeniTopluFatura(Sirket NSirket, Enum FaturaTip) => Nesne.Yeni<TopluFatura>(Oturum(), FaturaTip);
 
-        public SiparisTopluIrsFat yeniTopluSiparisToIrsFat(Sirket NSirket, Enum SourceDocType, Enum DestinationDocType) => Nesne.Yeni<SiparisTopluIrsFat>(Oturum());
+        public SiparisTopluIrsFat yeniTopluSiparisToIrsFat(Sirket NSirket, Enum SourceDocType, Enum DestinationDocType) => Nesne.Yeni<SiparisTopluIrsFat>(Oturum(), SourceDocType, DestinationDocType);
 
         public UAK yeniUAK(Sirket NSirket) => Nesne.Yeni<UAK>(Oturum());
 

@@ -1,10 +1,12 @@
 // Stand-in for the ERP's COM objects (NetOpenX50 cannot run here): ONE generic object that serves any
 // NetOpenX50 interface a Kernel.yeniXxx(...) call returns. Properties keep what is set; a member that
 // returns an interface gives a child object; kalemYeni/XEkle-style members add to a list that counts and
-// indexers read. Record calls keep records in the company's memory (Oturum): kayitYeni, kayitDuzelt and
-// every *Kaydet and Sakla save (a line saves the document it belongs to, with the auto keys a save gives);
-// kayitOku, Oku*, *Yukle, *Getir, *Oku and *Hazirla load by the key values or filter given; kayitSil,
-// Sil and *Sil delete what was loaded; any other bool operation answers whether the object holds something.
+// indexers read. Record calls keep records in the company's memory (Oturum), apart for each kind the object
+// was made for (yeniFatura(Sirket, Tip)'s type): kayitYeni, kayitDuzelt, every *Kaydet, Sakla, Tamamla and
+// FisUret save (a line saves the document it belongs to, with the auto keys a save gives); kayitOku, Oku*,
+// *Yukle, *Getir, *Oku and *Hazirla load by the key values or filter given, narrowed by the values set before
+// (a void load with keys that finds nothing throws); kayitSil, Sil and *Sil delete what was loaded, *KalemleriSil
+// empties the lines; any other bool operation answers whether the object holds something.
 namespace NetOpenX50
 {
     using System;
@@ -30,6 +32,9 @@ namespace NetOpenX50
         public Dictionary<string, object> Degerler = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         public Dictionary<string, object> Cocuklar = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         public Dictionary<Type, List<object>> Listeler = new Dictionary<Type, List<object>>();
+
+        /// <summary>Kaydın türü: nesnenin yapıldığı tür (yeniFatura'nın tipi, yeniBankaHavaleEftVirman'ın hesabı ...).</summary>
+        public string Tur = "";
 
         /// <summary>Değerlerin, alt nesnelerin ve kalemlerin kopyası; kopyalanan alt nesneler ve kalemler ust'e bağlanır.</summary>
         public Durum Kopya(Oturum oturum, Nesne ust = null)
@@ -73,8 +78,12 @@ namespace NetOpenX50
 
         private readonly Type tip;
         private readonly Oturum oturum;
+        private readonly List<Type> kaliplar = new List<Type>();
+        private readonly HashSet<string> verilenler = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         internal Durum durum = new Durum();
         private Durum okunan;
+        private string tur = "";
+        private List<KeyValuePair<string, string>> filtre;
         private Nesne ust;
         private Nesne sahip;
         private string diziAdi;
@@ -85,16 +94,18 @@ namespace NetOpenX50
             this.oturum = oturum;
         }
 
-        internal static T Yeni<T>(Oturum oturum) => (T)Yeni(typeof(T), oturum);
-
-        internal static object Yeni(Type tip, Oturum oturum) => new Nesne(tip, oturum).GetTransparentProxy();
+        /// <summary>Yeni nesne; tur, yeniXxx(Sirket, ...) çağrısının şirketten sonraki değerleri (nesnenin yapıldığı tür).</summary>
+        internal static T Yeni<T>(Oturum oturum, params object[] tur) => (T)new Nesne(typeof(T), oturum)
+        {
+            tur = string.Join("|", tur.Select(t => t is Enum ? Convert.ToInt64(t).ToString() : Convert.ToString(t, CultureInfo.InvariantCulture)))
+        }.GetTransparentProxy();
 
         internal static Nesne Al(object o) => (Nesne)RemotingServices.GetRealProxy(o);
 
         internal static object Kopyala(object o, Oturum oturum, Nesne ust)
         {
             var kaynak = Al(o);
-            var kopya = new Nesne(kaynak.tip, oturum) { ust = ust, okunan = kaynak.okunan };
+            var kopya = new Nesne(kaynak.tip, oturum) { ust = ust, okunan = kaynak.okunan, tur = kaynak.tur };
             kopya.durum = kaynak.durum.Kopya(oturum, kopya);
             return kopya.GetTransparentProxy();
         }
@@ -111,7 +122,17 @@ namespace NetOpenX50
             set { }
         }
 
-        public bool CanCastTo(Type fromType, object o) => Arayuz(fromType) || fromType.IsAssignableFrom(typeof(MarshalByRefObject));
+        /// <summary>Nesnenin yerine geçtiği arayüzler: kendi tipi ve dönüştürüldüğü her arayüz, atalarıyla.</summary>
+        private IEnumerable<Type> Turler => new[] { tip }.Concat(kaliplar).SelectMany(Arayuzler).Distinct();
+
+        public bool CanCastTo(Type fromType, object o)
+        {
+            if (Arayuz(fromType) && !kaliplar.Contains(fromType))
+            {
+                kaliplar.Add(fromType);
+            }
+            return Arayuz(fromType) || fromType.IsAssignableFrom(typeof(MarshalByRefObject));
+        }
 
         public override IMessage Invoke(IMessage msg)
         {
@@ -162,10 +183,25 @@ namespace NetOpenX50
                     return null;
             }
             bool islem = sahip == null && !ad.StartsWith("get_") && !ad.StartsWith("set_");
-            if (islem && (ad.EndsWith("Kaydet") || ad == "Sakla"))
+            if (islem && ad == "Tamamla" && !durum.Listeler.Values.Any(l => l.Count > 0))
+            {
+                // kalemsiz tamamlanan belge (Dekomas: BelgeGetir, TumKalemleriSil, Tamamla) artık durmaz
+                Sil();
+                return null;
+            }
+            if (islem && (ad.EndsWith("Kaydet") || ad == "Sakla" || ad == "Tamamla" || ad == "FisUret"))
             {
                 Kaydet(false);
                 return donus == typeof(bool) ? (object)true : Varsayilan(donus);
+            }
+            if (islem && ad.EndsWith("KalemleriSil") && a.Length == 0)
+            {
+                // TumKalemleriSil: belgenin kalemlerini boşaltır; belge Tamamla ile kaydedilir
+                foreach (var l in durum.Listeler.Values)
+                {
+                    l.Clear();
+                }
+                return null;
             }
             bool silme = islem && Regex.IsMatch(ad, "^Sil|(Sil|Remove)$");
             if (silme && a.Length == 0)
@@ -175,7 +211,7 @@ namespace NetOpenX50
             if (silme && a.Length == 1 && a[0] is int silinecek)
             {
                 // kalemSil(i), OlcumSil(i), SilRecete(i), UAKKaynakListRemove(i): listenin i'nci kalemini çıkarır
-                var liste = durum.Listeler.TryGetValue(ElemanTipi(tip, Regex.Replace(ad, "^Sil|(Sil|Remove)$", "")) ?? typeof(void), out var l) ? l : null;
+                var liste = durum.Listeler.TryGetValue(ElemanTipi(Regex.Replace(ad, "^Sil|(Sil|Remove)$", "")) ?? typeof(void), out var l) ? l : null;
                 bool cikti = liste != null && silinecek >= 0 && silinecek < liste.Count;
                 if (cikti)
                 {
@@ -184,17 +220,38 @@ namespace NetOpenX50
                 }
                 return donus == typeof(bool) ? (object)cikti : Varsayilan(donus);
             }
-            if (islem && (donus == typeof(void) || donus == typeof(bool)) && Yukleme.IsMatch(ad) && !a.Any(Vekil))
+            if (islem && (donus == typeof(void) || donus == typeof(bool)) && Yukleme.IsMatch(ad) && a.All(x => x == null || x is string || x.GetType().IsValueType))
             {
-                // anahtarla okuma: parametre adı alan adıysa o alan, değilse değeri taşıyan alan eşleşir (BelgeYukle(MaintenanceOrderNumber))
-                var kosullar = metot.GetParameters().Where(p => !Bos(a[p.Position])).Select(p => Kosulu(p.Name, a[p.Position])).ToList();
-                bool bulundu = a.Length > 0 ? Bul(kosullar) : okunan != null ? KayitOku(null, "") : Bul(durum.Degerler.Where(d => !Bos(d.Value)).Select(d => Kosulu(d.Key, d.Value)).ToList());
+                // anahtarla okuma: parametre adı alan adıysa o alan, değilse değeri taşıyan alan eşleşir (BelgeYukle(MaintenanceOrderNumber));
+                // nesnenin kendi alanının boş metni de anahtardır (PlanlamaKayitGetir'in STOK_KODU=''), okumadan önce verilen değerler
+                // okumayı daraltır (KasaKod, sonra Oku(belgeNo, cariKod, tarih))
+                var alanlar = Turler.SelectMany(t => t.GetProperties()).Select(o => Kosulu(o.Name, "").Key).ToList();
+                var kosullar = metot.GetParameters().Where(p => !Bos(a[p.Position]) || a[p.Position] is string && alanlar.Contains(Kosulu(p.Name, "").Key))
+                    .Select(p => Kosulu(p.Name, a[p.Position])).ToList();
+                var verilen = durum.Degerler.Where(d => verilenler.Contains(d.Key) && !Bos(d.Value)).Select(d => Kosulu(d.Key, d.Value)).ToList();
+                bool bulundu = a.Length > 0 ? Bul(kosullar, verilen) : okunan != null ? KayitOku(null, "") : Bul(durum.Degerler.Where(d => !Bos(d.Value)).Select(d => Kosulu(d.Key, d.Value)).ToList());
+                if (!bulundu && a.Length > 0 && donus == typeof(void))
+                {
+                    throw new System.Runtime.InteropServices.COMException("Kayıt bulunamadı.");
+                }
                 return donus == typeof(bool) ? (object)bulundu : null;
             }
             if (islem && (donus == typeof(string) || donus == typeof(int)) && ad.Contains("Numara") && a.Length == 1 && a[0] is string seri)
             {
-                // YeniNumara(Seri), SonFisNumarasi(FisSeri): serinin bu tip için sıradaki numarası
+                // YeniNumara(Seri), SonFisNumarasi(FisSeri), YeniNumaraAl(Seri_No): serinin bu tip için sıradaki numarası;
+                // seri aynı adlı alana, YeniNumaraAl'ın numarası belgenin numara alanına (Dekont_No) yazılır
                 int no = oturum.Sira(tip.Name + "|" + seri);
+                foreach (var alan in Turler.SelectMany(t => t.GetProperties()))
+                {
+                    if (alan.PropertyType == typeof(string) && alan.Name == metot.GetParameters()[0].Name)
+                    {
+                        durum.Degerler[alan.Name] = seri;
+                    }
+                    else if (donus == typeof(int) && alan.PropertyType == typeof(int) && alan.Name.EndsWith("_No"))
+                    {
+                        durum.Degerler[alan.Name] = no;
+                    }
+                }
                 return donus == typeof(int) ? (object)no : seri + no.ToString().PadLeft(Math.Max(15 - seri.Length, 1), '0');
             }
             if (sahip != null)
@@ -217,6 +274,7 @@ namespace NetOpenX50
             {
                 string anahtar = ad.Substring(4) + string.Concat(a.Take(a.Length - 1).Select(x => "[" + x + "]"));
                 durum.Degerler[anahtar] = a[a.Length - 1];
+                verilenler.Add(anahtar);
                 return null;
             }
             string ozellik = ad.StartsWith("get_") ? ad.Substring(4) : ad;
@@ -250,7 +308,7 @@ namespace NetOpenX50
                 }
                 return cocuk;
             }
-            Type eklenen = islem && ad.EndsWith("Ekle") ? ElemanTipi(tip, ad.Substring(0, ad.Length - 4)) : null;
+            Type eklenen = islem && ad.EndsWith("Ekle") ? ElemanTipi(ad.Substring(0, ad.Length - 4)) : null;
             if (eklenen != null)
             {
                 // SeriEkle(Seri1, ...), FireDetayEkle(FireKodu, Miktar): parametreleri alanlarına yazılmış yeni kalem
@@ -260,7 +318,7 @@ namespace NetOpenX50
             if (donus == typeof(int) && a.Length == 0)
             {
                 string kok = SayiEkleri.Where(ozellik.EndsWith).Select(e => ozellik.Substring(0, ozellik.Length - e.Length)).FirstOrDefault();
-                Type eleman = kok == null ? null : ElemanTipi(metot.DeclaringType, kok);
+                Type eleman = kok == null ? null : ElemanTipi(kok);
                 if (eleman != null)
                 {
                     return durum.Listeler.TryGetValue(eleman, out var liste) ? liste.Count : 0;
@@ -283,7 +341,10 @@ namespace NetOpenX50
                 return;
             }
             Numarala();
-            okunan = oturum.Kaydet(tip, durum.Kopya(oturum), yeni ? null : okunan);
+            var kayit = durum.Kopya(oturum);
+            kayit.Tur = tur;
+            okunan = oturum.Kaydet(tip, kayit, yeni ? null : okunan);
+            verilenler.Clear();
         }
 
         private void KokuKaydet()
@@ -294,14 +355,20 @@ namespace NetOpenX50
             }
         }
 
-        /// <summary>INCKEYNO, OtoSiraNo, SIRANO, OlcumSiraNo: verilmemişse bu tipin sıradaki numarası; kalemlerde ve alt nesnelerde de.</summary>
+        /// <summary>INCKEYNO, OtoSiraNo, SIRANO, OlcumSiraNo: verilmemişse bu tipin kayıtlarında olmayan sıradaki numara; kalemlerde ve alt nesnelerde de.</summary>
         private void Numarala()
         {
             foreach (var p in Arayuzler(tip).SelectMany(t => t.GetProperties()).Where(p => p.PropertyType == typeof(int) && OtoAnahtar.IsMatch(p.Name)))
             {
                 if (!durum.Degerler.TryGetValue(p.Name, out var no) || Bos(no))
                 {
-                    durum.Degerler[p.Name] = oturum.Sira(tip.Name + "." + p.Name);
+                    var kayitlar = oturum.Kayitlar(tip);
+                    do
+                    {
+                        no = oturum.Sira(tip.Name + "." + p.Name);
+                    }
+                    while (kayitlar.Any(k => k.Degerler.TryGetValue(p.Name, out var kayitli) && Equals(kayitli, no)));
+                    durum.Degerler[p.Name] = no;
                 }
             }
             foreach (var alt in durum.Cocuklar.Values.Concat(durum.Listeler.Values.SelectMany(l => l)))
@@ -342,13 +409,15 @@ namespace NetOpenX50
         /// <summary>Kısıttaki KOLON='değer' eşitliklerine uyan kaydı yükler; kısıt boşsa okunan kaydı, ilk kaydı (otIlk, oIlkKayit...) ya da sonrakini.</summary>
         private bool KayitOku(object okumaTipi, string kisit)
         {
-            List<Durum> kayitlar = oturum.Kayitlar(tip);
-            Durum bulunan;
             if (!string.IsNullOrEmpty(kisit))
             {
-                return Bul(Kosul.Matches(kisit).Cast<Match>().Select(m => Kosulu(m.Groups[1].Value, m.Groups[2].Value.Trim('\'').Replace("''", "'"))).ToList());
+                // kısıt nesnede kalır: ardından kısıtsız okuma (kayitOku(), oxIlk) onun bulduklarında okur
+                filtre = Kosul.Matches(kisit).Cast<Match>().Select(m => Kosulu(m.Groups[1].Value, m.Groups[2].Value.Trim('\'').Replace("''", "'"))).ToList();
+                return Bul(filtre);
             }
-            else if (okumaTipi != null && Regex.IsMatch(okumaTipi.ToString(), "Sonraki", RegexOptions.IgnoreCase))
+            List<Durum> kayitlar = Kayitlar().Where(k => filtre == null || Uyar(k, filtre)).ToList();
+            Durum bulunan;
+            if (okumaTipi != null && Regex.IsMatch(okumaTipi.ToString(), "Sonraki", RegexOptions.IgnoreCase))
             {
                 int i = kayitlar.IndexOf(okunan);
                 bulunan = i >= 0 && i + 1 < kayitlar.Count ? kayitlar[i + 1] : null;
@@ -370,9 +439,9 @@ namespace NetOpenX50
         /// Koşullara uyan kaydı yükler. Bu tipin kaydı yoksa kalem tiplerinin uyan kayıtlarını kalem listesine doldurur
         /// (SayimGirisleriniYukle). Bir koşul, adı kayıttaki bir alanın adıysa o alanla, değilse değeri taşıyan herhangi bir alanla eşleşir.
         /// </summary>
-        private bool Bul(List<KeyValuePair<string, string>> kosullar)
+        private bool Bul(List<KeyValuePair<string, string>> kosullar, List<KeyValuePair<string, string>> verilen = null)
         {
-            var bulunan = kosullar.Count == 0 ? null : oturum.Kayitlar(tip).FirstOrDefault(k => Uyar(k, kosullar));
+            var bulunan = kosullar.Count == 0 ? null : Kayitlar().FirstOrDefault(k => Uyar(k, kosullar) && (verilen == null || Uyar(k, verilen, true)));
             if (bulunan != null)
             {
                 Yukle(bulunan);
@@ -380,7 +449,7 @@ namespace NetOpenX50
             }
             okunan = null;
             bool doldu = false;
-            foreach (var satirTipi in kosullar.Count == 0 ? new Type[0] : KalemOkuyanlar(tip).Select(m => m.Value).Distinct())
+            foreach (var satirTipi in kosullar.Count == 0 ? new Type[0] : KalemOkuyanlar(Turler).Select(m => m.Value).Distinct())
             {
                 var satirlar = oturum.Kayitlar(satirTipi).Where(k => Uyar(k, kosullar)).ToList();
                 if (satirlar.Count > 0)
@@ -392,14 +461,18 @@ namespace NetOpenX50
             return doldu;
         }
 
-        private static bool Uyar(Durum kayit, List<KeyValuePair<string, string>> kosullar)
+        /// <summary>Kayıt koşullara uyuyor mu; yalnizAdla ise (okumadan önce verilen değerler) yalnız kayıtta aynı adlı alan varsa karşılaştırılır.</summary>
+        private static bool Uyar(Durum kayit, List<KeyValuePair<string, string>> kosullar, bool yalnizAdla = false)
         {
             var degerler = new Dictionary<string, string>();
             kayit.Duzlestir(degerler);
             return kosullar.All(c => degerler.TryGetValue(c.Key, out var d)
                 ? string.Equals(d, c.Value, StringComparison.OrdinalIgnoreCase)
-                : c.Value == "" || degerler.Values.Contains(c.Value, StringComparer.OrdinalIgnoreCase));
+                : yalnizAdla || c.Value == "" || degerler.Values.Contains(c.Value, StringComparer.OrdinalIgnoreCase));
         }
+
+        /// <summary>Bu tipin, nesnenin yapıldığı türle kaydedilmiş kayıtları.</summary>
+        private List<Durum> Kayitlar() => oturum.Kayitlar(tip).Where(k => k.Tur == tur).ToList();
 
         private static KeyValuePair<string, string> Kosulu(string kolon, object deger) => new KeyValuePair<string, string>(
             kolon.Split('.').Last().Replace("_", "").ToLowerInvariant(), Convert.ToString(deger, CultureInfo.InvariantCulture));
@@ -408,6 +481,7 @@ namespace NetOpenX50
         {
             okunan = kayit;
             Doldur(kayit);
+            verilenler.Clear();
         }
 
         /// <summary>Kaydın değerlerini alır; önceden verilmiş alt nesneler yerinde kalır ve kaydınkilerle doldurulur.</summary>
@@ -450,19 +524,21 @@ namespace NetOpenX50
         }
 
         /// <summary>
-        /// "Kalem" kökünün kalem tipi: arayüzde Kalem/get_Kalem/GetKalem/KalemGetir/KalemOku/okuKalem adlı, tek int parametreyle
-        /// arayüz döndüren üyenin tipi; yoksa adı kökle başlayan böyle bir üyenin, o da yoksa kökle aynı adlı arayüz.
+        /// "Kalem" kökünün kalem tipi: nesnenin arayüzlerinde Kalem/get_Kalem/GetKalem/KalemGetir/KalemOku/okuKalem adlı, tek int
+        /// parametreyle arayüz döndüren üyenin tipi; yoksa adı kökle başlayan ya da kökün başı olan (OdemeKalemAdedi: get_Odeme)
+        /// böyle bir üyenin, o da yoksa kökle aynı adlı arayüz.
         /// </summary>
-        private static Type ElemanTipi(Type arayuz, string kok)
+        private Type ElemanTipi(string kok)
         {
-            var adaylar = KalemOkuyanlar(arayuz);
+            var adaylar = KalemOkuyanlar(Turler);
             return adaylar.Where(m => string.Equals(m.Key, kok, StringComparison.OrdinalIgnoreCase)).Select(m => m.Value).FirstOrDefault()
                 ?? adaylar.Where(m => m.Key.StartsWith(kok, StringComparison.OrdinalIgnoreCase)).Select(m => m.Value).FirstOrDefault()
+                ?? adaylar.Where(m => m.Key.Length > 0 && kok.StartsWith(m.Key, StringComparison.OrdinalIgnoreCase)).Select(m => m.Value).FirstOrDefault()
                 ?? new[] { typeof(Nesne).Assembly.GetType(typeof(Nesne).Namespace + "." + kok) }.FirstOrDefault(t => t != null && Arayuz(t));
         }
 
-        /// <summary>Arayüzün kalem okuyan üyeleri (tek int parametreyle arayüz döndüren ya da Dizi&lt;T&gt;): kök adı ve kalem tipi.</summary>
-        private static List<KeyValuePair<string, Type>> KalemOkuyanlar(Type arayuz) => Arayuzler(arayuz).SelectMany(t => t.GetMethods())
+        /// <summary>Arayüzlerin kalem okuyan üyeleri (tek int parametreyle arayüz döndüren ya da Dizi&lt;T&gt;): kök adı ve kalem tipi.</summary>
+        private static List<KeyValuePair<string, Type>> KalemOkuyanlar(IEnumerable<Type> arayuzler) => arayuzler.SelectMany(t => t.GetMethods())
             .Where(m => m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == typeof(int) || m.ReturnType.IsGenericType && m.ReturnType.GetGenericTypeDefinition() == typeof(Dizi<>))
             .Select(m => new KeyValuePair<string, Type>(Regex.Replace(m.Name, "^(get_|Get|oku)|(Getir|Oku)$", ""), m.ReturnType.IsGenericType ? m.ReturnType.GetGenericArguments()[0] : m.ReturnType))
             .Where(m => Arayuz(m.Value))
@@ -471,8 +547,6 @@ namespace NetOpenX50
         private static IEnumerable<Type> Arayuzler(Type arayuz) => new[] { arayuz }.Concat(arayuz.GetInterfaces());
 
         private static bool Arayuz(Type t) => t.IsInterface && t.Namespace == typeof(Nesne).Namespace;
-
-        private static bool Vekil(object o) => o != null && RemotingServices.IsTransparentProxy(o);
 
         private static bool Bos(object o) => o == null || o.Equals(Varsayilan(o.GetType())) || o is DateTime t && t == DateTime.MinValue;
 

@@ -314,7 +314,7 @@ namespace NetOpenX.Rest.Dorlevel
             Id = Params.Get("dto");
             if (Id != null && Id.Split(';').Count() > 0)
             {
-                string yeniId = Id.Split(';')[0] + ";;";
+                string yeniId = Id.Split(';')[0] + ";;;";
                 if (Id.Split(';').Count() > 1)
                 {
                     yeniId += Id.Split(';')[1];

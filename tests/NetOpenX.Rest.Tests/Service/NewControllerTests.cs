@@ -81,5 +81,72 @@ namespace NetOpenX.Rest.Tests.Service
             Assert.True((bool)deleted["IsSuccessful"], (string)deleted["ErrorDesc"]);
             Assert.False((bool)service.Send(HttpMethod.Delete, "GLAccounts/770-01-001/", token)["IsSuccessful"]);
         }
+
+        [Fact]
+        public void ItemSlips_DeleteForAnotherDocumentTypeLeavesTheInvoice()
+        {
+            string token = service.Token();
+            var invoice = new JObject
+            {
+                ["FaturaTip"] = 0,
+                ["FatUst"] = new JObject { ["Tip"] = 0, ["FATIRS_NO"] = "SAT000000000020", ["CariKod"] = "120-01-001" },
+                ["Kalems"] = new JArray { new JObject { ["StokKodu"] = "STK-1", ["STra_GCMIK"] = 2 } }
+            };
+            Assert.True((bool)service.Send(HttpMethod.Post, "ItemSlips", token, invoice)["IsSuccessful"]);
+
+            Assert.False((bool)service.Send(HttpMethod.Delete, "ItemSlips/2;SAT000000000020;120-01-001", token)["IsSuccessful"]);
+
+            var read = service.Send(HttpMethod.Get, "ItemSlips/0;SAT000000000020;120-01-001", token);
+            Assert.True((bool)read["IsSuccessful"], (string)read["ErrorDesc"]);
+            Assert.Equal("SAT000000000020", (string)read["Data"]["FatUst"]["FATIRS_NO"]);
+        }
+
+        [Fact]
+        public void FastPayMain_PaymentComesBackWithItsLinesAndAnotherCashBoxsDeleteLeavesIt()
+        {
+            string token = service.Token();
+            var payment = new JObject
+            {
+                ["KasaKod"] = "K01", ["BelgeNo"] = "HO-SRV", ["CariKod"] = "120-01-001", ["IslemTarihi"] = "2026-12-10",
+                ["Odemes"] = new JArray { new JObject { ["KrtKodu"] = "KK1", ["Tutar"] = 100 }, new JObject { ["KrtKodu"] = "KK2", ["Tutar"] = 50 } }
+            };
+            Assert.True((bool)service.Send(HttpMethod.Post, "FastPayMain", token, payment)["IsSuccessful"]);
+
+            Assert.False((bool)service.Send(HttpMethod.Delete, "FastPayMain/K03;HO-SRV;120-01-001;2026-12-10", token)["IsSuccessful"]);
+
+            var read = service.Send(HttpMethod.Get, "FastPayMain/K01;HO-SRV;120-01-001;2026-12-10", token);
+            Assert.True((bool)read["IsSuccessful"], (string)read["ErrorDesc"]);
+            Assert.Equal(new[] { 100.0, 50.0 }, read["Data"]["Odemes"].Select(o => (double)o["Tutar"]));
+        }
+
+        [Fact]
+        public void FinishedGoodsReceiptWChanges_SaveWithANewNumberWritesTheReceipt()
+        {
+            string token = service.Token();
+            var receipt = new JObject
+            {
+                ["UretSon_FisNo"] = "USK-SRV-1", ["UretSon_Mamul"] = "STK-1", ["UretSon_Miktar"] = 4,
+                ["ShrinkageDetailList"] = new JArray { new JObject { ["FireKodu"] = "F1", ["Miktar"] = 0.5 } }
+            };
+
+            var saved = service.Send(HttpMethod.Post, "FinishedGoodsReceiptWChanges/Save", token, receipt);
+
+            Assert.True((bool)saved["IsSuccessful"], (string)saved["ErrorDesc"]);
+            Assert.Equal("STK-1", (string)saved["Data"]["UretSon_Mamul"]);
+            Assert.Equal(4, (double)saved["Data"]["UretSon_Miktar"]);
+            Assert.Equal("F1", (string)saved["Data"]["ShrinkageDetailList"].Single()["FireKodu"]);
+            Assert.False((bool)service.Send(HttpMethod.Get, "FinishedGoodsReceiptWChanges/USK-SRV-2", token)["IsSuccessful"]);
+        }
+
+        [Fact]
+        public void ForExs_DeleteOfAnUnknownNumberLeavesTheOthers()
+        {
+            string token = service.Token();
+            Assert.True((bool)service.Send(HttpMethod.Post, "ForExs", token, new JObject { ["SIRA"] = 41, ["ISIM"] = "CHF" })["IsSuccessful"]);
+
+            Assert.False((bool)service.Send(HttpMethod.Delete, "ForExs/77", token)["IsSuccessful"]);
+
+            Assert.True((bool)service.Send(HttpMethod.Delete, "ForExs/41", token)["IsSuccessful"]);
+        }
     }
 }

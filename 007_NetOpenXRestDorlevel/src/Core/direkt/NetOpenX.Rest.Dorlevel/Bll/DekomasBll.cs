@@ -89,7 +89,7 @@ namespace NetOpenX.Rest.Dorlevel
             {
                 var conn = GetConnection();
 
-                string query = Query.GenerateSingleQuery(typeof(Model.NetOpenX.StatementsHeader), Id);
+                string query = Query.GenerateSingleQuery(typeof(Model.NetOpenX.StatementsHeader), dtoPrms.Seri_No + ";" + dtoPrms.Dekont_No);
                 var dt = conn.ReadDataAsDT(query, Query.LastParameters);
 
                 var dto = new Model.NetOpenX.StatementsHeader();
