@@ -6,7 +6,8 @@
 // FisUret save (a line saves the document it belongs to, with the auto keys a save gives); kayitOku, Oku*,
 // *Yukle, *Getir, *Oku and *Hazirla load by the key values or filter given, narrowed by the values set before
 // (a void load with keys that finds nothing throws); kayitSil, Sil and *Sil delete what was loaded, *KalemleriSil
-// empties the lines; any other bool operation answers whether the object holds something.
+// empties the lines; Irsaliye2Fatura-style calls save the document handed in with this one's lines; any other bool
+// operation answers whether the object holds something.
 namespace NetOpenX50
 {
     using System;
@@ -236,14 +237,15 @@ namespace NetOpenX50
                 }
                 return donus == typeof(bool) ? (object)bulundu : null;
             }
-            if (islem && (donus == typeof(string) || donus == typeof(int)) && ad.Contains("Numara") && a.Length == 1 && a[0] is string seri)
+            if (islem && (donus == typeof(string) || donus == typeof(int)) && (ad.Contains("Numara") && a.Length == 1 && a[0] is string || ad.StartsWith("Yeni") && ad.EndsWith("No") && a.Length == 0))
             {
-                // YeniNumara(Seri), SonFisNumarasi(FisSeri), YeniNumaraAl(Seri_No): serinin bu tip için sıradaki numarası;
+                // YeniNumara(Seri), SonFisNumarasi(FisSeri), YeniNumaraAl(Seri_No), YeniDekontNo(): serinin bu tip için sıradaki numarası;
                 // seri aynı adlı alana, YeniNumaraAl'ın numarası belgenin numara alanına (Dekont_No) yazılır
+                string seri = a.Length == 1 ? (string)a[0] : "";
                 int no = oturum.Sira(tip.Name + "|" + seri);
                 foreach (var alan in Turler.SelectMany(t => t.GetProperties()))
                 {
-                    if (alan.PropertyType == typeof(string) && alan.Name == metot.GetParameters()[0].Name)
+                    if (alan.PropertyType == typeof(string) && a.Length == 1 && alan.Name == metot.GetParameters()[0].Name)
                     {
                         durum.Degerler[alan.Name] = seri;
                     }
@@ -253,6 +255,17 @@ namespace NetOpenX50
                     }
                 }
                 return donus == typeof(int) ? (object)no : seri + no.ToString().PadLeft(Math.Max(15 - seri.Length, 1), '0');
+            }
+            if (islem && donus == typeof(void) && a.Length == 1 && a[0] != null && RemotingServices.IsTransparentProxy(a[0]) && Al(a[0]).tip == tip)
+            {
+                // Irsaliye2Fatura(oFatura), Siparis2IrsFat(oFatura): belgenin kalemleri verilen belgeye geçer ve o belge yeni kayıt olur
+                var hedef = Al(a[0]);
+                foreach (var liste in durum.Listeler)
+                {
+                    hedef.Liste(liste.Key).AddRange(liste.Value.Select(k => Kopyala(k, oturum, hedef)));
+                }
+                hedef.Kaydet(true);
+                return null;
             }
             if (sahip != null)
             {
