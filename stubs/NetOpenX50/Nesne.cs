@@ -5,9 +5,10 @@
 // was made for (yeniFatura(Sirket, Tip)'s type): kayitYeni, kayitDuzelt, every *Kaydet, Sakla, Tamamla and
 // FisUret save (a line saves the document it belongs to, with the auto keys a save gives); kayitOku, Oku*,
 // *Yukle, *Getir, *Oku and *Hazirla load by the key values or filter given, narrowed by the values set before
-// (a void load with keys that finds nothing throws); kayitSil, Sil and *Sil delete what was loaded, *KalemleriSil
-// empties the lines; Irsaliye2Fatura-style calls save the document handed in with this one's lines; any other bool
-// operation answers whether the object holds something.
+// (a void load with keys that finds nothing throws); kayitSil, Sil, *Sil and MakbuzIptal delete what was loaded, *KalemleriSil
+// empties the lines; NumaraDegistir and Kopyala save the document read under the new values, in place or as a copy;
+// Irsaliye2Fatura-style calls save the document handed in with this one's lines; any other bool operation answers
+// whether the object holds something.
 namespace NetOpenX50
 {
     using System;
@@ -68,6 +69,27 @@ namespace NetOpenX50
                 Nesne.Al(cocuk).durum.Duzlestir(hedef);
             }
         }
+
+        /// <summary>
+        /// Anahtarın bulduğu eski değerin yerine yenisini yazar, kendinde, alt nesnelerinde ve kalemlerinde: adı anahtarın adıyla
+        /// biten alanlarda (FATIRS_NO, STra_FATIRSNO), belgede öyle alan yoksa (MakbuzOku(DocumentNumber)) o değeri taşıyan her alanda.
+        /// </summary>
+        public void Degistir(KeyValuePair<string, string> anahtar, string yeni, bool? adla = null)
+        {
+            adla = adla ?? Nesne.Degerleri(this).Keys.Any(a => a.EndsWith(anahtar.Key));
+            foreach (var alan in Degerler.Keys.ToList())
+            {
+                if (Degerler[alan] is string eski && string.Equals(eski, anahtar.Value, StringComparison.OrdinalIgnoreCase)
+                    && (adla == false || alan.Replace("_", "").ToLowerInvariant().EndsWith(anahtar.Key)))
+                {
+                    Degerler[alan] = yeni;
+                }
+            }
+            foreach (var cocuk in Cocuklar.Values.Concat(Listeler.Values.SelectMany(l => l)))
+            {
+                Nesne.Al(cocuk).durum.Degistir(anahtar, yeni, adla);
+            }
+        }
     }
 
     internal class Nesne : RealProxy, IRemotingTypeInfo
@@ -85,6 +107,7 @@ namespace NetOpenX50
         private Durum okunan;
         private string tur = "";
         private List<KeyValuePair<string, string>> filtre;
+        private List<KeyValuePair<string, string>> anahtar;
         private Nesne ust;
         private Nesne sahip;
         private string diziAdi;
@@ -204,7 +227,8 @@ namespace NetOpenX50
                 }
                 return null;
             }
-            bool silme = islem && Regex.IsMatch(ad, "^Sil|(Sil|Remove)$");
+            // MakbuzIptal: okunan kaydı siler; okumasız iptal (OzelHesapIptal) bir şey yapmaz
+            bool silme = islem && (Regex.IsMatch(ad, "^Sil|(Sil|Remove)$") || ad.EndsWith("Iptal") && okunan != null);
             if (silme && a.Length == 0)
             {
                 return SilVeyaHata(donus);
@@ -231,6 +255,10 @@ namespace NetOpenX50
                     .Select(p => Kosulu(p.Name, a[p.Position])).ToList();
                 var verilen = durum.Degerler.Where(d => verilenler.Contains(d.Key) && !Bos(d.Value)).Select(d => Kosulu(d.Key, d.Value)).ToList();
                 bool bulundu = a.Length > 0 ? Bul(kosullar, verilen) : okunan != null ? KayitOku(null, "") : Bul(durum.Degerler.Where(d => !Bos(d.Value)).Select(d => Kosulu(d.Key, d.Value)).ToList());
+                if (bulundu && a.Length > 0)
+                {
+                    anahtar = metot.GetParameters().Select(p => Kosulu(p.Name, a[p.Position])).ToList();
+                }
                 if (!bulundu && a.Length > 0 && donus == typeof(void))
                 {
                     throw new System.Runtime.InteropServices.COMException("Kayıt bulunamadı.");
@@ -242,7 +270,18 @@ namespace NetOpenX50
                 // YeniNumara(Seri), SonFisNumarasi(FisSeri), YeniNumaraAl(Seri_No), YeniDekontNo(): serinin bu tip için sıradaki numarası;
                 // seri aynı adlı alana, YeniNumaraAl'ın numarası belgenin numara alanına (Dekont_No) yazılır
                 string seri = a.Length == 1 ? (string)a[0] : "";
-                int no = oturum.Sira(tip.Name + "|" + seri);
+                var kayitlar = oturum.Kayitlar(tip);
+                int no;
+                string numara;
+                do
+                {
+                    // bu tipin bir kaydında duran numara atlanır: int numara bir *No alanında (aynı seriyle), metin numara herhangi bir alanda
+                    no = oturum.Sira(tip.Name + "|" + seri);
+                    numara = seri + no.ToString().PadLeft(Math.Max(15 - seri.Length, 1), '0');
+                }
+                while (kayitlar.Any(k => donus == typeof(int)
+                    ? k.Degerler.Any(d => d.Key.EndsWith("No") && Equals(d.Value, no)) && (seri == "" || k.Degerler.Values.Contains(seri))
+                    : Degerleri(k).Values.Contains(numara, StringComparer.OrdinalIgnoreCase)));
                 foreach (var alan in Turler.SelectMany(t => t.GetProperties()))
                 {
                     if (alan.PropertyType == typeof(string) && a.Length == 1 && alan.Name == metot.GetParameters()[0].Name)
@@ -254,7 +293,22 @@ namespace NetOpenX50
                         durum.Degerler[alan.Name] = no;
                     }
                 }
-                return donus == typeof(int) ? (object)no : seri + no.ToString().PadLeft(Math.Max(15 - seri.Length, 1), '0');
+                return donus == typeof(int) ? (object)no : numara;
+            }
+            if (islem && donus == typeof(void) && (ad == "NumaraDegistir" || ad == "Kopyala") && okunan != null && anahtar != null)
+            {
+                // NumaraDegistir(yeniNo, yeniCari, ...): okunan belge, okuyan anahtarın aynı sıradaki değerleri yerine boş olmayan
+                // yenileriyle kaydedilir; Kopyala(yeniNo, ...): belge şimdiki haliyle, kalemleriyle ve yeni numarasıyla yeni kayıt olur
+                var belge = ad == "Kopyala" ? Al(Kopyala(GetTransparentProxy(), oturum, null)) : this;
+                for (int i = 0; i < a.Length && i < anahtar.Count; i++)
+                {
+                    if (a[i] is string yeni && yeni != "" && anahtar[i].Value != "")
+                    {
+                        belge.durum.Degistir(anahtar[i], yeni);
+                    }
+                }
+                belge.Kaydet(ad == "Kopyala");
+                return null;
             }
             if (islem && donus == typeof(void) && a.Length == 1 && a[0] != null && RemotingServices.IsTransparentProxy(a[0]) && Al(a[0]).tip == tip)
             {
@@ -355,7 +409,8 @@ namespace NetOpenX50
             }
             Numarala();
             var kayit = durum.Kopya(oturum);
-            kayit.Tur = tur;
+            // düzeltilen kayıt kaydedildiği türde kalır (hesapsız kaydedilen havale, hesabıyla okunup düzeltilince de)
+            kayit.Tur = yeni || okunan == null ? tur : okunan.Tur;
             okunan = oturum.Kaydet(tip, kayit, yeni ? null : okunan);
             verilenler.Clear();
         }
@@ -477,15 +532,31 @@ namespace NetOpenX50
         /// <summary>Kayıt koşullara uyuyor mu; yalnizAdla ise (okumadan önce verilen değerler) yalnız kayıtta aynı adlı alan varsa karşılaştırılır.</summary>
         private static bool Uyar(Durum kayit, List<KeyValuePair<string, string>> kosullar, bool yalnizAdla = false)
         {
-            var degerler = new Dictionary<string, string>();
-            kayit.Duzlestir(degerler);
+            var degerler = Degerleri(kayit);
             return kosullar.All(c => degerler.TryGetValue(c.Key, out var d)
                 ? string.Equals(d, c.Value, StringComparison.OrdinalIgnoreCase)
                 : yalnizAdla || c.Value == "" || degerler.Values.Contains(c.Value, StringComparer.OrdinalIgnoreCase));
         }
 
-        /// <summary>Bu tipin, nesnenin yapıldığı türle kaydedilmiş kayıtları.</summary>
-        private List<Durum> Kayitlar() => oturum.Kayitlar(tip).Where(k => k.Tur == tur).ToList();
+        /// <summary>
+        /// Bu tipin, nesnenin yapıldığı türle kaydedilmiş kayıtları; kaydedilirken boş kalan tür parçası (hesapsız kaydedilen havale),
+        /// nesnenin o parçadaki değerini kaydın bir alanı taşıyorsa uyar.
+        /// </summary>
+        private List<Durum> Kayitlar() => oturum.Kayitlar(tip).Where(TurUyar).ToList();
+
+        private bool TurUyar(Durum kayit)
+        {
+            string[] kayitli = kayit.Tur.Split('|'), aranan = tur.Split('|');
+            return kayit.Tur == tur || kayitli.Length == aranan.Length
+                && kayitli.Zip(aranan, (k, a) => k == a || k == "" && Degerleri(kayit).Values.Contains(a, StringComparer.OrdinalIgnoreCase)).All(u => u);
+        }
+
+        internal static Dictionary<string, string> Degerleri(Durum kayit)
+        {
+            var degerler = new Dictionary<string, string>();
+            kayit.Duzlestir(degerler);
+            return degerler;
+        }
 
         private static KeyValuePair<string, string> Kosulu(string kolon, object deger) => new KeyValuePair<string, string>(
             kolon.Split('.').Last().Replace("_", "").ToLowerInvariant(), Convert.ToString(deger, CultureInfo.InvariantCulture));

@@ -86,13 +86,7 @@ namespace NetOpenX.Rest.Tests.Service
         public void ItemSlips_DeleteForAnotherDocumentTypeLeavesTheInvoice()
         {
             string token = service.Token();
-            var invoice = new JObject
-            {
-                ["FaturaTip"] = 0,
-                ["FatUst"] = new JObject { ["Tip"] = 0, ["FATIRS_NO"] = "SAT000000000020", ["CariKod"] = "120-01-001" },
-                ["Kalems"] = new JArray { new JObject { ["StokKodu"] = "STK-1", ["STra_GCMIK"] = 2 } }
-            };
-            Assert.True((bool)service.Send(HttpMethod.Post, "ItemSlips", token, invoice)["IsSuccessful"]);
+            Assert.True((bool)Invoice(token, "SAT000000000020")["IsSuccessful"]);
 
             Assert.False((bool)service.Send(HttpMethod.Delete, "ItemSlips/2;SAT000000000020;120-01-001", token)["IsSuccessful"]);
 
@@ -147,6 +141,84 @@ namespace NetOpenX.Rest.Tests.Service
             Assert.False((bool)service.Send(HttpMethod.Delete, "ForExs/77", token)["IsSuccessful"]);
 
             Assert.True((bool)service.Send(HttpMethod.Delete, "ForExs/41", token)["IsSuccessful"]);
+        }
+
+        private JObject Invoice(string token, string number)
+        {
+            var invoice = new JObject
+            {
+                ["FaturaTip"] = 0,
+                ["FatUst"] = new JObject { ["Tip"] = 0, ["FATIRS_NO"] = number, ["CariKod"] = "120-01-001" },
+                ["Kalems"] = new JArray { new JObject { ["StokKodu"] = "STK-1", ["STra_GCMIK"] = 2 }, new JObject { ["StokKodu"] = "STK-2", ["STra_GCMIK"] = 1 } }
+            };
+            return service.Send(HttpMethod.Post, "ItemSlips", token, invoice);
+        }
+
+        [Fact]
+        public void ItemSlips_ChangeNumberMovesTheInvoiceWithItsLinesToTheNewNumber()
+        {
+            string token = service.Token();
+            Assert.True((bool)Invoice(token, "SAT000000000030")["IsSuccessful"]);
+            var change = new JObject { ["DocumentType"] = 0, ["DocumentNumber"] = "SAT000000000030", ["CustomerCode"] = "120-01-001", ["NewDocumentNumber"] = "SAT000000000031" };
+
+            Assert.True((bool)service.Send(HttpMethod.Post, "ItemSlips/ChangeNumber", token, change)["IsSuccessful"]);
+
+            var read = service.Send(HttpMethod.Get, "ItemSlips/0;SAT000000000031;120-01-001", token);
+            Assert.True((bool)read["IsSuccessful"], (string)read["ErrorDesc"]);
+            Assert.Equal(2, read["Data"]["Kalems"].Count());
+            Assert.False((bool)service.Send(HttpMethod.Get, "ItemSlips/0;SAT000000000030;120-01-001", token)["IsSuccessful"]);
+        }
+
+        [Fact]
+        public void ItemSlips_CopyItemSlipSavesACopyUnderTheNewNumberAndKeepsTheSource()
+        {
+            string token = service.Token();
+            Assert.True((bool)Invoice(token, "SAT000000000040")["IsSuccessful"]);
+            var copy = new JObject { ["DocumentType"] = 0, ["OldDocNumber"] = "SAT000000000040", ["NewDocNumber"] = "SAT000000000041", ["NewGIBDocNumber"] = "GIB2026000000041" };
+
+            Assert.True((bool)service.Send(HttpMethod.Post, "ItemSlips/CopyItemSlip", token, copy)["IsSuccessful"]);
+
+            var read = service.Send(HttpMethod.Get, "ItemSlips/0;SAT000000000041;120-01-001", token);
+            Assert.True((bool)read["IsSuccessful"], (string)read["ErrorDesc"]);
+            Assert.Equal("GIB2026000000041", (string)read["Data"]["FatUst"]["GIB_FATIRS_NO"]);
+            Assert.Equal(2, read["Data"]["Kalems"].Count());
+            Assert.True((bool)service.Send(HttpMethod.Get, "ItemSlips/0;SAT000000000040;120-01-001", token)["IsSuccessful"]);
+        }
+
+        [Fact]
+        public void ProducerReceipt_ChangedNumberIsTheOneThatDeletesOnce()
+        {
+            string token = service.Token();
+            var receipt = new JObject
+            {
+                ["Ust"] = new JObject { ["Cari_Kodu"] = "320-01-001", ["FATIRS_NO"] = "MST000000000029" },
+                ["Kalems"] = new JArray { new JObject { ["Stra_Kod"] = "STK-1" } }
+            };
+            Assert.True((bool)service.Send(HttpMethod.Post, "ProducerReceipt", token, receipt)["IsSuccessful"]);
+            var change = new JObject { ["ReceiptNumber"] = "MST000000000029", ["NewReceiptNumber"] = "MST000000000030", ["CustomerNumber"] = "320-01-001" };
+
+            Assert.True((bool)service.Send(HttpMethod.Post, "ProducerReceipt/ChangeProducerNumber", token, change)["IsSuccessful"]);
+
+            Assert.False((bool)service.Send(HttpMethod.Delete, "ProducerReceipt/320-01-001;MST000000000029", token)["IsSuccessful"]);
+            Assert.True((bool)service.Send(HttpMethod.Delete, "ProducerReceipt/320-01-001;MST000000000030", token)["IsSuccessful"]);
+            Assert.False((bool)service.Send(HttpMethod.Delete, "ProducerReceipt/320-01-001;MST000000000030", token)["IsSuccessful"]);
+        }
+
+        [Fact]
+        public void BankRemittanceTransfer_IsReadByTheAccountItsIdNames()
+        {
+            string token = service.Token();
+            foreach (var account in new[] { "BNK-2", "BNK-1" })
+            {
+                var transfer = new JObject { ["IslemTipi"] = 0, ["GelGidBA"] = "B", ["NetHesKodu"] = account, ["ReferansNo"] = "REF0006", ["Tutar"] = account == "BNK-2" ? 200 : 100 };
+                Assert.True((bool)service.Send(HttpMethod.Post, "BankRemittanceTransfer", token, transfer)["IsSuccessful"]);
+            }
+
+            var read = service.Send(HttpMethod.Get, "BankRemittanceTransfer/0;0;BNK-2;REF0006", token);
+
+            Assert.True((bool)read["IsSuccessful"], (string)read["ErrorDesc"]);
+            Assert.Equal(200, (double)read["Data"]["Tutar"]);
+            Assert.Equal(100, (double)service.Send(HttpMethod.Get, "BankRemittanceTransfer/0;0;BNK-1;REF0006", token)["Data"]["Tutar"]);
         }
     }
 }
