@@ -271,17 +271,11 @@ namespace NetOpenX50
                 // seri aynı adlı alana, YeniNumaraAl'ın numarası belgenin numara alanına (Dekont_No) yazılır
                 string seri = a.Length == 1 ? (string)a[0] : "";
                 var kayitlar = oturum.Kayitlar(tip);
-                int no;
-                string numara;
-                do
-                {
-                    // bu tipin bir kaydında duran numara atlanır: int numara bir *No alanında (aynı seriyle), metin numara herhangi bir alanda
-                    no = oturum.Sira(tip.Name + "|" + seri);
-                    numara = seri + no.ToString().PadLeft(Math.Max(15 - seri.Length, 1), '0');
-                }
-                while (kayitlar.Any(k => donus == typeof(int)
-                    ? k.Degerler.Any(d => d.Key.EndsWith("No") && Equals(d.Value, no)) && (seri == "" || k.Degerler.Values.Contains(seri))
-                    : Degerleri(k).Values.Contains(numara, StringComparer.OrdinalIgnoreCase)));
+                string Numara(int n) => seri + n.ToString().PadLeft(Math.Max(15 - seri.Length, 1), '0');
+                // bu tipin bir kaydında duran numara atlanır: int numara bir *No alanında (aynı seriyle), metin numara herhangi bir alanda
+                int no = oturum.Sira(tip.Name + "|" + seri, n => kayitlar.Any(k => donus == typeof(int)
+                    ? k.Degerler.Any(d => d.Key.EndsWith("No") && Equals(d.Value, n)) && (seri == "" || k.Degerler.Values.Contains(seri))
+                    : Degerleri(k).Values.Contains(Numara(n), StringComparer.OrdinalIgnoreCase)));
                 foreach (var alan in Turler.SelectMany(t => t.GetProperties()))
                 {
                     if (alan.PropertyType == typeof(string) && a.Length == 1 && alan.Name == metot.GetParameters()[0].Name)
@@ -293,7 +287,7 @@ namespace NetOpenX50
                         durum.Degerler[alan.Name] = no;
                     }
                 }
-                return donus == typeof(int) ? (object)no : numara;
+                return donus == typeof(int) ? (object)no : Numara(no);
             }
             if (islem && donus == typeof(void) && (ad == "NumaraDegistir" || ad == "Kopyala") && okunan != null && anahtar != null)
             {
@@ -431,12 +425,7 @@ namespace NetOpenX50
                 if (!durum.Degerler.TryGetValue(p.Name, out var no) || Bos(no))
                 {
                     var kayitlar = oturum.Kayitlar(tip);
-                    do
-                    {
-                        no = oturum.Sira(tip.Name + "." + p.Name);
-                    }
-                    while (kayitlar.Any(k => k.Degerler.TryGetValue(p.Name, out var kayitli) && Equals(kayitli, no)));
-                    durum.Degerler[p.Name] = no;
+                    durum.Degerler[p.Name] = oturum.Sira(tip.Name + "." + p.Name, n => kayitlar.Any(k => k.Degerler.TryGetValue(p.Name, out var kayitli) && Equals(kayitli, n)));
                 }
             }
             foreach (var alt in durum.Cocuklar.Values.Concat(durum.Listeler.Values.SelectMany(l => l)))

@@ -69,6 +69,18 @@ namespace NetOpenX50
             }
         }
 
+        /// <summary>Şirketin bu anahtar için, bir kaydın tutmadığı (kayitli'nin false dediği) sıradaki numarası.</summary>
+        public int Sira(string anahtar, Func<int, bool> kayitli)
+        {
+            int no;
+            do
+            {
+                no = Sira(anahtar);
+            }
+            while (kayitli(no));
+            return no;
+        }
+
         public void Sil(Type tip, Durum kayit)
         {
             lock (kayitlar)
