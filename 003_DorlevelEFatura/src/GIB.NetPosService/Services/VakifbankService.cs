@@ -271,6 +271,7 @@ namespace EFatura.Utility
             catch (Exception ex)
             {
                 EFaturaRepository.InsertLog($"Exception on Vakifbank.ProcessDocument:{ex}");
+                throw;
             }
         }
 
