@@ -163,6 +163,9 @@ namespace SignatureVerifier
 
                 _xmlSigner = new XmlSigner();
                 _xadesSigner = new XadesSigner();
+                _certificates.Clear();
+                _xadesCertDigest = null;
+                _signinTimeDateTime = null;
 
 
                 // Obtain references
@@ -657,7 +660,7 @@ namespace SignatureVerifier
 
             XmlNodeList nodeList = xml.GetElementsByTagName("ds:Signature");
 
-            signedXml.LoadXml((XmlElement)nodeList[0]);
+            signedXml.LoadXml((XmlElement)_signatureNode);
 
             bool valid = signedXml.CheckSignature();
 
@@ -892,7 +895,7 @@ namespace SignatureVerifier
             }
 
             var keyUsage = _xmlSigner.Cert.GetKeyUsage();
-            if (!keyUsage[0])
+            if (keyUsage != null && !keyUsage[0])
             {
                 _verificationResults.Add(new VerificationResult
                 {
