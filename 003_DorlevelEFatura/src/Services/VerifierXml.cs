@@ -126,7 +126,20 @@ namespace SignatureVerifier
         public static XmlNode getNode4Uri(string uri, XmlDocument document)
         {
             string id = GetIdFromLocalUri(uri);
-            return document.SelectSingleNode("//*[@*[translate(local-name(), 'ID', 'id') = 'id'] = '" + id + "']");
+            return document.SelectSingleNode("//*[@*[translate(local-name(), 'ID', 'id') = 'id'] = " + XPathLiteral(id) + "]");
+        }
+
+        private static string XPathLiteral(string value)
+        {
+            if (!value.Contains("'"))
+            {
+                return "'" + value + "'";
+            }
+            if (!value.Contains("\""))
+            {
+                return "\"" + value + "\"";
+            }
+            return "concat('" + value.Replace("'", "', \"'\", '") + "')";
         }
 
         /// <summary>
@@ -171,6 +184,15 @@ namespace SignatureVerifier
             MATCH,
             FAILURE
         }
+
+        private static readonly string[] AllowedTransforms =
+        {
+            SignedXml.XmlDsigC14NTransformUrl,
+            SignedXml.XmlDsigC14NWithCommentsTransformUrl,
+            SignedXml.XmlDsigExcC14NTransformUrl,
+            SignedXml.XmlDsigExcC14NWithCommentsTransformUrl,
+            SignedXml.XmlDsigBase64TransformUrl
+        };
 
         private readonly XmlNode _reference;
         private readonly string _prefix;
@@ -236,6 +258,10 @@ namespace SignatureVerifier
                         .FirstOrDefault(s => s.OuterXml == _signature.OuterXml);
                     signature?.ParentNode.RemoveChild(signature);
                     continue;
+                }
+                if (!AllowedTransforms.Contains(algorithm))
+                {
+                    throw new Exception("Unsupported transform: " + algorithm);
                 }
                 var transform = (Transform)CryptoConfig.CreateFromName(algorithm);
                 transform.LoadInnerXml(transformNode.ChildNodes);
