@@ -21,6 +21,7 @@ namespace NetOpenX.Rest.Tests.Core
             var failed = new TResult<string>(ErrorHelper.ErrorCode.GeneralException, new InvalidOperationException("kayıt bulunamadı"));
             Assert.False(failed.IsSuccessful);
             Assert.StartsWith("kayıt bulunamadı", failed.ErrorDesc);
+            Assert.Equal(((int)ErrorHelper.ErrorCode.GeneralException).ToString(), failed.ErrorCode);
 
             Assert.True(new TResult<string>(ErrorHelper.ErrorCode.AddedToTransactionList).IsSuccessful);
             Assert.True(new TResult<string>(ErrorHelper.ErrorCode.TransactionQueued).IsSuccessful);
