@@ -39,7 +39,7 @@ namespace NetOpenX.Rest.Tests.Core
         private static TransactionItem Item(string function, string dto)
         {
             var param = new TaskParams();
-            param.Add("auth", new OAuthItem(new JLogin { DbName = "DEMO", DorlevelUser = "NETSIS", BranchCode = 0 }));
+            param.Add("auth", new OAuthItem(LoginTests.Demo()));
             param.Add("dto", dto);
             return new TransactionItem { ClassName = typeof(KayitBll).AssemblyQualifiedName, FunctionName = function, Param = param };
         }

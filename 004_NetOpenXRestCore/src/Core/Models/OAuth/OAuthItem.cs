@@ -317,6 +317,7 @@ namespace NetOpenX.Rest.Core.Models.OAuth
         public TResult<bool> ReLogIn()
         {
             Dispose(true);
+            disposed = false;
             return LogIn();
         }
         public void OpenTransaction()
@@ -330,6 +331,7 @@ namespace NetOpenX.Rest.Core.Models.OAuth
             catch (Exception ex)
             {
                 LogMe.Add(ex, "OpenTransaction");
+                throw;
             }
         }
         public void RollBack()
@@ -352,6 +354,7 @@ namespace NetOpenX.Rest.Core.Models.OAuth
             catch (Exception ex)
             {
                 LogMe.Add(ex, "Commit");
+                throw;
             }
         }
         public bool LogOff()
