@@ -39,15 +39,20 @@ namespace NetOpenX.Rest.Core.Helper
             }
         }
 
+        private static string EscapeQuoted(string value)
+        {
+            return value == null ? value : value.Replace("\\", "\\\\").Replace("'", "\\'");
+        }
+
         public static TBase64BitExecutionResponse SaveItemSlips(NetOpenX.Rest.Core.Models.OAuth.OAuthItem Auth, string pGnlFatJson, string pFaturaJson)
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("{'FaturaJson':'");
-            sb.Append(pFaturaJson);
+            sb.Append(EscapeQuoted(pFaturaJson));
             sb.Append("','GnlFatJson':'");
-            sb.Append(pGnlFatJson);
+            sb.Append(EscapeQuoted(pGnlFatJson));
             sb.Append("','NetSessionInfoJson':'");
-            sb.Append(Auth.NetSessionInfo);
+            sb.Append(EscapeQuoted(Auth.NetSessionInfo));
             sb.Append("'}");
             HttpClientHandler handler = new HttpClientHandler();
 
@@ -65,11 +70,11 @@ namespace NetOpenX.Rest.Core.Helper
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("{'FaturaJson':'");
-            sb.Append(pFaturaJson);
+            sb.Append(EscapeQuoted(pFaturaJson));
             sb.Append("','GnlFatJson':'");
-            sb.Append(pGnlFatJson);
+            sb.Append(EscapeQuoted(pGnlFatJson));
             sb.Append("','NetSessionInfoJson':'");
-            sb.Append(Auth.NetSessionInfo);
+            sb.Append(EscapeQuoted(Auth.NetSessionInfo));
             sb.Append("'}");
             HttpClientHandler handler = new HttpClientHandler();
 
@@ -85,9 +90,9 @@ namespace NetOpenX.Rest.Core.Helper
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("{'GnlFatJson':'");
-            sb.Append(pGnlFatJson);
+            sb.Append(EscapeQuoted(pGnlFatJson));
             sb.Append("','NetSessionInfoJson':'");
-            sb.Append(Auth.NetSessionInfo);
+            sb.Append(EscapeQuoted(Auth.NetSessionInfo));
             sb.Append("'}");
             HttpClientHandler handler = new HttpClientHandler();
 
@@ -104,9 +109,9 @@ namespace NetOpenX.Rest.Core.Helper
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("{'GnlFatJson':'");
-            sb.Append(pGnlFatJson);
+            sb.Append(EscapeQuoted(pGnlFatJson));
             sb.Append("','NetSessionInfoJson':'");
-            sb.Append(Auth.NetSessionInfo);
+            sb.Append(EscapeQuoted(Auth.NetSessionInfo));
             sb.Append("'}");
             HttpClientHandler handler = new HttpClientHandler();
 
@@ -124,14 +129,14 @@ namespace NetOpenX.Rest.Core.Helper
             StringBuilder sb = new StringBuilder();
             sb.Append("{");
             sb.Append("'FaturaJson':'");
-            sb.Append(pFaturaJson);
+            sb.Append(EscapeQuoted(pFaturaJson));
             sb.Append("','GnlFatJsonFatura':'");
-            sb.Append(pGnlFatJsonFatura);
+            sb.Append(EscapeQuoted(pGnlFatJsonFatura));
 
             sb.Append("','GnlFatJsonIrsaliye':'");
-            sb.Append(pGnlFatJsonIrsaliye);
+            sb.Append(EscapeQuoted(pGnlFatJsonIrsaliye));
             sb.Append("','NetSessionInfoJson':'");
-            sb.Append(Auth.NetSessionInfo);
+            sb.Append(EscapeQuoted(Auth.NetSessionInfo));
             sb.Append("'}");
 
             HttpClientHandler handler = new HttpClientHandler();
@@ -150,14 +155,14 @@ namespace NetOpenX.Rest.Core.Helper
             StringBuilder sb = new StringBuilder();
             sb.Append("{");
             sb.Append("'FaturaJson':'");
-            sb.Append(pFaturaJson);
+            sb.Append(EscapeQuoted(pFaturaJson));
             sb.Append("','GnlFatJsonIrsFat':'");
-            sb.Append(pGnlFatJsonIrsFat);
+            sb.Append(EscapeQuoted(pGnlFatJsonIrsFat));
 
             sb.Append("','GnlFatJsonSiparis':'");
-            sb.Append(pGnlFatJsonSiparis);
+            sb.Append(EscapeQuoted(pGnlFatJsonSiparis));
             sb.Append("','NetSessionInfoJson':'");
-            sb.Append(Auth.NetSessionInfo);
+            sb.Append(EscapeQuoted(Auth.NetSessionInfo));
             sb.Append("'}");
             HttpClientHandler handler = new HttpClientHandler();
 
@@ -175,11 +180,11 @@ namespace NetOpenX.Rest.Core.Helper
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("{'ItemSlipsCodeParamJson':'");
-            sb.Append(pItemSlipsCodeParamJson);
+            sb.Append(EscapeQuoted(pItemSlipsCodeParamJson));
             sb.Append("','GnlFatJson':'");
-            sb.Append(pGnlFatJson);
+            sb.Append(EscapeQuoted(pGnlFatJson));
             sb.Append("','NetSessionInfoJson':'");
-            sb.Append(Auth.NetSessionInfo);
+            sb.Append(EscapeQuoted(Auth.NetSessionInfo));
             sb.Append("'}");
             HttpClientHandler handler = new HttpClientHandler();
 
@@ -240,11 +245,11 @@ namespace NetOpenX.Rest.Core.Helper
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("{'ItemSlipsCodeParamJson':'");
-            sb.Append(pItemSlipsCodeParamJson);
+            sb.Append(EscapeQuoted(pItemSlipsCodeParamJson));
             sb.Append("','GnlFatJson':'");
-            sb.Append(pGnlFatJson);
+            sb.Append(EscapeQuoted(pGnlFatJson));
             sb.Append("','NetSessionInfoJson':'");
-            sb.Append(Auth.NetSessionInfo);
+            sb.Append(EscapeQuoted(Auth.NetSessionInfo));
             sb.Append("'}");
             HttpClientHandler handler = new HttpClientHandler();
 
@@ -262,9 +267,9 @@ namespace NetOpenX.Rest.Core.Helper
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("{'ItemSlipsReadAndSaveParamJson':'");
-            sb.Append(tmpReadAndSaveParamJson);
+            sb.Append(EscapeQuoted(tmpReadAndSaveParamJson));
             sb.Append("','NetSessionInfoJson':'");
-            sb.Append(auth.NetSessionInfo);
+            sb.Append(EscapeQuoted(auth.NetSessionInfo));
             sb.Append("'}");
             HttpClientHandler handler = new HttpClientHandler();
 
