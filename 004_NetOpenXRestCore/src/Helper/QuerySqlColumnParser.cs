@@ -52,7 +52,9 @@ namespace NetOpenX.Rest.Core.Helper
                     continue;
                 }
 
-                if (capture && parenthesisLevel == 0 && Match(sql, i, "FROM"))
+                if (capture && parenthesisLevel == 0 && Match(sql, i, "FROM")
+                    && (i == 0 || !IsWordChar(sql[i - 1]))
+                    && (i + 4 >= sql.Length || !IsWordChar(sql[i + 4])))
                     break;
 
                 if (capture)
@@ -101,7 +103,7 @@ namespace NetOpenX.Rest.Core.Helper
         {
             // 1) AS keyword var mı?
             column = column.Trim();
-            int asIndex = IndexOfWord(column, " AS ");
+            int asIndex = column.LastIndexOf(" AS ", System.StringComparison.OrdinalIgnoreCase);
             if (asIndex >= 0)
                 return CleanAlias(column.Substring(asIndex + 4).Trim());
 
@@ -175,6 +177,11 @@ namespace NetOpenX.Rest.Core.Helper
         private static int IndexOfWord(string input, string word)
         {
             return input.IndexOf(word, System.StringComparison.OrdinalIgnoreCase);
+        }
+
+        private static bool IsWordChar(char c)
+        {
+            return char.IsLetterOrDigit(c) || c == '_';
         }
 
         private static bool Match(string input, int index, string word)
