@@ -69,6 +69,7 @@ namespace NetOpenX.Rest.Tests.Core
 
             var result = TransactionManager.Self.Commit("token-2", id);
 
+            Assert.False(result.IsSuccessful);
             var only = Assert.Single(result.Data);
             Assert.Equal("ERP hatası", ((TResult<string>)only).ErrorDesc);
         }

@@ -13,6 +13,7 @@ namespace NetOpenX.Rest.Core.BLL
     public class OneThreadOperation
     {
         public TransactionItemList List { get; set; }
+        public bool Committed { get; private set; }
         public OneThreadOperation() { List = new TransactionItemList(); }
         public void Run()
         {
@@ -33,12 +34,13 @@ namespace NetOpenX.Rest.Core.BLL
                 TrustedKey = temp.IsTrusted ? LogoCrypt.GenerateKey("B2B") : ""
             };
 
-            var oAuth = new Models.OAuth.OAuthItem(login);
-            oAuth.LogIn(true);
-            oAuth.OpenTransaction();
+            Models.OAuth.OAuthItem oAuth = null;
 
             try
             {
+                oAuth = new Models.OAuth.OAuthItem(login);
+                oAuth.LogIn(true);
+                oAuth.OpenTransaction();
                 foreach (var item in List.Items)
                 {
                     item.Param.Add("auth", oAuth);
@@ -55,11 +57,12 @@ namespace NetOpenX.Rest.Core.BLL
                     }
                 }
                 oAuth.Commit();
+                Committed = true;
             }
             catch (Exception ex)
             {
                 LogMe.Add(ex, "OneThreadOperation.Run");
-                oAuth.RollBack();
+                CommonExtention.SafeCall(() => oAuth.RollBack());
             }
             finally
             {
@@ -225,7 +228,7 @@ namespace NetOpenX.Rest.Core.BLL
                         if (_cacheResultTrans.ContainsKey(guid))
                         {
                             result = _cacheResultTrans[guid];
-                            result.IsSuccessful = true;
+                            result.IsSuccessful = onOp.Committed;
                         }
                         else
                         {
