@@ -205,7 +205,7 @@ namespace NetOpenX.Rest.Core.Models
 
             if (o is long || o is long?)
             {
-                return Convert.ToInt32(o);
+                return Convert.ToInt64(o);
             }
 
             if (o is byte[])
