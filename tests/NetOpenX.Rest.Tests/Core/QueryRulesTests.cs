@@ -1,6 +1,10 @@
+using System.Collections.Generic;
 using System.IO;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
+using NetOpenX.Rest.Core;
+using NetOpenX.Rest.Core.BLL;
 using NetOpenX.Rest.Core.Helper;
+using NetOpenX.Rest.Model.NetOpenX;
 using Xunit;
 
 namespace NetOpenX.Rest.Tests.Core
@@ -51,6 +55,16 @@ namespace NetOpenX.Rest.Tests.Core
             Assert.Equal("", BlackTable("SELECT * FROM dbo.TBLCASABIT"));
             Assert.Contains("errorTSQLParseDBFirmError", BlackTable("SELECT * FROM DIGERSIRKET.dbo.TBLCASABIT"));
             Assert.Contains("errorTSQLSearchCurrentServerError", BlackTable("SELECT * FROM UZAK.DIGERSIRKET.dbo.TBLCASABIT"));
+        }
+
+        [Fact]
+        public void SafeWhere_TakesAFilterInParenthesesAndBetween()
+        {
+            var where = new RequestParamManager { Filter = "(ISIM='USD' OR SIRA BETWEEN '1' AND '3')" }
+                .GetWhereQuerySafe(typeof(ForExs), JNVTTipi.vtMSSQL, new List<string> { "*" });
+
+            Assert.Equal("WHERE ISIM = @p0 OR SIRA BETWEEN @p1 AND @p2", where.Sql);
+            Assert.Equal(new[] { "USD", "1", "3" }, where.Parameters.ConvertAll(p => p.Value));
         }
 
         [Fact]

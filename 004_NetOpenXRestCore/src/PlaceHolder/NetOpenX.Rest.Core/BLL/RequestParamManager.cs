@@ -321,7 +321,7 @@ namespace NetOpenX.Rest.Core.BLL
                 s2 = s2.Replace(")", "");
                 s2 = s2.Trim();
                 var strTokens = new[] { "AND", "OR" };
-                var items = s2.Split(strTokens, StringSplitOptions.None).ToList();
+                var items = Regex.Split(s2, @"\b(?:" + string.Join("|", strTokens) + @")\b").ToList();
                 foreach (var item in items)
                 {
                     string strColumn = "";
@@ -344,7 +344,7 @@ namespace NetOpenX.Rest.Core.BLL
                             string trTitle = trTitles[0];
                             string trTextCaption = trTitles[1];
                             string trTextCaptionField = trTitles[2];
-                            s = s.Replace(strColumn, CommonExtention.DBNullValue(dbType, trTextCaptionField, "'" + trTextCaption + "'"));
+                            s = replaceOutsideQuotes(s, strColumn, CommonExtention.DBNullValue(dbType, trTextCaptionField, "'" + trTextCaption + "'"));
                             strColumn = trTextCaptionField;
                         }
                     }
@@ -352,7 +352,7 @@ namespace NetOpenX.Rest.Core.BLL
                     var pattr = ModelCommon.GetClassPropertyAttributeValue(classType, strColumn);
                     if (pattr.isAssigned())
                     {
-                        s = s.Replace(strColumn, pattr.ColumnName);
+                        s = replaceOutsideQuotes(s, strColumn, pattr.ColumnName);
                     }
                 }
                 if (s.isAssigned())
@@ -371,11 +371,11 @@ namespace NetOpenX.Rest.Core.BLL
                 return whr;
 
             string s = Filter;
-            if (s.StartsWith("(") && s.EndsWith(")"))
+            while (s.StartsWith("(") && s.EndsWith(")") && isWrappedInParens(s))
             {
-                s.TrimStart(new char[] { '(' }).TrimEnd(new char[] { ')' });
+                s = s.Substring(1, s.Length - 2).Trim();
             }
-            var conditions = Regex.Split(s, @"(\s+(?:AND|OR)\s+)", RegexOptions.IgnoreCase);
+            var conditions = Regex.Split(s, @"((?<!\bBETWEEN\s*'[^']*'\s*)\s+(?:AND|OR)\s+)", RegexOptions.IgnoreCase);
             var paramCounter = 0;
 
             for (int i = 0; i < conditions.Length; i++)
@@ -477,6 +477,11 @@ namespace NetOpenX.Rest.Core.BLL
                     }
                 }
 
+                if (!Regex.IsMatch(strColumn, @"^\w+$"))
+                {
+                    throw new SecurityException("Invalid column: " + strColumn);
+                }
+
                 string operatorVal = compareMatch.Groups["op"].Value.ToUpperInvariant();
                 string value = compareMatch.Groups["val"].Value;
 
@@ -521,7 +526,7 @@ namespace NetOpenX.Rest.Core.BLL
                 s2 = s2.Replace(")", "");
                 s2 = s2.Trim();
                 var strTokens = new[] { "AND", "OR" };
-                var items = s2.Split(strTokens, StringSplitOptions.None).ToList();
+                var items = Regex.Split(s2, @"\b(?:" + string.Join("|", strTokens) + @")\b").ToList();
                 foreach (var item in items)
                 {
                     string strColumn = "";
@@ -603,6 +608,23 @@ namespace NetOpenX.Rest.Core.BLL
             }
         }
 
+
+        private static string replaceOutsideQuotes(string s, string oldValue, string newValue)
+        {
+            return Regex.Replace(s, "'[^']*'|(?<!\\w)" + Regex.Escape(oldValue) + "(?!\\w)", m => m.Value.StartsWith("'") ? m.Value : newValue);
+        }
+
+        private static bool isWrappedInParens(string s)
+        {
+            int depth = 0;
+            for (int i = 0; i < s.Length; i++)
+            {
+                if (s[i] == '(') depth++;
+                else if (s[i] == ')') depth--;
+                if (depth == 0 && i < s.Length - 1) return false;
+            }
+            return depth == 0;
+        }
 
         private string getRequestVersion(HttpRequestMessage request)
         {
