@@ -113,13 +113,22 @@ namespace NetOpenX.Rest.Core.Helper
         public static void AddErrortoList(Exception ex)
         {
             UnWantedException newEx = new UnWantedException() { CatchedException=ex, CatchedDate = DateTime.Now };
-            ErrorList.Add(newEx);
+            lock (lockMe)
+            {
+                ErrorList.Add(newEx);
+            }
         }
         public static List<UnWantedException> GetCatchedUnWantedExceptionList()
         {
             List<UnWantedException> retList = new List<UnWantedException>();
 
-            foreach (UnWantedException tmpError in ErrorList)
+            List<UnWantedException> snapshot;
+            lock (lockMe)
+            {
+                snapshot = ErrorList.ToList();
+            }
+
+            foreach (UnWantedException tmpError in snapshot)
             {
                 UnWantedExceptionType tmpCatched = fUnWantedExceptionCheckList.FirstOrDefault(y => (y.ExceptionType != null && y.ExceptionType == tmpError.GetType()) || AnyContainsMessageOnStack(tmpError.CatchedException, y.Message));
                 if (tmpCatched != null)
