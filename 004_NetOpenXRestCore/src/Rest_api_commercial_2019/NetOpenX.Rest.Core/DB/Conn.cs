@@ -65,8 +65,8 @@ namespace NetOpenX.Rest.Core.DB
                 if (reader.isAssigned())
                     reader.Dispose();
 
-                dbConnect.Close();
-                dbConnect.Dispose();
+                dbConnect?.Close();
+                dbConnect?.Dispose();
                 dbConnect = null;
             }
         }
@@ -121,7 +121,7 @@ namespace NetOpenX.Rest.Core.DB
             {
                 foreach (QuerySqlParameter item in sqlParams)
                 {
-                    sqlQuery = sqlQuery.Replace(item.Name, item.Value);
+                    sqlQuery = sqlQuery.Replace(item.Name, "'" + item.Value?.Replace("'", "''") + "'");
                 }
             }
 
@@ -193,7 +193,7 @@ namespace NetOpenX.Rest.Core.DB
             {
                 foreach (QuerySqlParameter item in sqlParams)
                 {
-                    sqlQuery = sqlQuery.Replace(item.Name, item.Value);
+                    sqlQuery = sqlQuery.Replace(item.Name, "'" + item.Value?.Replace("'", "''") + "'");
                 }
             }
 
