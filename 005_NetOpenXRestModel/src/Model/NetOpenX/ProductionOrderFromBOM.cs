@@ -43,6 +43,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             RevNo = dal.RevNo;
             if (dal.IsemriSecimList.isAssigned())
             {
+                IsemriSecimList = new ProductionOrderItemListFromBOM();
                 IsemriSecimList.ToJson(dal.IsemriSecimList);
             }
         }
