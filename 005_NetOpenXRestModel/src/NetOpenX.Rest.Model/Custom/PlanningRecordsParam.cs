@@ -21,14 +21,15 @@ namespace NetOpenX.Rest.Model.Custom
 
         public void SetParam(string[] parameters)
         {
-            if (parameters.Length > 3)
+            if (parameters.Length > 2)
             {
                 this.CARI_KOD = parameters[0];
                 this.STOK_KODU = parameters[1];
                 this.YAPKOD = parameters[2];
                 try
                 {
-                    this.BASTAR = DateTime.Parse(parameters[3]);
+                    if (parameters.Length > 3)
+                        this.BASTAR = DateTime.Parse(parameters[3]);
                 }
                 catch
                 {
