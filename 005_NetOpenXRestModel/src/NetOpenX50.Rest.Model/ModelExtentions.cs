@@ -273,6 +273,14 @@ namespace NetOpenX.Rest.Model
                     return JTFaturaTip.ftSPSIrs;
                 case "F":
                     return JTFaturaTip.ftSPAIrs;
+                case "P":
+                    return JTFaturaTip.ftSProforma;
+                case "R":
+                    return JTFaturaTip.ftAProforma;
+                case "Z":
+                    return JTFaturaTip.ftSBirIrs;
+                case "Q":
+                    return JTFaturaTip.ftAKProforma;
                 default:
                     return null;
             }
