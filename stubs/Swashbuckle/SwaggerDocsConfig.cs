@@ -28,10 +28,15 @@ namespace Swashbuckle.Application
         /// <summary>Summary of an action (default: ApiDescription.Documentation).</summary>
         public Func<ApiDescription, string> SummarySelector { get; private set; }
 
-        /// <summary>Declares a version and its title (this stand-in lets it be called once per version).</summary>
-        public SwaggerDocsConfig SingleApiVersion(string version, string title)
+        /// <summary>Whether an action belongs to a version's document (default: every action).</summary>
+        public Func<ApiDescription, string, bool> VersionSupportResolver { get; private set; }
+
+        /// <summary>Declares the versions and their titles, and which actions each one documents.</summary>
+        public SwaggerDocsConfig MultipleApiVersions(Func<ApiDescription, string, bool> versionSupportResolver, Action<VersionInfoBuilder> configure)
         {
-            apiVersions[version] = title;
+            VersionSupportResolver = versionSupportResolver;
+            apiVersions.Clear();
+            configure(new VersionInfoBuilder(apiVersions));
             return this;
         }
 
@@ -46,6 +51,21 @@ namespace Swashbuckle.Application
         {
             SummarySelector = summarySelector;
             return this;
+        }
+    }
+
+    public class VersionInfoBuilder
+    {
+        private readonly Dictionary<string, string> apiVersions;
+
+        internal VersionInfoBuilder(Dictionary<string, string> apiVersions)
+        {
+            this.apiVersions = apiVersions;
+        }
+
+        public void Version(string version, string title)
+        {
+            apiVersions[version] = title;
         }
     }
 

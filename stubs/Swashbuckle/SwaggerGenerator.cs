@@ -53,6 +53,10 @@ namespace Swashbuckle.Swagger
             var paths = new JObject();
             foreach (var api in httpConfig.Services.GetApiExplorer().ApiDescriptions.OrderBy(a => a.RelativePath, StringComparer.OrdinalIgnoreCase))
             {
+                if (docsConfig.VersionSupportResolver != null && !docsConfig.VersionSupportResolver(api, apiVersion))
+                {
+                    continue;
+                }
                 string path = "/" + Regex.Replace(api.RelativePath.Split('?')[0], @"\{\*?([^}:?=]+)[^}]*\}", "{$1}");
                 var item = (JObject)(paths[path] ?? (paths[path] = new JObject()));
                 string verb = api.HttpMethod.Method.ToLowerInvariant();

@@ -32,9 +32,16 @@ namespace NetOpenX.Rest.Service.Config
         {
             lock (lockConfigure)
             {
-                foreach (var version in Startup.SwaggerVersions ?? new string[0])
+                var versions = Startup.SwaggerVersions ?? new string[0];
+                if (versions.Any())
                 {
-                    c.SingleApiVersion(version, Title + " " + version);
+                    c.MultipleApiVersions((api, apiVersion) => true, info =>
+                    {
+                        foreach (var version in versions)
+                        {
+                            info.Version(version, Title + " " + version);
+                        }
+                    });
                 }
                 c.GroupActionsBy(ControllerTag);
                 c.DescribeActionsBy(ActionSummary);
