@@ -152,6 +152,13 @@ namespace NetOpenX.Rest.Service.Providers
             login.DeSerialize(jloginJson);
             var accessData = OAuthManager.Self.CachedData(login, false);
 
+            if (accessData == null)
+            {
+                LogMe.Add($"Refresh Token Request => Login Not Found. UserName : {originalUserName} , BranchCode : {originalBranchCode} , DBName : {originalDbName}", LogType.ERROR);
+                context.SetError("invalid_grant", "Login session not found.");
+                return;
+            }
+
             if ((accessData.RefreshTokenInfo.Id != CF.GetHash(refreshTokenRequest["refresh_token"].ToString())))
             {
                 LogMe.Add($"Refresh Token Request => Invalid RefreshToken. RefreshToken : *** , UserName : {originalUserName} , BranchCode : {originalBranchCode} , DBName : {originalDbName}", LogType.ERROR);
