@@ -50,8 +50,10 @@ namespace NetOpenX.Rest.Dorlevel
                         DisTicMasrafDekont masrafDekontNox = null;
                         try
                         {
-                            masrafDekontNox = disticaret.YeniMasrafDekont(tip.GetValueOrDefault());
-                            addedList.Add(GetForeignTradeExpenseStatementInternal(masrafDekontNox, tip.GetValueOrDefault(),
+                            var satirTip = tip ?? item.DisTicTip;
+                            if (!tip.HasValue) CheckUserAuthsDisTic(satirTip);
+                            masrafDekontNox = disticaret.YeniMasrafDekont(satirTip);
+                            addedList.Add(GetForeignTradeExpenseStatementInternal(masrafDekontNox, satirTip,
                                 item.DekontNo.Value, Query.qpm.IsExpandLevelFull));
                         }
                         finally
@@ -171,6 +173,7 @@ namespace NetOpenX.Rest.Dorlevel
         {
             Disticaret disticaret = null;
             DisTicMasrafDekont disTicMasDekontNox = null;
+            DisTicMasrafDekont eskiDekontNox = null;
             try
             {
                 var masrafDagitimBelgeEklendi = false;
@@ -182,15 +185,14 @@ namespace NetOpenX.Rest.Dorlevel
                 {
                     try
                     {
-                        disTicMasDekontNox.DekontOku(Data.DekontNo.Value);
-                        disTicMasDekontNox.kayitSil();
-                        disTicMasDekontNox = disticaret.YeniMasrafDekont(Data.DisTicTip);
+                        eskiDekontNox = disticaret.YeniMasrafDekont(Data.DisTicTip);
+                        eskiDekontNox.DekontOku(Data.DekontNo.Value);
 
                     }
                     catch (Exception)
                     {
-                        DisposeComObject(disTicMasDekontNox);
-                        disTicMasDekontNox = disticaret.YeniMasrafDekont(Data.DisTicTip);
+                        DisposeComObject(eskiDekontNox);
+                        eskiDekontNox = null;
                     }
                 }
 
@@ -243,6 +245,8 @@ namespace NetOpenX.Rest.Dorlevel
                     }
                 }
 
+                if (eskiDekontNox != null)
+                    eskiDekontNox.kayitSil();
                 disTicMasDekontNox.kayitYeni();
 
                 Id = $"{Data.DisTicTip};{disTicMasDekontNox.DekontNo};{masrafDagitimBelgeEklendi}";
@@ -255,6 +259,7 @@ namespace NetOpenX.Rest.Dorlevel
             }
             finally
             {
+                DisposeComObject(eskiDekontNox);
                 DisposeComObject(disticaret);
                 DisposeComObject(disTicMasDekontNox);
             }
