@@ -108,14 +108,15 @@ namespace NetOpenX.Rest.Dorlevel
             {
                 odoviz = Auth.NKernel.yeniDoviz(Auth.NSirket) as Doviz;
                 if (UseTrans) odoviz.TransactSupport = false;
-                int.TryParse(Id, out var sira);
-                if (odoviz.kayitOku(TOkumaTipi.oku_Sira, $"DORLEVEL..KUR.SIRA={sira}"))
+                if (int.TryParse(Id, out var sira) && odoviz.kayitOku(TOkumaTipi.oku_Sira, $"DORLEVEL..KUR.SIRA={sira}"))
                 {
                     odoviz.kayitOku();
                     Data.ToComUpdated(ref odoviz);
                     odoviz.kayitDuzelt();
                     Data.ToJson(odoviz);
                 }
+                else
+                    throw new Exception("Record not found.");
 
                 return new TResult<ForExs>(Data);
             }
@@ -141,8 +142,8 @@ namespace NetOpenX.Rest.Dorlevel
             {
                 odoviz = Auth.NKernel.yeniDoviz(Auth.NSirket) as Doviz;
                 if (UseTrans) odoviz.TransactSupport = false;
-                int.TryParse(Id, out var sira);
-                odoviz.kayitOku(TOkumaTipi.oku_Sira, $"DORLEVEL..KUR.SIRA={sira}");
+                if (!int.TryParse(Id, out var sira) || !odoviz.kayitOku(TOkumaTipi.oku_Sira, $"DORLEVEL..KUR.SIRA={sira}"))
+                    throw new Exception("Record not found.");
                 odoviz.kayitOku();
                 odoviz.kayitSil();
                 return new TResult<string>

@@ -133,11 +133,12 @@ namespace NetOpenX.Rest.Tests.Service
         }
 
         [Fact]
-        public void ForExs_DeleteOfAnUnknownNumberLeavesTheOthers()
+        public void ForExs_UpdateOrDeleteOfAnUnknownNumberLeavesTheOthers()
         {
             string token = service.Token();
             Assert.True((bool)service.Send(HttpMethod.Post, "ForExs", token, new JObject { ["SIRA"] = 41, ["ISIM"] = "CHF" })["IsSuccessful"]);
 
+            Assert.False((bool)service.Send(HttpMethod.Put, "ForExs/77", token, new JObject { ["ISIM"] = "XXX" })["IsSuccessful"]);
             Assert.False((bool)service.Send(HttpMethod.Delete, "ForExs/77", token)["IsSuccessful"]);
 
             Assert.True((bool)service.Send(HttpMethod.Delete, "ForExs/41", token)["IsSuccessful"]);
