@@ -161,7 +161,7 @@ namespace NetOpenX.Rest.Dorlevel
             {
                 ofisana = Auth.NKernel.yeniFis(Auth.NSirket);
                 if (UseTrans) ofisana.TransactSupport = false;
-                ofisana.Oku(prms.Month, prms.GLSlipsId, 0);
+                ofisana.Oku(prms.Month, prms.GLSlipsId, prms.Year);
                 ofisana.kayitSil();
                 return new TResult<string>
                 {

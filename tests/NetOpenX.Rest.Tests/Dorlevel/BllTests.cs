@@ -100,6 +100,12 @@ namespace NetOpenX.Rest.Tests.Dorlevel
             Assert.Equal(new JTFisAnaDetayType?[] { JTFisAnaDetayType.fdtBorc, JTFisAnaDetayType.fdtAlacak }, read.Data.Details.ConvertAll(d => d.BA));
             Assert.Equal(150.5, read.Data.Details[1].Tutar);
             Assert.Equal("Satış", read.Data.Details[1].Aciklama);
+
+            slip.YilKodu = 2025;
+            Assert.True(new FisAnaBll(Task(slip)).PostInternal().IsSuccessful);
+            Assert.True(new FisAnaBll(Task(new GLSlipsParam { Month = 12, GLSlipsId = "MUH000000000001", Year = 2025 })).DeleteInternal().IsSuccessful);
+            Assert.False(new FisAnaBll(Task(new GLSlipsParam { Month = 12, GLSlipsId = "MUH000000000001", Year = 2025 })).GetInternalById().IsSuccessful);
+            Assert.True(new FisAnaBll(Task(new GLSlipsParam { Month = 12, GLSlipsId = "MUH000000000001", Year = 2026 })).GetInternalById().IsSuccessful);
         }
 
         [Fact]
