@@ -36,7 +36,11 @@ namespace NetOpenX.Rest.Dorlevel
                 {
                     SafeDeposits Item;
                     if (Query.qpm.IsExpandLevelFull)
+                    {
+                        DisposeComObject(qcari);
+                        qcari = null;
                         Item = GetByIdFromNox(jdata["SIRA"].ToString(), ref qcari);
+                    }
                     else
                     {
                         Item = new SafeDeposits();
@@ -126,7 +130,7 @@ namespace NetOpenX.Rest.Dorlevel
                         job.CSKOdeme(TCekSenType.cst_Senet);
                         break;
                     default:
-                        return new TResult<SafeDeposits>(null, Query.qpm);
+                        return new TResult<SafeDeposits>(ErrorHelper.ErrorCode.INSERT_FAILED, new ArgumentException("Invalid type"));
                 }
                 jkasa = new SafeDeposits();
                 jkasa.ToJson(job);
@@ -173,8 +177,8 @@ namespace NetOpenX.Rest.Dorlevel
                 long sira;
                 if (!long.TryParse(Id, out sira))
                     return new TResult<string>(ErrorHelper.ErrorCode.FETCH_FAILED, new ArgumentException("Invalid id"));
-                jKasa.kayitOku(TOkumaTipi.dorlevelKilit, String.Format("SIRA={0}", sira));
-                jKasa.kayitOku(TOkumaTipi.dorlevelSonraki, "");
+                if (!jKasa.kayitOku(TOkumaTipi.dorlevelKilit, String.Format("SIRA={0}", sira)) || !jKasa.kayitOku(TOkumaTipi.dorlevelSonraki, ""))
+                    return new TResult<string>(ErrorHelper.ErrorCode.FETCH_FAILED, new ArgumentException("Record not found"));
                 jKasa.Islem(TKasaIslem.kka_Sil);
 
                 return new TResult<string>() { Data = "" };
