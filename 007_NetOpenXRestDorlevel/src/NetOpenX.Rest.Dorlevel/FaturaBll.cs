@@ -46,7 +46,7 @@ namespace NetOpenX.Rest.Dorlevel
 					if (k.Irsaliyetar.HasValue)
 					{
 						tmpSb.Append("\"Irsaliyetar\" : \"");
-						tmpSb.Append(k.Irsaliyetar.Value.ToOADate().ToString());
+						tmpSb.Append(k.Irsaliyetar.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
 						tmpSb.Append("\",");
 					}
 
@@ -119,7 +119,7 @@ namespace NetOpenX.Rest.Dorlevel
 					if (k.Stra_FiyatTar.HasValue)
 					{
 						tmpSb.Append("\"Stra_FiyatTar\" : \"");
-						tmpSb.Append(k.Stra_FiyatTar.Value.ToOADate().ToString());
+						tmpSb.Append(k.Stra_FiyatTar.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
 						tmpSb.Append("\",");
 					}
 
@@ -232,7 +232,7 @@ namespace NetOpenX.Rest.Dorlevel
 					if (k.Stra_KosTar.HasValue)
 					{
 						tmpSb.Append("\"Stra_KosTar\" : \"");
-						tmpSb.Append(k.Stra_KosTar.Value.ToOADate().ToString());
+						tmpSb.Append(k.Stra_KosTar.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
 						tmpSb.Append("\",");
 					}
 
@@ -329,7 +329,7 @@ namespace NetOpenX.Rest.Dorlevel
 					if (k.STra_TAR.HasValue)
 					{
 						tmpSb.Append("\"STra_TAR\" : \"");
-						tmpSb.Append(k.STra_TAR.Value.ToOADate().ToString());
+						tmpSb.Append(k.STra_TAR.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
 						tmpSb.Append("\",");
 					}
 
@@ -375,7 +375,7 @@ namespace NetOpenX.Rest.Dorlevel
 					if (k.Stra_FiiliTar.HasValue)
 					{
 						tmpSb.Append("\"Stra_FiiliTar\" : \"");
-						tmpSb.Append(k.Stra_FiiliTar.Value.ToOADate().ToString());
+						tmpSb.Append(k.Stra_FiiliTar.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
 						tmpSb.Append("\",");
 					}
 
@@ -913,7 +913,7 @@ namespace NetOpenX.Rest.Dorlevel
 							if (l.SonKulTar.HasValue)
 							{
 								tmpSb.Append("\"SON_KULLANMA_TARIHI\" : \"");
-								tmpSb.Append(l.SonKulTar.Value.ToOADate().ToString());
+								tmpSb.Append(l.SonKulTar.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
 								tmpSb.Append("\",");
 							}
 

@@ -93,7 +93,7 @@ namespace NetOpenX.Rest.Dorlevel
                         if (kalem.SatirBaziAciks.isAssigned())
                         {
                             int sbAcikNo = 1;
-                            while (sbAcikNo < ((kalem.SatirBaziAciks.Count > 11) ? 11 : kalem.SatirBaziAciks.Count))
+                            while (sbAcikNo < ((kalem.SatirBaziAciks.Count > 11) ? 11 : kalem.SatirBaziAciks.Count + 1))
                             {
                                 ((IFatKalem)val3).set_SatirBaziAcik(sbAcikNo, kalem.SatirBaziAciks[sbAcikNo - 1]);
                                 sbAcikNo++;

@@ -364,7 +364,7 @@ namespace NetOpenX.Rest.Dorlevel
                     try
                     {
                         tmpSb.Append("\"MATBUTARIH\":\"");
-                        tmpSb.Append(pData.EIrsEkBilgi.MATBUTARIH.Value.ToOADate().ToString());
+                        tmpSb.Append(pData.EIrsEkBilgi.MATBUTARIH.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
                         tmpSb.Append("\",");
                     }
                     catch

@@ -147,7 +147,7 @@ namespace NetOpenX.Rest.Dorlevel
             if (pData.FatUst.EXFIILITARIH.HasValue)
             {
                 tmpSb.Append("\"ExFiiliTarih\" : \"");
-                tmpSb.Append(pData.FatUst.EXFIILITARIH.Value.ToOADate().ToString());
+                tmpSb.Append(pData.FatUst.EXFIILITARIH.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
                 tmpSb.Append("\",");
             }
             if (pData.FatUst.CikisYeri.HasValue)
@@ -159,7 +159,7 @@ namespace NetOpenX.Rest.Dorlevel
             if (pData.FatUst.FIYATTARIHI.HasValue)
             {
                 tmpSb.Append("\"FiyatTarihi\" : \"");
-                tmpSb.Append(pData.FatUst.FIYATTARIHI.Value.ToOADate().ToString());
+                tmpSb.Append(pData.FatUst.FIYATTARIHI.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
                 tmpSb.Append("\",");
             }
             tmpSb.Append("\"Siparis_Numarasi\" : \"");
@@ -195,7 +195,7 @@ namespace NetOpenX.Rest.Dorlevel
             if (pData.FatUst.FiiliTarih.HasValue)
             {
                 tmpSb.Append("\"FiiliTarih\" : \"");
-                tmpSb.Append(pData.FatUst.FiiliTarih.Value.ToOADate().ToString());
+                tmpSb.Append(pData.FatUst.FiiliTarih.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
                 tmpSb.Append("\",");
             }
             if (pData.FatUst.BOLGE_FARKI_ISK.HasValue)
@@ -219,7 +219,7 @@ namespace NetOpenX.Rest.Dorlevel
             if (pData.FatUst.DovBazTarihi.HasValue)
             {
                 tmpSb.Append("\"DovBazTarihi\" : \"");
-                tmpSb.Append(pData.FatUst.DovBazTarihi.Value.ToOADate().ToString());
+                tmpSb.Append(pData.FatUst.DovBazTarihi.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
                 tmpSb.Append("\",");
             }
             if (pData.FatUst.OTVTevTutar.HasValue)
@@ -239,7 +239,7 @@ namespace NetOpenX.Rest.Dorlevel
             if (pData.FatUst.EXGUMTARIH.HasValue)
             {
                 tmpSb.Append("\"ExGumTarih\" : \"");
-                tmpSb.Append(pData.FatUst.EXGUMTARIH.Value.ToOADate().ToString());
+                tmpSb.Append(pData.FatUst.EXGUMTARIH.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
                 tmpSb.Append("\",");
             }
             tmpSb.Append("\"ExGumrukNo\" : \"");
@@ -263,7 +263,7 @@ namespace NetOpenX.Rest.Dorlevel
             if (pData.FatUst.ENTEGRE_TRH.HasValue)
             {
                 tmpSb.Append("\"Entegre_Trh\" : \"");
-                tmpSb.Append(pData.FatUst.ENTEGRE_TRH.Value.ToOADate().ToString());
+                tmpSb.Append(pData.FatUst.ENTEGRE_TRH.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
                 tmpSb.Append("\",");
             }
             if (pData.FatUst.KDV_DAHILMI.HasValue)
@@ -287,7 +287,7 @@ namespace NetOpenX.Rest.Dorlevel
             if (pData.FatUst.KOSULTARIHI.HasValue)
             {
                 tmpSb.Append("\"KosulTarihi\" : \"");
-                tmpSb.Append(pData.FatUst.KOSULTARIHI.Value.ToOADate().ToString());
+                tmpSb.Append(pData.FatUst.KOSULTARIHI.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
                 tmpSb.Append("\",");
             }
             if (pData.FatUst.MFAZ_ISKT.HasValue)
@@ -338,13 +338,13 @@ namespace NetOpenX.Rest.Dorlevel
             if (pData.FatUst.SIPARIS_TEST.HasValue)
             {
                 tmpSb.Append("\"Siparis_Test\" : \"");
-                tmpSb.Append(pData.FatUst.SIPARIS_TEST.Value.ToOADate().ToString());
+                tmpSb.Append(pData.FatUst.SIPARIS_TEST.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
                 tmpSb.Append("\",");
             }
             if (pData.FatUst.ODEMETARIHI.HasValue)
             {
                 tmpSb.Append("\"OdemeTarihi\" : \"");
-                tmpSb.Append(pData.FatUst.ODEMETARIHI.Value.ToOADate().ToString());
+                tmpSb.Append(pData.FatUst.ODEMETARIHI.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
                 tmpSb.Append("\",");
             }
             if (pData.FatUst.OnayNum.HasValue)
@@ -368,7 +368,7 @@ namespace NetOpenX.Rest.Dorlevel
             if (pData.FatUst.Tarih.HasValue)
             {
                 tmpSb.Append("\"Tarih\" : \"");
-                tmpSb.Append(pData.FatUst.Tarih.Value.ToOADate().ToString());
+                tmpSb.Append(pData.FatUst.Tarih.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
                 tmpSb.Append("\",");
             }
             if (pData.FatUst.EXPORTTYPE.HasValue)
@@ -521,7 +521,7 @@ namespace NetOpenX.Rest.Dorlevel
             if (pData.FatUst.OKCTarih.HasValue)
             {
                 tmpSb.Append("\"OKCTARIH\" : \"");
-                tmpSb.Append(pData.FatUst.OKCTarih.Value.ToOADate().ToString() + "\",");
+                tmpSb.Append(pData.FatUst.OKCTarih.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture) + "\",");
             }
             tmpSb.Append("\"OKCFISNO\" : \"");
             tmpSb.Append(EscapeJsonText(pData.FatUst.OKCFisNo) + "\",");
