@@ -96,12 +96,12 @@ namespace NetOpenX.Rest.Dorlevel
             }
             if (pData.FatUst.GEN_ISK1O.HasValue)
             {
-                tmpSb.Append(",\"O\" : ");
+                tmpSb.Append(pData.FatUst.GENISK1TIP.HasValue ? ",\"O\" : " : "\"O\" : ");
                 tmpSb.Append(pData.FatUst.GEN_ISK1O.GetDoubleStrForJson());
             }
             if (pData.FatUst.GEN_ISK1T.HasValue)
             {
-                tmpSb.Append(",\"T\" : ");
+                tmpSb.Append(pData.FatUst.GENISK1TIP.HasValue || pData.FatUst.GEN_ISK1O.HasValue ? ",\"T\" : " : "\"T\" : ");
                 tmpSb.Append(pData.FatUst.GEN_ISK1T.GetDoubleStrForJson());
             }
             tmpSb.Append("},");
@@ -114,12 +114,12 @@ namespace NetOpenX.Rest.Dorlevel
             }
             if (pData.FatUst.GEN_ISK2O.HasValue)
             {
-                tmpSb.Append(",\"O\" : ");
+                tmpSb.Append(pData.FatUst.GENISK2TIP.HasValue ? ",\"O\" : " : "\"O\" : ");
                 tmpSb.Append(pData.FatUst.GEN_ISK2O.GetDoubleStrForJson());
             }
             if (pData.FatUst.GEN_ISK2T.HasValue)
             {
-                tmpSb.Append(",\"T\" : ");
+                tmpSb.Append(pData.FatUst.GENISK2TIP.HasValue || pData.FatUst.GEN_ISK2O.HasValue ? ",\"T\" : " : "\"T\" : ");
                 tmpSb.Append(pData.FatUst.GEN_ISK2T.GetDoubleStrForJson());
             }
             tmpSb.Append("},");
@@ -132,15 +132,15 @@ namespace NetOpenX.Rest.Dorlevel
             }
             if (pData.FatUst.GEN_ISK3O.HasValue)
             {
-                tmpSb.Append(",\"O\" : ");
+                tmpSb.Append(pData.FatUst.GENISK3TIP.HasValue ? ",\"O\" : " : "\"O\" : ");
                 tmpSb.Append(pData.FatUst.GEN_ISK3O.GetDoubleStrForJson());
             }
             if (pData.FatUst.GEN_ISK3T.HasValue)
             {
-                tmpSb.Append(",\"T\" : ");
+                tmpSb.Append(pData.FatUst.GENISK3TIP.HasValue || pData.FatUst.GEN_ISK3O.HasValue ? ",\"T\" : " : "\"T\" : ");
                 tmpSb.Append(pData.FatUst.GEN_ISK3T.GetDoubleStrForJson());
             }
-            tmpSb.Append("},");
+            tmpSb.Append("}");
 
             tmpSb.Append("],");
 
