@@ -88,8 +88,8 @@ namespace NetOpenX.Rest.Dorlevel { public class ProjeBll : BaseBll<Project>, IBa
                 jdata = Auth.NKernel.yeniProje(Auth.NSirket);
 
                 if (UseTrans) jdata.TransactSupport = false;
-                jdata.kayitOku(TOkumaTipi.oxIndeksDegeriIle, $@"PROJE_KODU='{QuotedId}'");
-                jdata.kayitOku(TOkumaTipi.oxIlk, "");
+                if (!(jdata.kayitOku(TOkumaTipi.oxIndeksDegeriIle, $@"PROJE_KODU='{QuotedId}'") && jdata.kayitOku(TOkumaTipi.oxIlk, "")))
+                    return new TResult<Project>(default, Query.qpm) { IsSuccessful = false };
                 Data.ToComUpdated(ref jdata);
                 jdata.kayitDuzelt();
                 var jsondata = new Project();
@@ -111,8 +111,8 @@ namespace NetOpenX.Rest.Dorlevel { public class ProjeBll : BaseBll<Project>, IBa
                 jdata = Auth.NKernel.yeniProje(Auth.NSirket);
 
                 if (UseTrans) jdata.TransactSupport = false;
-                jdata.kayitOku(TOkumaTipi.oxIndeksDegeriIle, $@"PROJE_KODU='{QuotedId}'");
-                jdata.kayitOku(TOkumaTipi.oxIlk, "");
+                if (!(jdata.kayitOku(TOkumaTipi.oxIndeksDegeriIle, $@"PROJE_KODU='{QuotedId}'") && jdata.kayitOku(TOkumaTipi.oxIlk, "")))
+                    return new TResult<string>() { Data = "", IsSuccessful = false };
                 jdata.kayitSil();
                 return new TResult<string>() { Data = "" };
             }
