@@ -110,8 +110,12 @@ namespace NetOpenX.Rest.Dorlevel
                     lcoker = new object();
                     _ = Parallel.ForEach(data, x =>
                       {
-                          Id = x.ProsesKontrolNo;
-                          var resp = GetInternalById();
+                          TResult<ProcessControl> resp;
+                          lock (lcoker)
+                          {
+                              Id = x.ProsesKontrolNo;
+                              resp = GetInternalById();
+                          }
                           if (resp.isAssigned() && resp.Data.isAssigned())
                           {
                               lock (lcoker)
