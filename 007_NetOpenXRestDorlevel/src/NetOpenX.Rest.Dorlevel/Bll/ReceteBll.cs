@@ -155,8 +155,12 @@ namespace NetOpenX.Rest.Dorlevel
 
                     Parallel.ForEach(list, x => {
 
-                        Id = x.PrmMamulKodu + ";" + x.MamulYapKod;
-                        var recete = GetInternalById();
+                        TResult<BOM> recete;
+                        lock (loker)
+                        {
+                            Id = x.PrmMamulKodu + ";" + x.MamulYapKod;
+                            recete = GetInternalById();
+                        }
                         if (recete.isAssigned() && recete.Data.isAssigned())
                         {
                             lock (loker)
