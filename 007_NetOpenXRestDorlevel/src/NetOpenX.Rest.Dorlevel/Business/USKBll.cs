@@ -123,7 +123,8 @@ namespace NetOpenX.Rest.Dorlevel
                 uretim = Auth.NKernel.yeniUretim(Auth.NSirket);
                 int.TryParse(Id, out int keyNo);
                 uretim.kayitOku(NetOpenX50.TOkumaTipi.oktKeyNoIleGetir, $"INCKEYNO = '{keyNo}'");
-                uretim.kayitOku(NetOpenX50.TOkumaTipi.oktKayitGetir);
+                if (!uretim.kayitOku(NetOpenX50.TOkumaTipi.oktKayitGetir))
+                    throw new Exception($"INCKEYNO değeri '{this.Id}' olan bir kayıt bulunamamıştır.");
                 receipt.ToJson(uretim);
 
                 receipt.ShrinkageDetailList = new List<ShrinkageDetail>();
