@@ -114,8 +114,12 @@ namespace NetOpenX.Rest.Dorlevel
                 {
                     Parallel.ForEach(itemList, x =>
                     {
-                        Id = x.KaliteKontrolNo;
-                        var tmp = GetInternalById();
+                        TResult<QualityControl> tmp;
+                        lock (lcoker)
+                        {
+                            Id = x.KaliteKontrolNo;
+                            tmp = GetInternalById();
+                        }
                         if (tmp.isAssigned() && tmp.Data.isAssigned())
                         {
                             lock (lcoker)
