@@ -97,7 +97,7 @@ namespace NetOpenX.Rest.Dorlevel
 
                     oIrsaliyeUst = oIrsaliye.Ust();
 
-                    Id = $"{oIrsaliyeUst.Tip};{oIrsaliyeUst.FATIRS_NO};{param.CustomerCode}";
+                    Id = $"{oFaturaUst.Tip};{oFaturaUst.FATIRS_NO};{param.CustomerCode}";
 
                     return GetInternalById();
                 }

@@ -206,6 +206,30 @@ namespace NetOpenX.Rest.Tests.Service
         }
 
         [Fact]
+        public void ItemSlips_IrsToFatAnswersTheNewInvoice()
+        {
+            string token = service.Token();
+            var waybill = new JObject
+            {
+                ["FaturaTip"] = 2,
+                ["FatUst"] = new JObject { ["Tip"] = 2, ["FATIRS_NO"] = "IRS000000000050", ["CariKod"] = "120-01-001" },
+                ["Kalems"] = new JArray { new JObject { ["StokKodu"] = "STK-1", ["STra_GCMIK"] = 2 } }
+            };
+            Assert.True((bool)service.Send(HttpMethod.Post, "ItemSlips", token, waybill)["IsSuccessful"]);
+            var convert = new JObject
+            {
+                ["DocumentType"] = 2, ["DocumentNumber"] = "IRS000000000050", ["CustomerCode"] = "120-01-001",
+                ["ItemSlip"] = new JObject { ["FaturaTip"] = 0, ["FatUst"] = new JObject { ["Tip"] = 0, ["FATIRS_NO"] = "SAT000000000050", ["CariKod"] = "120-01-001" } }
+            };
+
+            var invoice = service.Send(HttpMethod.Post, "ItemSlips/IrsToFat", token, convert);
+
+            Assert.True((bool)invoice["IsSuccessful"], (string)invoice["ErrorDesc"]);
+            Assert.Equal("SAT000000000050", (string)invoice["Data"]["FatUst"]["FATIRS_NO"]);
+            Assert.Equal("STK-1", (string)invoice["Data"]["Kalems"][0]["StokKodu"]);
+        }
+
+        [Fact]
         public void BankRemittanceTransfer_IsReadByTheAccountItsIdNames()
         {
             string token = service.Token();
