@@ -172,8 +172,14 @@ namespace NetOpenX.Rest.Dorlevel
                 FillCom(ref t, ref tmlBlg, ref ekBlg);
                 savedSubeKodu = t.Sirket.IntSubeKodu;
                 t.Sirket.IntSubeKodu = tmlBlg.Sube_Kodu;
-                t.kayitYeni();
-                t.Sirket.IntSubeKodu = savedSubeKodu;
+                try
+                {
+                    t.kayitYeni();
+                }
+                finally
+                {
+                    t.Sirket.IntSubeKodu = savedSubeKodu;
+                }
 
                 tmlBlg = t.TemelBilgi();
                 ekBlg = t.EkBilgi();
@@ -224,6 +230,10 @@ namespace NetOpenX.Rest.Dorlevel
                     Data.StokEkBilgi.ToJson(ekBlg);
                     Data.StokTemelBilgi.ToJson(tmlBlg);
                 }
+                else
+                {
+                    return new TResult<Items>(Core.Helper.ErrorHelper.ErrorCode.DorlevelObjectNotValid);
+                }
                 return new TResult<Items>(Data);
             }
             catch (Exception ex)
@@ -265,6 +275,10 @@ namespace NetOpenX.Rest.Dorlevel
                 {
                     t.kayitOku(0, "");
                     t.kayitSil();
+                }
+                else
+                {
+                    return new TResult<string>(Core.Helper.ErrorHelper.ErrorCode.DorlevelObjectNotValid);
                 }
                 return new TResult<string>() { Data = "" };
             }
