@@ -228,6 +228,10 @@ namespace NetOpenX.Rest.Dorlevel
                     Data.CariEkBilgi.ToJson(cariEkBlg);
                     Data.CariTemelBilgi.ToJson(cariTmlBlg);
                 }
+                else
+                {
+                    throw new System.Exception("Cari record not found");
+                }
 
                 return new TResult<ARPs>(Data);
             }
@@ -260,7 +264,10 @@ namespace NetOpenX.Rest.Dorlevel
                     bilesen.TransactSupport = false;
                 }
 
-                bilesen.kayitOku(TOkumaTipi.oktTekilEdit, $"CASABIT.CARI_KOD='{SqlText(Id)}'");
+                if (!bilesen.kayitOku(TOkumaTipi.oktTekilEdit, $"CASABIT.CARI_KOD='{SqlText(Id)}'"))
+                {
+                    throw new System.Exception("Cari record not found");
+                }
                 bilesen.kayitOku(TOkumaTipi.oktSonrakiKayit);
                 bilesen.kayitSil();
 
