@@ -321,7 +321,7 @@ namespace NetOpenX.Rest.Dorlevel
                     {
 
                         tmpSb.Append("\"SEVKTAR\":\"");
-                        tmpSb.Append(pData.EIrsEkBilgi.SEVKTAR.Value.ToOADate().ToString());
+                        tmpSb.Append(pData.EIrsEkBilgi.SEVKTAR.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
                         tmpSb.Append("\",");
                     }
                     catch
