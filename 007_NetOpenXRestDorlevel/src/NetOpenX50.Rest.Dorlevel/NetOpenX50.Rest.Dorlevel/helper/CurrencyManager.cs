@@ -66,6 +66,8 @@ namespace NetOpenX.Rest.Dorlevel
                 if (qm != null && qm != qmNew)
                 {
                     qmNew = ((QueryManager)qm).Copy();
+                    qmNew.Reset();
+                    qmNew.qpm.Offset = 0;
                     qmNew.qpm.Limit = 100;
                 }
 
