@@ -415,11 +415,11 @@ namespace NetOpenX.Rest.Dorlevel
 			return documentType switch
 			{
 				JTFaturaTip.jtfVarsayilan => TBelgeKilitlemeBelgeTipi.bkbtSatisFaturasi, 
-				JTFaturaTip.jtfSatisFaturasi => TBelgeKilitlemeBelgeTipi.bkbtAlisFaturasi, 
-				JTFaturaTip.jtfSatisIrsaliyesi => TBelgeKilitlemeBelgeTipi.bkbtAlisIrsaliyesi, 
+				JTFaturaTip.jtfSatisFaturasi => TBelgeKilitlemeBelgeTipi.bkbtSatisFaturasi, 
+				JTFaturaTip.jtfSatisIrsaliyesi => TBelgeKilitlemeBelgeTipi.bkbtSatisIrsaliyesi, 
 				JTFaturaTip.jtfAlisIrsaliyesi => TBelgeKilitlemeBelgeTipi.bkbtProformaFatura, 
-				JTFaturaTip.jtfPerakendeSatisFaturasi => TBelgeKilitlemeBelgeTipi.bkbtDosyaGoruntusu, 
-				JTFaturaTip.jtfPerakendeAlisFaturasi => TBelgeKilitlemeBelgeTipi.bkbtDosyaGoruntusu, 
+				JTFaturaTip.jtfPerakendeSatisFaturasi => TBelgeKilitlemeBelgeTipi.bkbtSatisFaturasi, 
+				JTFaturaTip.jtfPerakendeAlisFaturasi => TBelgeKilitlemeBelgeTipi.bkbtAlisFaturasi, 
 				JTFaturaTip.jtfIhracatFaturasi => TBelgeKilitlemeBelgeTipi.bkbtIrsaliyeFaturasi, 
 				JTFaturaTip.jtfUretimDekontu => TBelgeKilitlemeBelgeTipi.bkbtFaturaIrsaliyeKarmasik, 
 				_ => throw new Exception("Desteklenmeyen belge tipi"), 
