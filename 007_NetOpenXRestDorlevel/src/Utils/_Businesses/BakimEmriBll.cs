@@ -135,8 +135,12 @@ namespace NetOpenX.Rest.Dorlevel
                     object lcoker = new object();
                     Parallel.ForEach(data, (x) =>
                     {
-                        Id = x.BakimEmriNo;
-                        var r = GetInternalById();
+                        TResult<MaintenanceOrder> r;
+                        lock (lcoker)
+                        {
+                            Id = x.BakimEmriNo;
+                            r = GetInternalById();
+                        }
                         if (r.isAssigned() && r.Data.isAssigned())
                         {
                             lock (lcoker)
@@ -171,7 +175,8 @@ namespace NetOpenX.Rest.Dorlevel
             {
                 bkmEmri = Auth.NKernel.yeniBakimEmri(Auth.NSirket);
 
-                bkmEmri.BelgeYukle(param.MaintenanceOrderNumber);
+                if (!bkmEmri.BelgeYukle(param.MaintenanceOrderNumber))
+                    throw new Exception("Belge bulunamadı.");
                 tbl.ToJson(bkmEmri);
 
                 if (bkmEmri.BakimEmriIslemiCount > 0)
