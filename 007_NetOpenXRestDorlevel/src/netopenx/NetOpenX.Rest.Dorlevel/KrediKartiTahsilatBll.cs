@@ -110,9 +110,18 @@ namespace NetOpenX.Rest.Dorlevel
 
                         if (item.Index.HasValue)
                         {
-                            KrtThsltItem stf = KTAna.KrediKayitItem(item.Index.Value);
+                            int currentIndex = item.Index.Value;
+                            foreach (int deletedIndex in deletedDetailsIndexes)
+                            {
+                                if (deletedIndex < item.Index.Value)
+                                {
+                                    currentIndex--;
+                                }
+                            }
+
+                            KrtThsltItem stf = KTAna.KrediKayitItem(currentIndex);
                             item.ToCom(ref stf);
-                            KTAna.DetayGuncelle(item.Index.Value);
+                            KTAna.DetayGuncelle(currentIndex);
                         }
                     }
                 }
