@@ -178,10 +178,11 @@ namespace NetOpenX.Rest.Dorlevel
         {
             NetOpenX50.UAK uak = null;
             NetOpenX50.UAKKaynak uakKaynak = null;
+            Conn cnn = null;
             try
             {
                 uak = Auth.NKernel.yeniUAK(Auth.NSirket);
-                Conn cnn = this.GetConnection();
+                cnn = this.GetConnection();
                 bool iskyd = false;
                 using (var isHk = cnn.ReadDataAsDT("SELECT INCKEYNO FROM UAKMAS WHERE ISEMRINO='" + EscapeSqlValue(Data.IsEmriNo) + "' AND CONFSIRANO='" + EscapeSqlValue(Data.CONFSIRANO) + "'"))
                 {
@@ -235,6 +236,8 @@ namespace NetOpenX.Rest.Dorlevel
             }
             finally
             {
+                if (cnn.isAssigned())
+                    cnn.Dispose();
                 DisposeComObject(uak);
             }
         }
