@@ -245,8 +245,6 @@ namespace EFaturaConsole
 
                         StringBuilder sb = new StringBuilder(File.ReadAllText(tempPath, Encoding.UTF8));
 
-                        sb.Replace("&lt;", "<").Replace("&gt;", ">");
-
                         Console.WriteLine(Convert.ToBase64String(Encoding.UTF8.GetBytes(sb.ToString())));
                         return;
                     }
@@ -258,7 +256,6 @@ namespace EFaturaConsole
                     xmlDocument.Load(reader3);
 
                     StringBuilder sb = new StringBuilder(xmlDocument.OuterXml);
-                    sb.Replace("&lt;", "<").Replace("&gt;", ">");
 
                     Console.WriteLine(Convert.ToBase64String(Encoding.UTF8.GetBytes(sb.ToString())));
                     return;
