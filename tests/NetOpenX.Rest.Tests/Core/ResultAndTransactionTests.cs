@@ -21,6 +21,7 @@ namespace NetOpenX.Rest.Tests.Core
             var failed = new TResult<string>(ErrorHelper.ErrorCode.GeneralException, new InvalidOperationException("kayıt bulunamadı"));
             Assert.False(failed.IsSuccessful);
             Assert.StartsWith("kayıt bulunamadı", failed.ErrorDesc);
+            Assert.Equal(((int)ErrorHelper.ErrorCode.GeneralException).ToString(), failed.ErrorCode);
 
             Assert.True(new TResult<string>(ErrorHelper.ErrorCode.AddedToTransactionList).IsSuccessful);
             Assert.True(new TResult<string>(ErrorHelper.ErrorCode.TransactionQueued).IsSuccessful);
@@ -38,7 +39,7 @@ namespace NetOpenX.Rest.Tests.Core
         private static TransactionItem Item(string function, string dto)
         {
             var param = new TaskParams();
-            param.Add("auth", new OAuthItem(new JLogin { DbName = "DEMO", DorlevelUser = "NETSIS", BranchCode = 0 }));
+            param.Add("auth", new OAuthItem(LoginTests.Demo()));
             param.Add("dto", dto);
             return new TransactionItem { ClassName = typeof(KayitBll).AssemblyQualifiedName, FunctionName = function, Param = param };
         }
@@ -68,6 +69,7 @@ namespace NetOpenX.Rest.Tests.Core
 
             var result = TransactionManager.Self.Commit("token-2", id);
 
+            Assert.False(result.IsSuccessful);
             var only = Assert.Single(result.Data);
             Assert.Equal("ERP hatası", ((TResult<string>)only).ErrorDesc);
         }
