@@ -1,21 +1,15 @@
+using Newtonsoft.Json;
+
+
 namespace NetOpenX.Rest.Model.Custom
 {
-    public class ItemSlipsItemBarcodePrintParam:ItemSlipsParam
+    public class ItemSlipsPrintParam : ItemSlipsParam
     {
-        [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public int ItemNumber { get; set; }
-        [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public string DesignCode { get; set; }
-        [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public int PrintCount { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public int DesignNumber { get; set; }
 
-    }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public bool StreamSupport { get; set; }
 
-    public class ItemSlipsItemsBatchBarcodePrintParam : ItemSlipsParam
-    {
-        [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public string DesignCode { get; set; }
-        [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public int PrintCount { get; set; }
     }
 }
