@@ -1,986 +1,344 @@
-using System;
-using System.Linq;
-using System.Text;
-using Microsoft.SqlServer.TransactSql.ScriptDom;
+using NetOpenX.Rest.Core.BLL;
+using NetOpenX.Rest.Core.DB;
+using NetOpenX.Rest.Core.Extention;
+using NetOpenX.Rest.Core.Helper;
+using NetOpenX.Rest.Core.Models;
+using NetOpenX.Rest.Core.Models.DTO;
+using NetOpenX.Rest.Model;
+using NetOpenX.Rest.Model.Custom;
 using NetOpenX.Rest.Model.Enums;
 using NetOpenX.Rest.Model.NetOpenX;
 using NetOpenX.Rest.Utils;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
+using NetOpenX.Rest.Utils.Json;
+using NetOpenX50;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Text;
+using QueryManager = NetOpenX.Rest.Core.BLL.QueryManager;
+using RequestParamManager = NetOpenX.Rest.Core.BLL.RequestParamManager;
 
 namespace NetOpenX.Rest.Dorlevel
 {
-	public partial class FaturaBll : BaseBll<ItemSlips>, IBaseBll<ItemSlips>
-	{
-		private void GetGnlFatJsonKalem(StringBuilder tmpSb, ItemSlips pData)
-		{
-			tmpSb.Append(",\"Kalem\": [");
-			int i = 1;
-			if (pData.Kalems.isAssigned() && pData.Kalems.Count > 0)
-			{
-				foreach (ItemSlipLines k in pData.Kalems)
-				{
-					tmpSb.Append("{");
-					tmpSb.Append("\"STra_KOD\" : \"");
-					tmpSb.Append(k.StokKodu);
-					tmpSb.Append("\",");
+    public partial class FaturaBll : BaseBll<ItemSlips>, IBaseBll<ItemSlips>
+    {
+        public FaturaBll(TaskParams prms) : base(prms)
+        {
+        }
+
+        private void CheckUserAuthsFatura(JTFaturaTip tip)
+        {
+            switch (tip)
+            {
+                case JTFaturaTip.ftPerakendeSatis:
+                    CheckUserAuths(1, 1);
+                    break;
+                case JTFaturaTip.ftPerakendeIade:
+                    CheckUserAuths(1, 2);
+                    break;
+                case JTFaturaTip.ftToptanSatis:
+                    CheckUserAuths(1, 3);
+                    break;
+                case JTFaturaTip.ftToptanIade:
+                    CheckUserAuths(1, 4);
+                    break;
+                case JTFaturaTip.ftUretimden:
+                    CheckUserAuths(1, 11);
+                    break;
+                case JTFaturaTip.ftOnMaliyet:
+                    CheckUserAuths(1, 11);
+                    break;
+                case JTFaturaTip.ftMustahsil:
+                    CheckUserAuths(1, 7);
+                    break;
+                case JTFaturaTip.ftTopluMustahsil:
+                    CheckUserAuths(1, 8);
+                    break;
+                case JTFaturaTip.ftHal:
+                    CheckUserAuths(1, 12);
+                    break;
+                case JTFaturaTip.ftEArsiv:
+                    CheckUserAuths(1, 75);
+                    break;
+                case JTFaturaTip.ftFatIrs:
+                    CheckUserAuths(1, 3);
+                    break;
+                case JTFaturaTip.ftIrsFat:
+                    CheckUserAuths(1, 4);
+                    break;
+                case JTFaturaTip.ftHizmetFat:
+                    CheckUserAuths(40, 1);
+                    break;
+                case JTFaturaTip.ftHizmetIade:
+                    CheckUserAuths(40, 2);
+                    break;
+                case JTFaturaTip.ftHizmetSat:
+                    CheckUserAuths(40, 3);
+                    break;
+                case JTFaturaTip.ftHizmetAlis:
+                    CheckUserAuths(40, 4);
+                    break;
+                case JTFaturaTip.ftSipTop:
+                    CheckUserAuths(1, 3);
+                    break;
+                case JTFaturaTip.ftTopsip:
+                    CheckUserAuths(1, 4);
+                    break;
+                case JTFaturaTip.ftProjeFaturasi:
+                    CheckUserAuths(48, 2);
+                    break;
+                case JTFaturaTip.ftFIsIrs:
+                    CheckUserAuths(48, 23);
+                    break;
+                default:
+                    break;
+            }
+        }
+
+        public TSelectData<ItemSlips> GetInternal()
+        {
+            JTFaturaTip? tip = Params.Get("dto");
+            var lkFis = new List<ItemSlips>();
+            Conn conn = null;
+            try
+            {
+                CheckUserAuthsFatura(tip.GetValueOrDefault());
+                conn = GetConnection();
+                var ayarSql = Query.Copy();
+                ayarSql.qpm.FilterAppendCondition(getTipWhereConditions(tip));
+                ayarSql.GenerateSelectQuery(typeof(ItemSlipsHeader), tip.GetTableName(), true);
+                var isEkDepo = tip.Contains("ftDepo", "ftLokalDepo", "ftAmbarG", "ftAmbarC");
+                int totalCount = 0;
+                totalCount = Convert.ToInt32(conn.ReadDataAsDT(ayarSql.LastCountQuery, ayarSql.LastParameters).Rows[0][0]);
+                var dtFis = conn.ReadDataAsDT(ayarSql.LastQuery, ayarSql.LastParameters);
+                var kalemSql = Query.Copy();
+                kalemSql.Reset();
+                ItemSlips fis = null;
+                foreach (DataRow row in dtFis.Rows)
+                {
+                    fis = new ItemSlips();
+                    fis.FatUst = new ItemSlipsHeader();
+                    fis.FatUst.ToJson(row);
+                    fis.EIrsEkBilgi = new EWaybillInfo();
+                    if (fis.FatUst.EIrsaliye == true)
+                    {
+                        using (DataTable ewbEkDT = conn.ReadDataAsDT($@"SELECT * FROM TBLEIRSEK WHERE GIB_FATIRS_NO='{EscapeSqlValue(fis.FatUst.GIB_FATIRS_NO)}'", null))
+                        {
+                            if (ewbEkDT.Rows.Count > 0)
+                                fis.EIrsEkBilgi.ToJson(ewbEkDT.Rows[0]);
+                        }
+                    }
+                    if (!isEkDepo)
+                        kalemSql.qpm.Filter = $"STra_FATIRSNO='{EscapeSqlValue(fis.FatUst.FATIRS_NO)}' AND STra_FTIRSIP='{fis.FatUst.Tip.GetValue()}' AND STra_ACIK='{EscapeSqlValue(fis.FatUst.CariKod)}'";
+                    else
+                        kalemSql.qpm.Filter = $"STra_FATIRSNO='{EscapeSqlValue(fis.FatUst.FATIRS_NO)}' AND STra_FTIRSIP IN ({(tip.Contains("ftLokalDepo", "ftDepo") ? "'8','9'" : $"'{fis.FatUst.Tip.GetValue()}'")}) AND C_YEDEK6 {(tip == JTFaturaTip.ftOnMaliyet ? "='D'" : tip == JTFaturaTip.ftUretimden ? " IS NULL" : "='X'")}";
+
+                    using (DataTable dtKalem = conn.ReadDataAsDT(kalemSql.GenerateSimpleQuery(typeof(ItemSlipLines), tip.GetSubTableName()), kalemSql.LastParameters))
+                    {
+                        fis.Kalems = new List<ItemSlipLines>();
+                        if (dtKalem.Rows.Count > 0)
+                        {
+                            ItemSlipLines kalem = null;
+                            foreach (DataRow kalemRow in dtKalem.Rows)
+                            {
+                                kalem = new ItemSlipLines();
+                                kalem.ToJson(kalemRow);
+                                FillCurrency(ref kalem);
+                                fis.Kalems.Add(kalem);
+                            }
+                        }
+                    }
+                    lkFis.Add(fis);
+                }
+                return new TSelectData<ItemSlips>(lkFis, Query.qpm, totalCount);
+            }
+            catch (Exception ex)
+            {
+                return new TSelectData<ItemSlips>(ErrorHelper.ErrorCode.EC102, ex);
+            }
+            finally
+            {
+                if (conn.isAssigned())
+                    conn.Dispose();
+            }
+        }
+        public TResult<ItemSlips> GetInternalById()
+        {
+            ItemSlipsParam stokParam = new ItemSlipsParam();
+            var param = Params.Get("dto");
+            if (param != null && param.GetType() == typeof(ItemSlipsParam))
+                stokParam = param;
+            else
+                stokParam.SetParam(Id.Split(';'));
+
+            if (stokParam.Use64BitService)
+            {
+                try
+                {
+                    StringBuilder sb = new StringBuilder();
+                    sb.Append("{");
+                    sb.Append("\"FtIrSip\": \"");
+                    sb.Append((int)stokParam.DocumentType);
+                    sb.Append("\",");
+                    sb.Append("\"Ust\":");
+                    sb.Append("{");
+                    sb.Append("\"Cari\": {");
+                    sb.Append("\"Kod\": \"");
+                    sb.Append(stokParam.CustomerCode);
+                    sb.Append("\"");
+                    sb.Append("},");
+                    sb.Append("\"FatIrs_No\": \"");
+                    sb.Append($"{stokParam.DocumentNumber}\"");
+                    sb.Append("}");
+                    sb.Append("}");
+
+                    TBase64BitExecutionResponse resp = My64BitServiceHelper.GetItemSlips(Auth, sb.ToString());
+                    if (resp.IsSuccess)
+                    {
+                        FaturaJson faturaJson = JSonSerializer<FaturaJson>.DeSerialize(resp.DataJson);
+                        ItemSlips itemSlips = new ItemSlips();
+                        itemSlips.FatUst = new ItemSlipsHeader();
+                        itemSlips.EIrsEkBilgi = new EWaybillInfo();
+                        itemSlips.HalFaturaMasraflari = new FruitVegMarketBillInfo();
+                        itemSlips.Kalems = new List<ItemSlipLines>();
+                        itemSlips.YedekKalems = new List<ItemSlipLines>();
+                        if (faturaJson.FaturaInfo.TahsilatKalemAdedi > 0)
+                            itemSlips.Tahsilats = new List<MixedReceipts>();
+
+                        FaturaJSonToItemSlipsData(itemSlips, faturaJson);
+
+                        return new TResult<ItemSlips>(itemSlips, Query.qpm);
+                    }
+                    throw new Exception($"{resp.ErrorCode}: {resp.ErrorDescription}");
+                }
+                catch (Exception ex)
+                {
+                    return new TResult<ItemSlips>(ErrorHelper.ErrorCode.EC102, ex);
+                }
+            }
+
+            ItemSlips itemSlipsOut = new ItemSlips();
+
+            Fatura fatura = null;
+            FatUst fisUst = null;
+            FatKalem kalemT = null;
+            KalemSeri kalemSeri = null;
+            EIrsEkBilgi eIrsEk = null;
+            HalFaturasiEkBilgiler halFatura = null;
+            try
+            {
+                fatura = Auth.NKernel.yeniFatura(Auth.NSirket, stokParam.DocumentType);
+                if (fatura.isAssigned())
+                {
+                    fatura.OkuUst(stokParam.DocumentNumber, stokParam.CustomerCode);
+                    fatura.OkuKalem();
+                    fisUst = fatura.Ust();
+                    eIrsEk = fatura.EIrsUstBilgileriOku();
+
+                    itemSlipsOut.ToJson(fatura);
+                    itemSlipsOut.FatUst = new ItemSlipsHeader();
+                    itemSlipsOut.FatUst.ToJson(fisUst);
+                    itemSlipsOut.EIrsEkBilgi = new EWaybillInfo();
+                    if (itemSlipsOut.FatUst.EIrsaliye == true)
+                        itemSlipsOut.EIrsEkBilgi.ToJson(eIrsEk);
+                    itemSlipsOut.HalFaturaMasraflari = new FruitVegMarketBillInfo();
+                    if (itemSlipsOut.FatUst.HalFaturasi != JTHalFatTipi.normal)
+                    {
+                        halFatura = fatura.HalFaturasiEkBilgiOku();
+                        itemSlipsOut.HalFaturaMasraflari.ToJson(halFatura);
+                    }
+                    itemSlipsOut.Kalems = new List<ItemSlipLines>();
+                    ItemSlipLines kalem = null;
+                    int kalemSayisi = fatura.KalemAdedi;
+                    for (int i = 0; i < kalemSayisi; i++)
+                    {
+                        kalem = new ItemSlipLines();
+                        kalemT = fatura.Kalem[i];
+                        kalem.ToJson(kalemT);
+                        FillSatirBaziAciklama(kalem, kalemT);
+
+                        kalem.KalemSeri = new List<ItemSlipLineSeries>();
+                        ItemSlipLineSeries kalemSeriKayit = null;
+                        int seriKayitSayisi = kalemT.SeriSayisi;
+                        for (int y = 0; y < seriKayitSayisi; y++)
+                        {
+                            kalemSeriKayit = new ItemSlipLineSeries();
+                            kalemSeri = kalemT.SeriOku(y);
+                            kalemSeriKayit.ToJson(kalemSeri);
+                            kalem.KalemSeri.Add(kalemSeriKayit);
+                        }
+
+                        FillCurrency(ref kalem);
+
+                        itemSlipsOut.Kalems.Add(kalem);
+                    }
+                }
+                return new TResult<ItemSlips>(itemSlipsOut, Query.qpm);
+            }
+            catch (Exception ex)
+            {
+                return new TResult<ItemSlips>(ErrorHelper.ErrorCode.EC102, ex);
+            }
+            finally
+            {
+                DisposeComObject(eIrsEk);
+                DisposeComObject(kalemSeri);
+                DisposeComObject(kalemT);
+                DisposeComObject(fisUst);
+                DisposeComObject(fatura);
+                DisposeComObject(halFatura);
+            }
+        }
+
+        private void FillSatirBaziAciklama(ItemSlipLines itemSlipline, FatKalem noxKalem)
+        {
+            itemSlipline.SatirBaziAciks = new List<string>();
+            for (int i = 1; i <= 10; i++)
+            {
+                try
+                {
+                    String satirBaziAciklama = noxKalem.SatirBaziAcik[i];
+                    if (satirBaziAciklama != null)
+                    {
+                        itemSlipline.SatirBaziAciks.Add(satirBaziAciklama);
+                    }
+                    else
+                    {
+                        itemSlipline.SatirBaziAciks.Add("");
+                    }
+                }
+                catch (Exception)
+                {
+                    itemSlipline.SatirBaziAciks.Add("");
+                }
+            }
+        }
+
+        private String RemoveLastCharIsComma(String pText)
+        {
+            int sonKarakterIndex = pText.Length - 1;
+            if (pText[sonKarakterIndex].ToString() == ",")
+            {
+                pText = pText.Substring(0, sonKarakterIndex);
+            }
+            return pText;
+        }
+        private void RemoveLastCharIsComma(StringBuilder pSb)
+        {
+            int sonKarakterIndex = pSb.Length - 1;
+            if (pSb[sonKarakterIndex].ToString() == ",")
+            {
+                pSb.Remove(sonKarakterIndex, 1);
+            }
+        }
+
+        private static string EscapeSqlValue(string value)
+        {
+            return value?.Replace("'", "''");
+        }
+
+    }
 
-					if (k.Stra_Exporttype.HasValue)
-					{
-						tmpSb.Append("\"Stra_Exporttype\" : \"");
-						tmpSb.Append(k.Stra_Exporttype.Value.ToString());
-						tmpSb.Append("\",");
-					}
 
-					tmpSb.Append("\"Mamulmu\" : \"");
-					tmpSb.Append(k.Mamulmu);
-					tmpSb.Append("\",");
-
-					if (k.Stra_OTVFiat.HasValue)
-					{
-						tmpSb.Append("\"Stra_OTVFiyat\" : \"");
-						tmpSb.Append(k.Stra_OTVFiat.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.Irsaliyetar.HasValue)
-					{
-						tmpSb.Append("\"Irsaliyetar\" : \"");
-						tmpSb.Append(k.Irsaliyetar.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"Listeno\" : \"");
-					tmpSb.Append(k.Listeno);
-					tmpSb.Append("\",");
-
-					tmpSb.Append("\"Update_kodu\" : \"");
-					tmpSb.Append(k.Update_Kodu);
-					tmpSb.Append("\",");
-
-					if (k.IncKeyNo.HasValue)
-					{
-						tmpSb.Append("\"IncKeyNo\" : \"");
-						tmpSb.Append(k.IncKeyNo.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.SatisKDVOran.HasValue)
-					{
-						tmpSb.Append("\"SatisKDVOran\" : \"");
-						tmpSb.Append(k.SatisKDVOran.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.TesMik.HasValue)
-					{
-						tmpSb.Append("\"TesMik\" : \"");
-						tmpSb.Append(k.TesMik.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-					tmpSb.Append("\"Tur\" : \"");
-					tmpSb.Append(k.Tur);
-					tmpSb.Append("\",");
-
-					if (k.STra_ODEGUN.HasValue)
-					{
-						tmpSb.Append("\"STra_ODEGUN\" : \"");
-						tmpSb.Append(k.STra_ODEGUN.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.Vadetar.HasValue)
-					{
-						tmpSb.Append("\"Vadetar\" : \"");
-						tmpSb.Append(k.Vadetar.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"STra_FTIRSIP\" : \"");
-					tmpSb.Append(k.STra_FTIRSIP);
-					tmpSb.Append("\",");
-
-					tmpSb.Append("\"STra_KOD2\" : \"");
-					tmpSb.Append(k.STra_KOD2);
-					tmpSb.Append("\",");
-
-					tmpSb.Append("\"STra_KOD1\" : \"");
-					tmpSb.Append(k.STra_KOD1);
-					tmpSb.Append("\",");
-
-					tmpSb.Append("\"STra_HTUR\" : \"");
-					tmpSb.Append(k.STra_HTUR);
-					tmpSb.Append("\",");
-
-					tmpSb.Append("\"STra_ACIK\" : \"");
-					tmpSb.Append(k.STra_ACIK);
-					tmpSb.Append("\",");
-
-					if (k.Stra_FiyatTar.HasValue)
-					{
-						tmpSb.Append("\"Stra_FiyatTar\" : \"");
-						tmpSb.Append(k.Stra_FiyatTar.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
-						tmpSb.Append("\",");
-					}
-
-					if (k.DEPO_KODU.HasValue)
-					{
-						tmpSb.Append("\"DEPO_KODU\" : \"");
-						tmpSb.Append(k.DEPO_KODU.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.TesMFMik.HasValue)
-					{
-						tmpSb.Append("\"TesMFMik\" : \"");
-						tmpSb.Append(k.TesMFMik.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.Stra_IrsKont.HasValue)
-					{
-						tmpSb.Append("\"Stra_IrsKont\" : \"");
-						tmpSb.Append(k.Stra_IrsKont.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"STra_CARI_KOD\" : \"");
-					tmpSb.Append(k.STra_CARI_KOD);
-					tmpSb.Append("\",");
-
-					if (k.STra_NF.HasValue)
-					{
-						tmpSb.Append("\"STra_NF\" : \"");
-						tmpSb.Append(k.STra_NF.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"STra_GC\" : \"");
-					tmpSb.Append(k.STra_GC);
-					tmpSb.Append("\",");
-
-					if (k.STra_BF.HasValue)
-					{
-						tmpSb.Append("\"STra_BF\" : \"");
-						tmpSb.Append(k.STra_BF.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.Stra_Otv.HasValue)
-					{
-						tmpSb.Append("\"Stra_Otv\" : \"");
-						tmpSb.Append(k.Stra_Otv.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.Stra_SubeKodu.HasValue)
-					{
-						tmpSb.Append("\"Stra_SubeKodu\" : \"");
-						tmpSb.Append(k.Stra_SubeKodu.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"Ambarkabulno\" : \"");
-					tmpSb.Append(k.Ambarkabulno);
-					tmpSb.Append("\",");
-
-					if (k.Redneden.HasValue)
-					{
-						tmpSb.Append("\"Redneden\" : \"");
-						tmpSb.Append(k.Redneden.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.STra_testar.HasValue)
-					{
-						tmpSb.Append("\"STra_testar\" : \"");
-						tmpSb.Append(k.STra_testar.Value.ToOADate());
-						tmpSb.Append("\",");
-					}
-
-					if (k.BirimPuan.HasValue)
-					{
-						tmpSb.Append("\"BirimPuan\" : \"");
-						tmpSb.Append(k.BirimPuan.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"Ekalan1\" : \"");
-					tmpSb.Append(k.Ekalan1);
-					tmpSb.Append("\",");
-					if (k.Olcubr.HasValue)
-					{
-						tmpSb.Append("\"Olcubr\" : \"");
-						tmpSb.Append(k.Olcubr.Value.ToString());
-						tmpSb.Append("\",");
-					}
-					if (k.PROMASYON_KODU.HasValue)
-					{
-						tmpSb.Append("\"PROMASYON_KODU\" : \"");
-						tmpSb.Append(k.PROMASYON_KODU.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"Plasiyer_Kodu\" : \"");
-					tmpSb.Append(k.Plasiyer_Kodu);
-					tmpSb.Append("\",");
-
-					tmpSb.Append("\"Stra_KosulK\" : \"");
-					tmpSb.Append(k.Stra_KosulK);
-					tmpSb.Append("\",");
-
-					if (k.Stra_KosTar.HasValue)
-					{
-						tmpSb.Append("\"Stra_KosTar\" : \"");
-						tmpSb.Append(k.Stra_KosTar.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
-						tmpSb.Append("\",");
-					}
-
-					if (k.PuanDeger.HasValue)
-					{
-						tmpSb.Append("\"PuanDeger\" : \"");
-						tmpSb.Append(k.PuanDeger.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"STOK_GRKOD\" : \"");
-					tmpSb.Append(k.STOK_GRKOD);
-					tmpSb.Append("\",");
-
-					if (k.BaglantiNo.HasValue)
-					{
-						tmpSb.Append("\"BaglantiNo\" : \"");
-						tmpSb.Append(k.BaglantiNo.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.STra_GCMIK.HasValue)
-					{
-						tmpSb.Append("\"STra_GCMIK\" : \"");
-						tmpSb.Append(k.STra_GCMIK.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.STra_MALFISK.HasValue)
-					{
-						tmpSb.Append("\"STra_MALFISK\" : \"");
-						tmpSb.Append(k.STra_MALFISK.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"Kilit\" : \"");
-					tmpSb.Append(k.Kilit);
-					tmpSb.Append("\",");
-
-					tmpSb.Append("\"STOK_FIYATKODU\" : \"");
-					tmpSb.Append(k.STOK_FIYATKODU);
-					tmpSb.Append("\",");
-
-					if (k.Firmadovtut.HasValue)
-					{
-						tmpSb.Append("\"Firmadovtut\" : \"");
-						tmpSb.Append(k.Firmadovtut.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.Firmadovtip.HasValue)
-					{
-						tmpSb.Append("\"Firmadovtip\" : \"");
-						tmpSb.Append(k.Firmadovtip.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.Firmadovmal.HasValue)
-					{
-						tmpSb.Append("\"Firmadovmal\" : \"");
-						tmpSb.Append(k.Firmadovmal.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.Payda_1.HasValue)
-					{
-						tmpSb.Append("\"Payda_1\" : \"");
-						tmpSb.Append(k.Payda_1.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.SabitDepKod.HasValue)
-					{
-						tmpSb.Append("\"SabitDepKod\" : \"");
-						tmpSb.Append(k.SabitDepKod.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.STMUHDKOD.HasValue)
-					{
-						tmpSb.Append("\"STMUHDKOD\" : \"");
-						tmpSb.Append(k.STMUHDKOD.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"Ekalan\" : \"");
-					tmpSb.Append(k.Ekalan);
-					tmpSb.Append("\",");
-
-					tmpSb.Append("\"SatisKilit\" : \"");
-					tmpSb.Append(k.SatisKilit);
-					tmpSb.Append("\",");
-
-					if (k.STra_TAR.HasValue)
-					{
-						tmpSb.Append("\"STra_TAR\" : \"");
-						tmpSb.Append(k.STra_TAR.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
-						tmpSb.Append("\",");
-					}
-
-					if (k.STra_KDV.HasValue)
-					{
-						tmpSb.Append("\"STra_KDV\" : \"");
-						tmpSb.Append(k.STra_KDV.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.STra_IAF.HasValue)
-					{
-						tmpSb.Append("\"STra_IAF\" : \"");
-						tmpSb.Append(k.STra_IAF.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.Gir_Depo_Kodu.HasValue)
-					{
-						tmpSb.Append("\"Gir_Depo_Kodu\" : \"");
-						tmpSb.Append(k.Gir_Depo_Kodu.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"STra_SIPNUM\" : \"");
-					tmpSb.Append(k.STra_SIPNUM);
-					tmpSb.Append("\",");
-
-					if (k.SONGIRBFIAT.HasValue)
-					{
-						tmpSb.Append("\"SONGIRBFIAT\" : \"");
-						tmpSb.Append(k.SONGIRBFIAT.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.Yed_Bf.HasValue)
-					{
-						tmpSb.Append("\"Yed_Bf\" : \"");
-						tmpSb.Append(k.Yed_Bf.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.Stra_FiiliTar.HasValue)
-					{
-						tmpSb.Append("\"Stra_FiiliTar\" : \"");
-						tmpSb.Append(k.Stra_FiiliTar.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
-						tmpSb.Append("\",");
-					}
-
-					if (k.Isk_Flag.HasValue)
-					{
-						tmpSb.Append("\"Isk_Flag\" : \"");
-						tmpSb.Append(((int)k.Isk_Flag.Value).ToString());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"STra_SIP_TURU\" : \"");
-					tmpSb.Append(k.STra_SIP_TURU);
-					tmpSb.Append("\",");
-
-					if (k.Stok_SubeKod.HasValue)
-					{
-						tmpSb.Append("\"Stok_SubeKod\" : \"");
-						tmpSb.Append(k.Stok_SubeKod.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.OtvFlag.HasValue)
-					{
-						tmpSb.Append("\"OtvFlag\" : \"");
-						tmpSb.Append(k.OtvFlag.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.CEVRIM.HasValue)
-					{
-						tmpSb.Append("\"CEVRIM\" : \"");
-						tmpSb.Append(k.CEVRIM.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.DOVIZ_TURU.HasValue)
-					{
-						tmpSb.Append("\"DOVIZ_TURU\" : \"");
-						tmpSb.Append(k.DOVIZ_TURU.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.Stok_IsletmeKod.HasValue)
-					{
-						tmpSb.Append("\"Stok_IsletmeKod\" : \"");
-						tmpSb.Append(k.Stok_IsletmeKod.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.DOVTIP.HasValue)
-					{
-						tmpSb.Append("\"DOVTIP\" : \"");
-						tmpSb.Append(k.DOVTIP.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.IncKeyNo2.HasValue)
-					{
-						tmpSb.Append("\"IncKeyNo2\" : \"");
-						tmpSb.Append(k.IncKeyNo2.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"SATREF_KOD\" : \"");
-					tmpSb.Append(k.SATREF_KOD);
-					tmpSb.Append("\",");
-
-					if (k.AlisKDVOran.HasValue)
-					{
-						tmpSb.Append("\"AlisKDVOran\" : \"");
-						tmpSb.Append(k.AlisKDVOran.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.KKMalF.HasValue)
-					{
-						tmpSb.Append("\"KKMalF\" : \"");
-						tmpSb.Append(k.KKMalF.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"STra_BGTIP\" : \"");
-					tmpSb.Append(k.STra_BGTIP);
-					tmpSb.Append("\",");
-
-					tmpSb.Append("\"Stra_OnayTipi\" : \"");
-					tmpSb.Append(k.Stra_OnayTipi);
-					tmpSb.Append("\",");
-
-					tmpSb.Append("\"MALADI\" : \"");
-					tmpSb.Append(k.MALADI);
-					tmpSb.Append("\",");
-
-					tmpSb.Append("\"ReferansKodu\" : \"");
-					tmpSb.Append(k.ReferansKodu);
-					tmpSb.Append("\",");
-
-					if (k.Kul_Mik.HasValue)
-					{
-						tmpSb.Append("\"Kul_Mik\" : \"");
-						tmpSb.Append(k.Kul_Mik.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.Stra_Exportmik.HasValue)
-					{
-						tmpSb.Append("\"Stra_Exportmik\" : \"");
-						tmpSb.Append(k.Stra_Exportmik.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.Ecza_fat_tip.HasValue)
-					{
-						tmpSb.Append("\"Ecza_fat_tip\" : \"");
-						tmpSb.Append(k.Ecza_fat_tip.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"SeriTakibi\" : \"");
-					tmpSb.Append(k.SeriTakibi);
-					tmpSb.Append("\",");
-
-					if (k.STra_GCMIK2.HasValue)
-					{
-						tmpSb.Append("\"STra_GCMIK2\" : \"");
-						tmpSb.Append(k.STra_GCMIK2.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.Otvtut.HasValue)
-					{
-						tmpSb.Append("\"Otvtut\" : \"");
-						tmpSb.Append(k.Otvtut.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"Ekalanneden\" : \"");
-					tmpSb.Append(k.Ekalanneden);
-					tmpSb.Append("\",");
-
-					tmpSb.Append("\"MuhasebeKodu\" : \"");
-					tmpSb.Append(k.MuhasebeKodu);
-					tmpSb.Append("\",");
-
-					tmpSb.Append("\"S_Yedek2\" : \"");
-					tmpSb.Append(k.S_Yedek2);
-					tmpSb.Append("\",");
-
-					tmpSb.Append("\"Yapkod\" : \"");
-					tmpSb.Append(k.YapKod);
-					tmpSb.Append("\",");
-
-					if (k.Fiat_birimi.HasValue)
-					{
-						tmpSb.Append("\"Fiat_birimi\" : \"");
-						tmpSb.Append(k.Fiat_birimi.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.STra_DOVFIAT.HasValue)
-					{
-						tmpSb.Append("\"STra_DOVFIAT\" : \"");
-						tmpSb.Append(k.STra_DOVFIAT.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"ProjeKodu\" : \"");
-					tmpSb.Append(k.ProjeKodu);
-					tmpSb.Append("\",");
-
-					if (k.STra_SIPKONT.HasValue)
-					{
-						tmpSb.Append("\"STra_SIPKONT\" : \"");
-						tmpSb.Append(k.STra_SIPKONT.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.SipTesKont.HasValue)
-					{
-						tmpSb.Append("\"SipTesKont\" : \"");
-						tmpSb.Append(k.SipTesKont.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"Irsaliyeno\" : \"");
-					tmpSb.Append(k.Irsaliyeno);
-					tmpSb.Append("\",");
-
-					if (k.Sira.HasValue)
-					{
-						tmpSb.Append("\"Sira\" : \"");
-						tmpSb.Append(k.Sira.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.STra_DOVTIP.HasValue)
-					{
-						tmpSb.Append("\"STra_DOVTIP\" : \"");
-						tmpSb.Append(k.STra_DOVTIP.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.Stra_OnayNum.HasValue)
-					{
-						tmpSb.Append("\"Stra_OnayNum\" : \"");
-						tmpSb.Append(k.Stra_OnayNum.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.STra_SatIsk6.HasValue)
-					{
-						tmpSb.Append("\"STra_SatIsk6\" : \"");
-						tmpSb.Append(k.STra_SatIsk6.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.STra_SatIsk5.HasValue)
-					{
-						tmpSb.Append("\"STra_SatIsk5\" : \"");
-						tmpSb.Append(k.STra_SatIsk5.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.STra_SatIsk4.HasValue)
-					{
-						tmpSb.Append("\"STra_SatIsk4\" : \"");
-						tmpSb.Append(k.STra_SatIsk4.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.STra_SatIsk3.HasValue)
-					{
-						tmpSb.Append("\"STra_SatIsk3\" : \"");
-						tmpSb.Append(k.STra_SatIsk3.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.STra_SatIsk2.HasValue)
-					{
-						tmpSb.Append("\"STra_SatIsk2\" : \"");
-						tmpSb.Append(k.STra_SatIsk2.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"Kull1S\" : \"");
-					tmpSb.Append(k.Kull1S);
-					tmpSb.Append("\",");
-
-					if (k.BolgeFark.HasValue)
-					{
-						tmpSb.Append("\"BolgFarr\" : \"");
-						tmpSb.Append(k.BolgeFark.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"STra_FATIRSNO\" : \"");
-					tmpSb.Append(k.STra_FATIRSNO);
-					tmpSb.Append("\",");
-
-					if (k.STra_SatIsk.HasValue)
-					{
-						tmpSb.Append("\"STra_SatIsk\" : \"");
-						tmpSb.Append(k.STra_SatIsk.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.Koli_Inc.HasValue)
-					{
-						tmpSb.Append("\"Koli_Inc\" : \"");
-						tmpSb.Append(k.Koli_Inc.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					if (k.KoliStok.HasValue)
-					{
-						tmpSb.Append("\"KoliStok\" : \"");
-						tmpSb.Append(k.KoliStok.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"Satici_Kodu\" : \"");
-					tmpSb.Append(k.Satici_Kodu);
-					tmpSb.Append("\",");
-
-					if (k.Stra_FiyatBirimi.HasValue)
-					{
-						tmpSb.Append("\"Stra_FiyatBirimi\" : \"");
-						tmpSb.Append(k.Stra_FiyatBirimi.Value.ToString());
-						tmpSb.Append("\",");
-					}
-					tmpSb.Append("\"C_Yedek6\" : \"");
-					tmpSb.Append(k.C_Yedek6);
-					tmpSb.Append("\",");
-
-					var j = 1;
-					if (k.SatirBaziAciks.HasItems())
-					{
-						tmpSb.Append("\"KalemSatirAc\": ");
-						tmpSb.Append("{");
-						tmpSb.Append("\"Aciklamalar\": [");
-						foreach (string satirac in k.SatirBaziAciks)
-						{
-							tmpSb.Append("\"");
-							tmpSb.Append(satirac);
-							tmpSb.Append("\"");
-							if (j < k.SatirBaziAciks.Count)
-							{
-								tmpSb.Append(",");
-							}
-							j++;
-						}
-
-						tmpSb.Append("]");
-						tmpSb.Append("},");
-					}
-
-					tmpSb.Append("\"KalemDetay\": ");
-					tmpSb.Append("{");
-					if (k.EkBilgiler.isAssigned())
-					{
-						if (k.EkBilgiler.BrutKG.HasValue)
-						{
-							tmpSb.Append("\"BRUTKG\" : \"");
-							tmpSb.Append(k.EkBilgiler.BrutKG.GetDoubleStrForJson());
-							tmpSb.Append("\",");
-						}
-
-						tmpSb.Append("\"STHAR_STISIM\" : \"");
-						tmpSb.Append(k.EkBilgiler.Sthar_StIsim);
-						tmpSb.Append("\",");
-
-						if (k.EkBilgiler.RefInckeyno.HasValue)
-						{
-							tmpSb.Append("\"REFINCKEYNO\" : \"");
-							tmpSb.Append(k.EkBilgiler.RefInckeyno.Value.ToString());
-							tmpSb.Append("\",");
-						}
-
-						if (k.EkBilgiler.NetKG.HasValue)
-						{
-							tmpSb.Append("\"REFINETKGNCKEYNO\" : \"");
-							tmpSb.Append(k.EkBilgiler.NetKG.GetDoubleStrForJson());
-							tmpSb.Append("\",");
-						}
-
-						if (k.EkBilgiler.IncKeyNo.HasValue)
-						{
-							tmpSb.Append("\"INCKEYNO\" : \"");
-							tmpSb.Append(k.EkBilgiler.IncKeyNo.Value.ToString());
-							tmpSb.Append("\",");
-						}
-
-						if (k.EkBilgiler.Sthar_Tevkifat.HasValue)
-						{
-							tmpSb.Append("\"STHAR_TEVKIFAT\" : \"");
-							tmpSb.Append(k.EkBilgiler.Sthar_Tevkifat.GetDoubleStrForJson());
-							tmpSb.Append("\",");
-						}
-
-						tmpSb.Append("\"EKBILGI2\" : \"");
-						tmpSb.Append(k.EkBilgiler.EkBilgi2);
-						tmpSb.Append("\",");
-
-						tmpSb.Append("\"EKBILGI1\" : \"");
-						tmpSb.Append(k.EkBilgiler.EkBilgi1);
-						tmpSb.Append("\",");
-
-						if (k.EkBilgiler.TabloTipi.HasValue)
-						{
-							tmpSb.Append("\"TABLOTIPI\" : \"");
-							tmpSb.Append(k.EkBilgiler.TabloTipi.Value.ToString());
-							tmpSb.Append("\",");
-						}
-
-						if (k.EkBilgiler.Sthar_DovNF.HasValue)
-						{
-							tmpSb.Append("\"STHAR_DOVNF\" : \"");
-							tmpSb.Append(k.EkBilgiler.Sthar_DovNF.GetDoubleStrForJson());
-							tmpSb.Append("\",");
-						}
-
-						tmpSb.Append("\"STHAR_GTIP\" : \"");
-						tmpSb.Append(k.EkBilgiler.Sthar_GTip);
-						tmpSb.Append("\",");
-
-						if (k.EkBilgiler.Sthar_FOB.HasValue)
-						{
-							tmpSb.Append("\"STHAR_FOB\" : \"");
-							tmpSb.Append(k.EkBilgiler.Sthar_FOB.GetDoubleStrForJson());
-							tmpSb.Append("\",");
-						}
-
-						if (k.EkBilgiler.Sthar_CIF.HasValue)
-						{
-							tmpSb.Append("\"STHAR_CIF\" : \"");
-							tmpSb.Append(k.EkBilgiler.Sthar_CIF.GetDoubleStrForJson());
-							tmpSb.Append("\",");
-						}
-
-						if (k.EkBilgiler.Sthar_Hesfiyat2.HasValue)
-						{
-							tmpSb.Append("\"STHAR_HESFIYAT2\" : \"");
-							tmpSb.Append(k.EkBilgiler.Sthar_Hesfiyat2.GetDoubleStrForJson());
-							tmpSb.Append("\",");
-						}
-
-						if (k.EkBilgiler.Sthar_Hesfiyat1.HasValue)
-						{
-							tmpSb.Append("\"STHAR_HESFIYAT1\" : \"");
-							tmpSb.Append(k.EkBilgiler.Sthar_Hesfiyat1.GetDoubleStrForJson());
-							tmpSb.Append("\",");
-						}
-
-						tmpSb.Append("\"DIIBNO\" : \"");
-						tmpSb.Append(k.EkBilgiler.DIIBNO);
-						tmpSb.Append("\",");
-					}
-
-					if (k.KunyeNo.isAssigned())
-					{
-						tmpSb.Append("\"KunyeNo\" : \"");
-						tmpSb.Append(k.KunyeNo);
-						tmpSb.Append("\",");
-					}
-
-					if (k.MalSahibi.isAssigned())
-					{
-						tmpSb.Append("\"MalSahibi\" : \"");
-						tmpSb.Append(k.MalSahibi);
-						tmpSb.Append("\",");
-					}
-
-					if (k.MalSahibiTCKNO.isAssigned())
-					{
-						tmpSb.Append("\"MalSahibiTCKNO\" : \"");
-						tmpSb.Append(k.MalSahibiTCKNO);
-						tmpSb.Append("\",");
-					}
-
-					if (k.GEKAPTutar.HasValue)
-					{
-						tmpSb.Append("\"GEKAPTutar\" : \"");
-						tmpSb.Append(k.GEKAPTutar.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.GEKAPAmbTutar.HasValue)
-					{
-						tmpSb.Append("\"GEKAPAmbTutar\" : \"");
-						tmpSb.Append(k.GEKAPAmbTutar.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.KalemStopajOran.HasValue)
-					{
-						tmpSb.Append("\"StopajOran\" : \"");
-						tmpSb.Append(k.KalemStopajOran.GetDoubleStrForJson());
-						tmpSb.Append("\",");
-					}
-
-					if (k.SevkSubeDepo.HasValue)
-					{
-						tmpSb.Append("\"SevkSubeDepo\" : \"");
-						tmpSb.Append(k.SevkSubeDepo.Value.ToString());
-						tmpSb.Append("\",");
-					}
-
-					tmpSb.Append("\"MusteriyeSevk\" : \"");
-					tmpSb.Append(k.MusteriyeSevk);
-					tmpSb.Append("\",");
-
-					if (k.SarjSeri.isAssigned())
-					{
-						tmpSb.Append("\"SarjSeri\" : \"");
-						tmpSb.Append(k.SarjSeri);
-						tmpSb.Append("\",");
-					}
-
-					RemoveLastCharIsComma(tmpSb);
-
-					tmpSb.Append("},");
-					tmpSb.Append("\"KalemSeriList\": [");
-					var m = 1;
-					if (k.KalemSeri.HasItems())
-					{
-						foreach (ItemSlipLineSeries l in k.KalemSeri)
-						{
-							tmpSb.Append("{");
-							tmpSb.Append("\"SERI_NO\" : \"");
-							tmpSb.Append(l.Seri1);
-							tmpSb.Append("\",");
-
-							tmpSb.Append("\"ACIK3\" : \"");
-							tmpSb.Append(l.Aciklama2);
-							tmpSb.Append("\",");
-
-							tmpSb.Append("\"ACIK2\" : \"");
-							tmpSb.Append(l.Aciklama1);
-							tmpSb.Append("\",");
-
-							tmpSb.Append("\"ACIK1\" : \"");
-							tmpSb.Append(l.Seri2);
-							tmpSb.Append("\",");
-
-							tmpSb.Append("\"SERI_NO_4\" : \"");
-							tmpSb.Append(l.Seri4);
-							tmpSb.Append("\",");
-
-							tmpSb.Append("\"SERI_NO_3\" : \"");
-							tmpSb.Append(l.Seri3);
-							tmpSb.Append("\",");
-
-							if (l.Miktar.HasValue)
-							{
-								tmpSb.Append("\"MIKTAR\" : \"");
-								tmpSb.Append(l.Miktar.GetDoubleStrForJson());
-								tmpSb.Append("\",");
-							}
-
-							tmpSb.Append("\"ACIKLAMA_5\" : \"");
-							tmpSb.Append(l.Aciklama4);
-							tmpSb.Append("\",");
-
-							tmpSb.Append("\"ACIKLAMA_4\" : \"");
-							tmpSb.Append(l.ACIKLAMA3);
-							tmpSb.Append("\",");
-
-							if (l.Miktar2.HasValue)
-							{
-								tmpSb.Append("\"MIKTAR2\" : \"");
-								tmpSb.Append(l.Miktar2.GetDoubleStrForJson());
-								tmpSb.Append("\",");
-							}
-
-							if (l.SonKulTar.HasValue)
-							{
-								tmpSb.Append("\"SON_KULLANMA_TARIHI\" : \"");
-								tmpSb.Append(l.SonKulTar.Value.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
-								tmpSb.Append("\",");
-							}
-
-							RemoveLastCharIsComma(tmpSb);
-
-							tmpSb.Append("}");
-							if (m < k.KalemSeri.Count)
-							{
-								tmpSb.Append(",");
-							}
-							m++;
-						}
-					}
-
-					tmpSb.Append("],");
-
-
-					tmpSb.Append("\"AsortiList\": [");
-					var l1 = 1;
-					if (k.Asorti.HasItems())
-					{
-						foreach (ItemSlipLinesAssortment l in k.Asorti)
-						{
-							tmpSb.Append("{");
-							tmpSb.Append("\"AsortiKod\" : \"");
-							tmpSb.Append(l.AsortiKod);
-							tmpSb.Append("\",");
-
-							tmpSb.Append("\"AozDegerKod\" : \"");
-							tmpSb.Append(l.AozDegerKod);
-							tmpSb.Append("\",");
-
-							tmpSb.Append("\"SetMiktar\" : \"");
-							tmpSb.Append(l.SetMiktar.ToString());
-							tmpSb.Append("\",");
-
-							tmpSb.Append("\"Fiyat\" : \"");
-							tmpSb.Append(l.Fiyat.GetDoubleStrForJson());
-							tmpSb.Append("\",");
-
-							RemoveLastCharIsComma(tmpSb);
-
-							tmpSb.Append("}");
-							if (l1 < k.Asorti.Count)
-							{
-								tmpSb.Append(",");
-							}
-							l1++;
-						}
-					}
-
-					tmpSb.Append("],");
-					tmpSb.Append("\"KosulMalFazlasiIsle\" : \"");
-					tmpSb.Append(k.KosulMalFazlasiIsle.ToString());
-					tmpSb.Append("\",");
-					tmpSb.Append("\"SeriTakibi\" : \"");
-					tmpSb.Append(k.SeriTakibi);
-					tmpSb.Append("\"");
-					tmpSb.Append("}");
-					if (i < pData.Kalems.Count)
-					{
-						tmpSb.Append(",");
-					}
-					i++;
-				}
-			}
-			tmpSb.Append("]");
-		}
-	}
 }
