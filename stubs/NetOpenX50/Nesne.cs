@@ -184,9 +184,9 @@ namespace NetOpenX50
             Type donus = metot.ReturnType;
             if (metot.DeclaringType == typeof(object))
             {
-                return ad == "Equals" ? (object)ReferenceEquals(GetTransparentProxy(), a[0])
-                    : ad == "GetHashCode" ? (object)RuntimeHelpers.GetHashCode(this)
-                    : ad == "GetType" ? (object)tip : tip.Name;
+                return ad == "Equals" ? ReferenceEquals(GetTransparentProxy(), a[0])
+                    : ad == "GetHashCode" ? RuntimeHelpers.GetHashCode(this)
+                    : ad == "GetType" ? tip : tip.Name;
             }
             switch (ad.ToLowerInvariant())
             {
@@ -201,7 +201,7 @@ namespace NetOpenX50
                     return null;
                 case "kayitoku":
                     bool okundu = KayitOku(a.Length > 0 ? a[0] : null, a.Length > 1 ? a[1] as string : "");
-                    return donus == typeof(bool) ? (object)okundu : null;
+                    return donus == typeof(bool) ? okundu : null;
                 case "dorleveltransaction":
                     oturum.Islem((TTransactionTipi)a[0]);
                     return null;
@@ -216,7 +216,7 @@ namespace NetOpenX50
             if (islem && (ad.EndsWith("Kaydet") || ad == "Sakla" || ad == "Tamamla" || ad == "FisUret"))
             {
                 Kaydet(false);
-                return donus == typeof(bool) ? (object)true : Varsayilan(donus);
+                return donus == typeof(bool) ? true : Varsayilan(donus);
             }
             if (islem && ad.EndsWith("KalemleriSil") && a.Length == 0)
             {
@@ -243,7 +243,7 @@ namespace NetOpenX50
                     liste.RemoveAt(silinecek);
                     KokuKaydet();
                 }
-                return donus == typeof(bool) ? (object)cikti : Varsayilan(donus);
+                return donus == typeof(bool) ? cikti : Varsayilan(donus);
             }
             if (islem && (donus == typeof(void) || donus == typeof(bool)) && Yukleme.IsMatch(ad) && a.All(x => x == null || x is string || x.GetType().IsValueType))
             {
@@ -263,7 +263,7 @@ namespace NetOpenX50
                 {
                     throw new System.Runtime.InteropServices.COMException("Kayıt bulunamadı.");
                 }
-                return donus == typeof(bool) ? (object)bulundu : null;
+                return donus == typeof(bool) ? bulundu : null;
             }
             if (islem && (donus == typeof(string) || donus == typeof(int)) && (ad.Contains("Numara") && a.Length == 1 && a[0] is string || ad.StartsWith("Yeni") && ad.EndsWith("No") && a.Length == 0))
             {
@@ -287,7 +287,7 @@ namespace NetOpenX50
                         durum.Degerler[alan.Name] = no;
                     }
                 }
-                return donus == typeof(int) ? (object)no : Numara(no);
+                return donus == typeof(int) ? no : Numara(no);
             }
             if (islem && donus == typeof(void) && (ad == "NumaraDegistir" || ad == "Kopyala") && okunan != null && anahtar != null)
             {
@@ -460,7 +460,7 @@ namespace NetOpenX50
             {
                 throw new System.Runtime.InteropServices.COMException("Silinecek kayıt okunmadı.");
             }
-            return donus == typeof(bool) ? (object)silindi : null;
+            return donus == typeof(bool) ? silindi : null;
         }
 
         /// <summary>Kısıttaki KOLON='değer' eşitliklerine uyan kaydı yükler; kısıt boşsa okunan kaydı, ilk kaydı (otIlk, oIlkKayit...) ya da sonrakini.</summary>

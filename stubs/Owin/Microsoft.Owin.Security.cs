@@ -38,7 +38,7 @@ namespace Microsoft.Owin.Security
             return Dictionary.TryGetValue(key, out string text)
                 && DateTimeOffset.TryParseExact(text, "r", CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal, out DateTimeOffset value)
                 ? value
-                : (DateTimeOffset?)null;
+                : null;
         }
 
         private void SetDate(string key, DateTimeOffset? value)

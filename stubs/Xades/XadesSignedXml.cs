@@ -132,7 +132,7 @@ namespace Microsoft.Xades
                 ((Stream)canonicalization.GetOutput(typeof(Stream))).CopyTo(output);
                 data = output.ToArray();
             }
-            HashAlgorithm hashAlgorithm = isEcdsa ? (HashAlgorithm)SHA384.Create() : SHA256.Create();
+            HashAlgorithm hashAlgorithm = isEcdsa ? SHA384.Create() : SHA256.Create();
             Signature.SignatureValue = signer(data, hashAlgorithm.ComputeHash(data));
         }
 

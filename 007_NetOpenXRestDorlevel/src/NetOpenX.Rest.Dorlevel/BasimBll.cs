@@ -292,7 +292,7 @@ namespace NetOpenX.Rest.Dorlevel
                 bsm = Auth.NKernel.yeniBasim(Auth.NSirket);
                 frt = Auth.NKernel.yeniFatura(Auth.NSirket, item_name.DocumentType);
                 frt.OkuUst(item_name.DocumentNumber, item_name.CustomerCode);
-                fu = (FatUst)frt.Ust();
+                fu = frt.Ust();
 
                 frt.OkuKalem();
                 bsm.PDFPath = PDF_TAG;
@@ -350,7 +350,7 @@ namespace NetOpenX.Rest.Dorlevel
                 bsm = Auth.NKernel.yeniBasim(Auth.NSirket);
                 frt = Auth.NKernel.yeniFatura(Auth.NSirket, item_name.DocumentType);
                 frt.OkuUst(item_name.DocumentNumber, item_name.CustomerCode);
-                fu = (FatUst)frt.Ust();
+                fu = frt.Ust();
 
                 frt.OkuKalem();
                 bsm.PDFPath = PDF_TAG;

@@ -120,7 +120,7 @@ namespace NetOpenX.Rest.Dorlevel
                 DisTicMasrafDekontKalem masrafKalem = null;
                 try
                 {
-                    masrafKalem = (DisTicMasrafDekontKalem)masrafDekontNox.get_MasrafKalem(i);
+                    masrafKalem = masrafDekontNox.get_MasrafKalem(i);
                     var subItem = new ForeignTradeExpenseStatementItem();
                     subItem.MasrafDagitim = new ForeignTradeStatementDistribution();
                     if (masrafDagitimDahil && UtiliyExtentions.isAssigned(masrafKalem.EXPORTREFNO) && UtiliyExtentions.isAssigned(masrafKalem.MasrafDagitim))
@@ -128,7 +128,7 @@ namespace NetOpenX.Rest.Dorlevel
                         DisTicDekMasrafDagitim masDagitimNox = null;
                         try
                         {
-                            masDagitimNox = (DisTicDekMasrafDagitim)masrafKalem.MasrafDagitim;
+                            masDagitimNox = masrafKalem.MasrafDagitim;
                             masDagitimNox.BelgeleriGetir();
 
                             subItem.ToJson(masrafKalem);
@@ -139,7 +139,7 @@ namespace NetOpenX.Rest.Dorlevel
                                 DisTicDekMasrafDagitimBelge masDagitimBelgeNox = null;
                                 try
                                 {
-                                    masDagitimBelgeNox = (DisTicDekMasrafDagitimBelge)masDagitimNox.get_MasrafDagitimBelge(j);
+                                    masDagitimBelgeNox = masDagitimNox.get_MasrafDagitimBelge(j);
                                     var subSubItem = new ForeignTradeStatementDistributionDocument();
                                     subSubItem.ToJson(masDagitimBelgeNox);
 
@@ -203,7 +203,7 @@ namespace NetOpenX.Rest.Dorlevel
                     DisTicMasrafDekontKalem masKalemNox = null;
                     try
                     {
-                        masKalemNox = (DisTicMasrafDekontKalem)disTicMasDekontNox.YeniMasraf();
+                        masKalemNox = disTicMasDekontNox.YeniMasraf();
                         item.ToCom(ref masKalemNox);
                         if (Data.DisTicTip == JTDisTicTip.DISTICARET_OZETLENEN_SARTNAME && UtiliyExtentions.isAssigned(item.MasrafDagitim))
                         {
@@ -211,7 +211,7 @@ namespace NetOpenX.Rest.Dorlevel
                             DisTicDekMasrafDagitim masDagitimNox = null;
                             try
                             {
-                                masDagitimNox = (DisTicDekMasrafDagitim)masKalemNox.MasrafDagitim;
+                                masDagitimNox = masKalemNox.MasrafDagitim;
                                 masDagitimNox.BelgeleriGetir();
 
                                 item.MasrafDagitim.ToCom(ref masDagitimNox);
@@ -221,7 +221,7 @@ namespace NetOpenX.Rest.Dorlevel
                                     DisTicDekMasrafDagitimBelge masDagitimBelgeNox = null;
                                     try
                                     {
-                                        masDagitimBelgeNox = (DisTicDekMasrafDagitimBelge)masDagitimNox.get_MasrafDagitimBelge(j);
+                                        masDagitimBelgeNox = masDagitimNox.get_MasrafDagitimBelge(j);
                                         var subitem = item.MasrafDagitim.MasrafDagitimBelges.FirstOrDefault(x => x.BelgeNo == masDagitimBelgeNox.BelgeNo && x.KalemSira == masDagitimBelgeNox.KalemSira);
                                         if (UtiliyExtentions.isAssigned(subitem))
                                             subitem.ToCom(ref masDagitimBelgeNox);

@@ -65,29 +65,29 @@ namespace NetOpenX.Rest.Dorlevel
             KalemSeri val6 = null;
             try
             {
-                com = ((IKernel)Auth.NKernel).yeniFatura(Auth.NSirket, (JTFaturaTip)((Data.FaturaTip.isAssigned() ? Data.FaturaTip.Value : Data.FatUst.Tip)));
-                val2 = ((IFatura)com).Ust();
-                ((IFatura)com).EPostaGonderilsin = false;
+                com = Auth.NKernel.yeniFatura(Auth.NSirket, (JTFaturaTip)((Data.FaturaTip.isAssigned() ? Data.FaturaTip.Value : Data.FatUst.Tip)));
+                val2 = com.Ust();
+                com.EPostaGonderilsin = false;
                 Data.ToCom(ref com);
                 if (Data.FatUst.isAssigned())
                 {
                     Data.FatUst.ToCom(ref val2);
                     if (Data.KasayaIslenmesin.HasValue && (Data.FatUst.TIPI == JTFaturaTipi.ft4Makbuz))
                     {
-                        ((IFatura)com).KasayaIslenmesin = Data.KasayaIslenmesin.Value;
+                        com.KasayaIslenmesin = Data.KasayaIslenmesin.Value;
                     }
                 }
                 if (Data.Kalems.isAssigned())
                 {
                     foreach (ItemSlipLines kalem in Data.Kalems)
                     {
-                        val3 = ((IFatura)com).kalemYeni(kalem.StokKodu);
+                        val3 = com.kalemYeni(kalem.StokKodu);
                         kalem.ToCom(ref val3);
                         if (kalem.SeriTakibi.isAssigned() && (kalem.SeriTakibi == "E") && kalem.KalemSeri.isAssigned())
                         {
                             foreach (ItemSlipLineSeries serial in kalem.KalemSeri)
                             {
-                                ((IFatKalem)val3).SeriEkle(serial.Seri1, serial.Seri2, serial.Aciklama1, serial.Aciklama2, serial.Miktar.GetValueOrDefault(0.0), serial.Miktar2.GetValueOrDefault(0.0), serial.Seri3, serial.Seri4, serial.ACIKLAMA3, serial.Aciklama4, serial.SonKulTar.GetValueOrDefault(DateTime.MinValue).ToOADate());
+                                val3.SeriEkle(serial.Seri1, serial.Seri2, serial.Aciklama1, serial.Aciklama2, serial.Miktar.GetValueOrDefault(0.0), serial.Miktar2.GetValueOrDefault(0.0), serial.Seri3, serial.Seri4, serial.ACIKLAMA3, serial.Aciklama4, serial.SonKulTar.GetValueOrDefault(DateTime.MinValue).ToOADate());
                             }
                         }
                         if (kalem.SatirBaziAciks.isAssigned())
@@ -95,7 +95,7 @@ namespace NetOpenX.Rest.Dorlevel
                             int sbAcikNo = 1;
                             while (sbAcikNo < ((kalem.SatirBaziAciks.Count > 11) ? 11 : kalem.SatirBaziAciks.Count + 1))
                             {
-                                ((IFatKalem)val3).set_SatirBaziAcik(sbAcikNo, kalem.SatirBaziAciks[sbAcikNo - 1]);
+                                val3.set_SatirBaziAcik(sbAcikNo, kalem.SatirBaziAciks[sbAcikNo - 1]);
                                 sbAcikNo++;
                             }
                         }
@@ -103,24 +103,24 @@ namespace NetOpenX.Rest.Dorlevel
                         {
                             foreach (ItemSlipLinesAssortment assortment in kalem.Asorti)
                             {
-                                ((IFatKalem)val3).AsortiKalemIsle(assortment.AsortiKod, assortment.AozDegerKod, assortment.SetMiktar, assortment.Fiyat);
+                                val3.AsortiKalemIsle(assortment.AsortiKod, assortment.AozDegerKod, assortment.SetMiktar, assortment.Fiyat);
                             }
                         }
-                        if (((IFatKalem)val3).KoliStok)
+                        if (val3.KoliStok)
                         {
-                            int kalemCount = ((IFatura)com).KalemAdedi;
-                            ((IFatKalem)val3).KarmaKoliIsle();
+                            int kalemCount = com.KalemAdedi;
+                            val3.KarmaKoliIsle();
                             if (kalem.MixedCaseInfos.isAssigned())
                             {
-                                for (int assortNo = kalemCount; assortNo < ((IFatura)com).KalemAdedi; assortNo++)
+                                for (int assortNo = kalemCount; assortNo < com.KalemAdedi; assortNo++)
                                 {
-                                    FatKalem item = ((IFatura)com).Kalem[assortNo];
+                                    FatKalem item = com.Kalem[assortNo];
                                     var kalem_MixedCaseInfo = kalem.MixedCaseInfos.FirstOrDefault(x => x.ItemCode.isAssigned() && x.ItemCode.Equals(item.StokKodu, StringComparison.OrdinalIgnoreCase) && ((item.YapKod.isNotAssigned() && x.ConfigurationCode.isNotAssigned()) || (item.YapKod.isAssigned() && x.ConfigurationCode.isAssigned() && x.ConfigurationCode.Equals(item.YapKod, StringComparison.OrdinalIgnoreCase))));
                                     if (kalem_MixedCaseInfo.isAssigned() && kalem_MixedCaseInfo.ItemSlipLineSeries.isAssigned())
                                     {
                                         foreach (ItemSlipLineSeries serial in kalem_MixedCaseInfo.ItemSlipLineSeries)
                                         {
-                                            ((IFatKalem)item).SeriEkle(serial.Seri1, serial.Seri2, serial.Aciklama1, serial.Aciklama2, serial.Miktar.GetValueOrDefault(0.0), serial.Miktar2.GetValueOrDefault(0.0), serial.Seri3, serial.Seri4, serial.ACIKLAMA3, serial.Aciklama4, serial.SonKulTar.GetValueOrDefault(DateTime.MinValue).ToOADate());
+                                            item.SeriEkle(serial.Seri1, serial.Seri2, serial.Aciklama1, serial.Aciklama2, serial.Miktar.GetValueOrDefault(0.0), serial.Miktar2.GetValueOrDefault(0.0), serial.Seri3, serial.Seri4, serial.ACIKLAMA3, serial.Aciklama4, serial.SonKulTar.GetValueOrDefault(DateTime.MinValue).ToOADate());
                                         }
                                     }
                                 }
@@ -128,9 +128,9 @@ namespace NetOpenX.Rest.Dorlevel
                         }
                         if (kalem.KosulMalFazlasiIsle)
                         {
-                            ((IFatura)com).HesaplamalariYap();
-                            ((IFatKalem)val3).KosulMalFazIsle();
-                            ((IFatura)com).KosulluHesapla = false;
+                            com.HesaplamalariYap();
+                            val3.KosulMalFazIsle();
+                            com.KosulluHesapla = false;
                         }
                     }
                 }
@@ -138,28 +138,28 @@ namespace NetOpenX.Rest.Dorlevel
                 {
                     foreach (MixedReceipts recipt in Data.Tahsilats)
                     {
-                        val4 = ((IFatura)com).tahsilatYeni();
+                        val4 = com.tahsilatYeni();
                         recipt.ToCom(ref val4);
                     }
                 }
-                ((IFatura)com).HesaplamalariYap();
-                val2 = ((IFatura)com).Ust();
+                com.HesaplamalariYap();
+                val2 = com.Ust();
                 data2.ToJson(com);
                 data2.FatUst = new ItemSlipsHeader();
                 data2.FatUst.ToJson(val2);
                 data2.Kalems = new List<ItemSlipLines>();
                 ItemSlipLines kalemJson = null;
-                for (int kalemNo = 0; kalemNo < ((IFatura)com).KalemAdedi; kalemNo++)
+                for (int kalemNo = 0; kalemNo < com.KalemAdedi; kalemNo++)
                 {
                     kalemJson = new ItemSlipLines();
-                    val3 = ((IFatura)com).Kalem[kalemNo];
+                    val3 = com.Kalem[kalemNo];
                     kalemJson.ToJson(val3);
                     kalemJson.KalemSeri = new List<ItemSlipLineSeries>();
                     ItemSlipLineSeries seriJson2 = null;
-                    for (int seriNo2 = 0; seriNo2 < ((IFatKalem)val3).SeriSayisi; seriNo2++)
+                    for (int seriNo2 = 0; seriNo2 < val3.SeriSayisi; seriNo2++)
                     {
                         seriJson2 = new ItemSlipLineSeries();
-                        val6 = ((IFatKalem)val3).SeriOku(seriNo2);
+                        val6 = val3.SeriOku(seriNo2);
                         seriJson2.ToJson(val6);
                         kalemJson.KalemSeri.Add(seriJson2);
                     }
@@ -168,17 +168,17 @@ namespace NetOpenX.Rest.Dorlevel
                 }
                 data2.YedekKalems = new List<ItemSlipLines>();
                 ItemSlipLines yedekKalemJson2 = null;
-                for (int kalemNo2 = 0; kalemNo2 < ((IFatura)com).KalemAdedi; kalemNo2++)
+                for (int kalemNo2 = 0; kalemNo2 < com.KalemAdedi; kalemNo2++)
                 {
                     yedekKalemJson2 = new ItemSlipLines();
-                    val3 = ((IFatura)com).YedekKalem[kalemNo2];
+                    val3 = com.YedekKalem[kalemNo2];
                     yedekKalemJson2.ToJson(val3);
                     yedekKalemJson2.KalemSeri = new List<ItemSlipLineSeries>();
                     ItemSlipLineSeries seriJson3 = null;
-                    for (int seriNo3 = 0; seriNo3 < ((IFatKalem)val3).SeriSayisi; seriNo3++)
+                    for (int seriNo3 = 0; seriNo3 < val3.SeriSayisi; seriNo3++)
                     {
                         seriJson3 = new ItemSlipLineSeries();
-                        val6 = ((IFatKalem)val3).SeriOku(seriNo3);
+                        val6 = val3.SeriOku(seriNo3);
                         seriJson3.ToJson(val6);
                         yedekKalemJson2.KalemSeri.Add(seriJson3);
                     }

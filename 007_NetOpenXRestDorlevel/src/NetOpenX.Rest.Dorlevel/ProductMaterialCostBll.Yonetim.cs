@@ -61,7 +61,7 @@ namespace NetOpenX.Rest.Dorlevel
             NetOpenX50.UrunMalzemeMaliyet op = null;
             try
             {
-                op = (NetOpenX50.UrunMalzemeMaliyet)Auth.NKernel.yeniMaliyet(Auth.NSirket, NetOpenX50.TMaliyetTipi.urunmalzeme);
+                op = Auth.NKernel.yeniMaliyet(Auth.NSirket, NetOpenX50.TMaliyetTipi.urunmalzeme);
                 if (this.UseTrans)
                 {
                     op.TransactSupport = false;

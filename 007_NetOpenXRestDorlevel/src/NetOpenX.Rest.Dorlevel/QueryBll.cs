@@ -37,7 +37,7 @@ namespace NetOpenX.Rest.Dorlevel
         {
             if (!ServiceParamManager.Self.Param.QueriesEnabled)
                 return new TResult<List<JObject>>(ErrorHelper.ErrorCode.ApiCallError, new Exception(_queriesNotAllowedMessage));
-            if (((JLogin)Auth).DbType == JNVTTipi.vtOracle)
+            if (Auth.DbType == JNVTTipi.vtOracle)
                 return new TResult<List<JObject>>(ErrorHelper.ErrorCode.ApiCallError, new Exception("Oracle not supported. Please use NetRS method for Oracle."));
 
             var queryResultString = Query.qpm.TSql;
@@ -113,7 +113,7 @@ namespace NetOpenX.Rest.Dorlevel
         {
             if (!ServiceParamManager.Self.Param.QueriesEnabled)
                 return new TResult<List<JObject>>(ErrorHelper.ErrorCode.ApiCallError, new Exception(_queriesNotAllowedMessage));
-            if (((JLogin)Auth).DbType == JNVTTipi.vtOracle)
+            if (Auth.DbType == JNVTTipi.vtOracle)
                 return new TResult<List<JObject>>(ErrorHelper.ErrorCode.ApiCallError, new Exception("Oracle not supported. Please use NetRS method for Oracle."));
 
 
@@ -248,7 +248,7 @@ namespace NetOpenX.Rest.Dorlevel
                                     return "QueryHelper: Exec Method not allowed.";
                                 }
                             }
-                            else if (((JLogin)Auth).IsTrusted && statement is IfStatement)
+                            else if (Auth.IsTrusted && statement is IfStatement)
                             {
                                 isSelectStatement = true;
                                 var lowerQuery = queryString.ToUpper();
@@ -259,7 +259,7 @@ namespace NetOpenX.Rest.Dorlevel
                                 }
                                 query = queryString;
                             }
-                            else if (((JLogin)Auth).IsTrusted && IsDDLStatement(statement))
+                            else if (Auth.IsTrusted && IsDDLStatement(statement))
                             {
                                 isSelectStatement = false;
                                 query = queryString;

@@ -36,7 +36,7 @@ namespace NetOpenX.Rest.Dorlevel
 
                 if (getbalance)
                 {
-                    this.Query.GenerateSelectQuery(typeof(ItemsPrimInfo), "(SELECT STSABIT.*,EK.KAYITTARIHI,EK.DUZELTMETARIHI,CASE WHEN STSABIT.STOK_KODU LIKE 'HIZ%' THEN 2 ELSE 1 END CLC_TYPE," + ((JLogin)this.Auth).DbType.DBNullValue("B.CLC_STOKBAKIYESI", 0) + " CLC_STOKBAKIYESI FROM STSABIT LEFT JOIN STSABITEK EK ON (EK.STOK_KODU=STSABIT.STOK_KODU) LEFT JOIN (SELECT STOK_KODU, " + ((JLogin)this.Auth).DbType.DBNullValue("SUM(TOP_GIRIS_MIK - TOP_CIKIS_MIK)", 0) + " CLC_STOKBAKIYESI FROM STOKPH WHERE DEPO_KODU > 0 GROUP BY STOK_KODU) B ON (STSABIT.STOK_KODU = B.STOK_KODU)) STSABIT", false);
+                    this.Query.GenerateSelectQuery(typeof(ItemsPrimInfo), "(SELECT STSABIT.*,EK.KAYITTARIHI,EK.DUZELTMETARIHI,CASE WHEN STSABIT.STOK_KODU LIKE 'HIZ%' THEN 2 ELSE 1 END CLC_TYPE," + this.Auth.DbType.DBNullValue("B.CLC_STOKBAKIYESI", 0) + " CLC_STOKBAKIYESI FROM STSABIT LEFT JOIN STSABITEK EK ON (EK.STOK_KODU=STSABIT.STOK_KODU) LEFT JOIN (SELECT STOK_KODU, " + this.Auth.DbType.DBNullValue("SUM(TOP_GIRIS_MIK - TOP_CIKIS_MIK)", 0) + " CLC_STOKBAKIYESI FROM STOKPH WHERE DEPO_KODU > 0 GROUP BY STOK_KODU) B ON (STSABIT.STOK_KODU = B.STOK_KODU)) STSABIT", false);
                 }
                 else
                 {
@@ -104,7 +104,7 @@ namespace NetOpenX.Rest.Dorlevel
                 if (getbalance)
                 {
                     Query.qpm.Filter = Query.qpm.Filter.isAssigned() ? Query.qpm.Filter + " AND STOK_KODU='" + SqlSafeId() + "'" : " STOK_KODU='" + SqlSafeId() + "'";
-                    Query.GenerateSelectQuery(typeof(ItemsPrimInfo), "(SELECT STSABIT.*,EK.KAYITTARIHI,EK.DUZELTMETARIHI,CASE WHEN STSABIT.STOK_KODU LIKE 'HIZ%' THEN 2 ELSE 1 END CLC_TYPE," + ((JLogin)this.Auth).DbType.DBNullValue("B.CLC_STOKBAKIYESI", 0) + " CLC_STOKBAKIYESI FROM STSABIT LEFT JOIN STSABITEK EK ON (EK.STOK_KODU=STSABIT.STOK_KODU) LEFT JOIN (SELECT STOK_KODU, " + ((JLogin)this.Auth).DbType.DBNullValue("SUM(TOP_GIRIS_MIK - TOP_CIKIS_MIK)", 0) + " CLC_STOKBAKIYESI FROM STOKPH WHERE STOK_KODU='" + SqlSafeId() + "' AND DEPO_KODU > 0 GROUP BY STOK_KODU) B ON (STSABIT.STOK_KODU = B.STOK_KODU)) STSABIT", false);
+                    Query.GenerateSelectQuery(typeof(ItemsPrimInfo), "(SELECT STSABIT.*,EK.KAYITTARIHI,EK.DUZELTMETARIHI,CASE WHEN STSABIT.STOK_KODU LIKE 'HIZ%' THEN 2 ELSE 1 END CLC_TYPE," + this.Auth.DbType.DBNullValue("B.CLC_STOKBAKIYESI", 0) + " CLC_STOKBAKIYESI FROM STSABIT LEFT JOIN STSABITEK EK ON (EK.STOK_KODU=STSABIT.STOK_KODU) LEFT JOIN (SELECT STOK_KODU, " + this.Auth.DbType.DBNullValue("SUM(TOP_GIRIS_MIK - TOP_CIKIS_MIK)", 0) + " CLC_STOKBAKIYESI FROM STOKPH WHERE STOK_KODU='" + SqlSafeId() + "' AND DEPO_KODU > 0 GROUP BY STOK_KODU) B ON (STSABIT.STOK_KODU = B.STOK_KODU)) STSABIT", false);
                 }
                 else
                 {

@@ -14,7 +14,7 @@ namespace NetOpenX.Rest.Tests.Core
         [Fact]
         public void TResult_ErrorCodesGiveErrorResults()
         {
-            var empty = new TResult<string>((string)null);
+            var empty = new TResult<string>(null);
             Assert.False(empty.IsSuccessful);
             Assert.Equal("Data is empty.", empty.ErrorDesc);
 

@@ -30,19 +30,19 @@ namespace NetOpenX.Rest.Core.DB
             switch (providerType)
             {
                 case DataProvider.SqlServer:
-                    iDbConnection = (System.Data.IDbConnection)new System.Data.SqlClient.SqlConnection();
+                    iDbConnection = new System.Data.SqlClient.SqlConnection();
                     break;
                 case DataProvider.OleDb:
-                    iDbConnection = (System.Data.IDbConnection)new System.Data.OleDb.OleDbConnection();
+                    iDbConnection = new System.Data.OleDb.OleDbConnection();
                     break;
                 case DataProvider.Odbc:
-                    iDbConnection = (System.Data.IDbConnection)new System.Data.Odbc.OdbcConnection();
+                    iDbConnection = new System.Data.Odbc.OdbcConnection();
                     break;
                 case DataProvider.Oracle:
-                    iDbConnection = (System.Data.IDbConnection)new OracleConnection();
+                    iDbConnection = new OracleConnection();
                     break;
                 default:
-                    return (IDbConnection)null;
+                    return null;
             }
             return iDbConnection;
         }
@@ -57,15 +57,15 @@ namespace NetOpenX.Rest.Core.DB
             switch (providerType)
             {
                 case DataProvider.SqlServer:
-                    return (System.Data.IDbCommand)new System.Data.SqlClient.SqlCommand();
+                    return new System.Data.SqlClient.SqlCommand();
                 case DataProvider.OleDb:
-                    return (System.Data.IDbCommand)new System.Data.OleDb.OleDbCommand();
+                    return new System.Data.OleDb.OleDbCommand();
                 case DataProvider.Odbc:
-                    return (System.Data.IDbCommand)new System.Data.Odbc.OdbcCommand();
+                    return new System.Data.Odbc.OdbcCommand();
                 case DataProvider.Oracle:
-                    return (System.Data.IDbCommand)new OracleCommand();
+                    return new OracleCommand();
                 default:
-                    return (IDbCommand)null;
+                    return null;
             }
         }
 
@@ -81,15 +81,15 @@ namespace NetOpenX.Rest.Core.DB
             switch (providerType)
             {
                 case DataProvider.SqlServer:
-                    return (System.Data.IDbDataAdapter)new System.Data.SqlClient.SqlDataAdapter();
+                    return new System.Data.SqlClient.SqlDataAdapter();
                 case DataProvider.OleDb:
-                    return (System.Data.IDbDataAdapter)new System.Data.OleDb.OleDbDataAdapter();
+                    return new System.Data.OleDb.OleDbDataAdapter();
                 case DataProvider.Odbc:
-                    return (System.Data.IDbDataAdapter)new System.Data.Odbc.OdbcDataAdapter();
+                    return new System.Data.Odbc.OdbcDataAdapter();
                 case DataProvider.Oracle:
-                    return (System.Data.IDbDataAdapter)new OracleDataAdapter();
+                    return new OracleDataAdapter();
                 default:
-                    return (IDbDataAdapter)null;
+                    return null;
             }
         }
 
@@ -117,7 +117,7 @@ namespace NetOpenX.Rest.Core.DB
                     ((OracleDataAdapter)iAdapter).Dispose();
                     break;
             }
-            iAdapter = (IDbDataAdapter)null;
+            iAdapter = null;
         }
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace NetOpenX.Rest.Core.DB
                         oracleDataAdapter.Fill(dt);
                     break;
             }
-            iAdapter = (IDbDataAdapter)null;
+            iAdapter = null;
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace NetOpenX.Rest.Core.DB
                         oracleDataAdapter.Fill(ds);
                     break;
             }
-            iAdapter = (IDbDataAdapter)null;
+            iAdapter = null;
         }
 
         /// <summary>
@@ -198,19 +198,19 @@ namespace NetOpenX.Rest.Core.DB
             {
                 case DataProvider.SqlServer:
                     using (SqlDataReader sqlDataReader = ((SqlCommand)iDbCommand).ExecuteReader())
-                        dt.Load((IDataReader)sqlDataReader);
+                        dt.Load(sqlDataReader);
                     break;
                 case DataProvider.OleDb:
                     using (OleDbDataReader oleDbDataReader = ((OleDbCommand)iDbCommand).ExecuteReader())
-                        dt.Load((IDataReader)oleDbDataReader);
+                        dt.Load(oleDbDataReader);
                     break;
                 case DataProvider.Odbc:
                     using (OdbcDataReader odbcDataReader = ((OdbcCommand)iDbCommand).ExecuteReader())
-                        dt.Load((IDataReader)odbcDataReader);
+                        dt.Load(odbcDataReader);
                     break;
                 case DataProvider.Oracle:
                     using (OracleDataReader oracleDataReader = ((OracleCommand)iDbCommand).ExecuteReader())
-                        dt.Load((IDataReader)oracleDataReader);
+                        dt.Load(oracleDataReader);
                     break;
             }
         }
@@ -231,19 +231,19 @@ namespace NetOpenX.Rest.Core.DB
             {
                 case DataProvider.SqlServer:
                     using (SqlDataReader sqlDataReader = ((SqlCommand)iDbCommand).ExecuteReader())
-                        ds.Load((IDataReader)sqlDataReader, LoadOption.OverwriteChanges, tableNames);
+                        ds.Load(sqlDataReader, LoadOption.OverwriteChanges, tableNames);
                     break;
                 case DataProvider.OleDb:
                     using (OleDbDataReader oleDbDataReader = ((OleDbCommand)iDbCommand).ExecuteReader())
-                        ds.Load((IDataReader)oleDbDataReader, LoadOption.OverwriteChanges, tableNames);
+                        ds.Load(oleDbDataReader, LoadOption.OverwriteChanges, tableNames);
                     break;
                 case DataProvider.Odbc:
                     using (OdbcDataReader odbcDataReader = ((OdbcCommand)iDbCommand).ExecuteReader())
-                        ds.Load((IDataReader)odbcDataReader, LoadOption.OverwriteChanges, tableNames);
+                        ds.Load(odbcDataReader, LoadOption.OverwriteChanges, tableNames);
                     break;
                 case DataProvider.Oracle:
                     using (OracleDataReader oracleDataReader = ((OracleCommand)iDbCommand).ExecuteReader())
-                        ds.Load((IDataReader)oracleDataReader, LoadOption.OverwriteChanges, tableNames);
+                        ds.Load(oracleDataReader, LoadOption.OverwriteChanges, tableNames);
                     break;
             }
         }
@@ -267,20 +267,20 @@ namespace NetOpenX.Rest.Core.DB
         /// <returns>IDbDataParameter Object</returns>
         public static IDbDataParameter GetParameter(DataProvider providerType)
         {
-            IDbDataParameter iDbDataParameter = (IDbDataParameter)null;
+            IDbDataParameter iDbDataParameter = null;
             switch (providerType)
             {
                 case DataProvider.SqlServer:
-                    iDbDataParameter = (IDbDataParameter)new SqlParameter();
+                    iDbDataParameter = new SqlParameter();
                     break;
                 case DataProvider.OleDb:
-                    iDbDataParameter = (IDbDataParameter)new OleDbParameter();
+                    iDbDataParameter = new OleDbParameter();
                     break;
                 case DataProvider.Odbc:
-                    iDbDataParameter = (IDbDataParameter)new OdbcParameter();
+                    iDbDataParameter = new OdbcParameter();
                     break;
                 case DataProvider.Oracle:
-                    iDbDataParameter = (IDbDataParameter)new OracleParameter();
+                    iDbDataParameter = new OracleParameter();
                     break;
             }
             return iDbDataParameter;
@@ -295,29 +295,29 @@ namespace NetOpenX.Rest.Core.DB
         /// <returns>IDbDataParameter Object</returns>
         public static IDbDataParameter GetParameter(DataProvider providerType, bool isNullable)
         {
-            IDbDataParameter iDbDataParameter = (IDbDataParameter)null;
+            IDbDataParameter iDbDataParameter = null;
             switch (providerType)
             {
                 case DataProvider.SqlServer:
-                    iDbDataParameter = (IDbDataParameter)new SqlParameter()
+                    iDbDataParameter = new SqlParameter()
                     {
                         IsNullable = isNullable
                     };
                     break;
                 case DataProvider.OleDb:
-                    iDbDataParameter = (IDbDataParameter)new OleDbParameter()
+                    iDbDataParameter = new OleDbParameter()
                     {
                         IsNullable = isNullable
                     };
                     break;
                 case DataProvider.Odbc:
-                    iDbDataParameter = (IDbDataParameter)new OdbcParameter()
+                    iDbDataParameter = new OdbcParameter()
                     {
                         IsNullable = isNullable
                     };
                     break;
                 case DataProvider.Oracle:
-                    iDbDataParameter = (IDbDataParameter)new OracleParameter()
+                    iDbDataParameter = new OracleParameter()
                     {
                         IsNullable = isNullable
                     };
@@ -335,7 +335,7 @@ namespace NetOpenX.Rest.Core.DB
         public static IDbDataParameter[] GetParameter(object o)
         {
             Type type = o.GetType();
-            IDbDataParameter[] iDbDataParameterArray = (IDbDataParameter[])null;
+            IDbDataParameter[] iDbDataParameterArray = null;
             switch (type.Name)
             {
                 case "SqlParameter[]":
@@ -371,22 +371,22 @@ namespace NetOpenX.Rest.Core.DB
             {
                 case DataProvider.SqlServer:
                     for (int index = 0; index < paramsCount; ++index)
-                        iDbDataParameterArray[index] = (IDbDataParameter)new SqlParameter();
+                        iDbDataParameterArray[index] = new SqlParameter();
                     break;
                 case DataProvider.OleDb:
                     for (int index = 0; index < paramsCount; ++index)
-                        iDbDataParameterArray[index] = (IDbDataParameter)new OleDbParameter();
+                        iDbDataParameterArray[index] = new OleDbParameter();
                     break;
                 case DataProvider.Odbc:
                     for (int index = 0; index < paramsCount; ++index)
-                        iDbDataParameterArray[index] = (IDbDataParameter)new OdbcParameter();
+                        iDbDataParameterArray[index] = new OdbcParameter();
                     break;
                 case DataProvider.Oracle:
                     for (int index = 0; index < paramsCount; ++index)
-                        iDbDataParameterArray[index] = (IDbDataParameter)new OracleParameter();
+                        iDbDataParameterArray[index] = new OracleParameter();
                     break;
                 default:
-                    iDbDataParameterArray = (IDbDataParameter[])null;
+                    iDbDataParameterArray = null;
                     break;
             }
             return iDbDataParameterArray;

@@ -62,7 +62,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
         {
             try
             {
-                this.KilitDurumu = (JTBelgeKilitDurumTipi?)(object)((IReceteKaydiKilitleme)dal).KilitDurumu.ToJEnum();
+                this.KilitDurumu = (JTBelgeKilitDurumTipi?)(object)dal.KilitDurumu.ToJEnum();
             }
             catch
             {
@@ -70,63 +70,63 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
             try
             {
-                this.KilitlenecekIslem = (JTKilitlenecekIslemTipi?)(object)((IReceteKaydiKilitleme)dal).KilitlenecekIslem.ToJEnum();
+                this.KilitlenecekIslem = (JTKilitlenecekIslemTipi?)(object)dal.KilitlenecekIslem.ToJEnum();
             }
             catch
             {
                 this.KilitlenecekIslem = null;
             }
-            this.SeciliKullaniciSayisi = ((IReceteKaydiKilitleme)dal).SeciliKullaniciSayisi;
-            this.Aciklama = ((IReceteKaydiKilitleme)dal).Aciklama;
-            this.MamulKodu = ((IReceteKaydiKilitleme)dal).MamulKodu;
-            this.MamulYapKod = ((IReceteKaydiKilitleme)dal).MamulYapKod;
+            this.SeciliKullaniciSayisi = dal.SeciliKullaniciSayisi;
+            this.Aciklama = dal.Aciklama;
+            this.MamulKodu = dal.MamulKodu;
+            this.MamulYapKod = dal.MamulYapKod;
         }
 
         public  void ToCom(ref ReceteKaydiKilitleme dal)
         {
             if (KilitDurumu != null)
             {
-                ((IReceteKaydiKilitleme)dal).KilitDurumu = (TBelgeKilitDurumTipi)(object)KilitDurumu.Value.ToJEnum();
+                dal.KilitDurumu = (TBelgeKilitDurumTipi)(object)KilitDurumu.Value.ToJEnum();
             }
             if (KilitlenecekIslem != null)
             {
-                ((IReceteKaydiKilitleme)dal).KilitlenecekIslem = (TKilitlenecekIslemTipi)(object)KilitlenecekIslem.Value.ToJEnum();
+                dal.KilitlenecekIslem = (TKilitlenecekIslemTipi)(object)KilitlenecekIslem.Value.ToJEnum();
             }
             if (Aciklama.isAssigned())
             {
-                ((IReceteKaydiKilitleme)dal).Aciklama = Aciklama;
+                dal.Aciklama = Aciklama;
             }
             if (MamulKodu.isAssigned())
             {
-                ((IReceteKaydiKilitleme)dal).MamulKodu = MamulKodu;
+                dal.MamulKodu = MamulKodu;
             }
             if (MamulYapKod.isAssigned())
             {
-                ((IReceteKaydiKilitleme)dal).MamulYapKod = MamulYapKod;
+                dal.MamulYapKod = MamulYapKod;
             }
         }
 
         public  void ToComUpdated(ref ReceteKaydiKilitleme dal)
         {
-            if (KilitDurumu != null && ((TBelgeKilitDurumTipi)(object)KilitDurumu.Value.ToJEnum()) != ((IReceteKaydiKilitleme)dal).KilitDurumu)
+            if (KilitDurumu != null && ((TBelgeKilitDurumTipi)(object)KilitDurumu.Value.ToJEnum()) != dal.KilitDurumu)
             {
-                ((IReceteKaydiKilitleme)dal).KilitDurumu = (TBelgeKilitDurumTipi)(object)KilitDurumu.Value.ToJEnum();
+                dal.KilitDurumu = (TBelgeKilitDurumTipi)(object)KilitDurumu.Value.ToJEnum();
             }
-            if (KilitlenecekIslem != null && ((TKilitlenecekIslemTipi)(object)KilitlenecekIslem.Value.ToJEnum()) != ((IReceteKaydiKilitleme)dal).KilitlenecekIslem)
+            if (KilitlenecekIslem != null && ((TKilitlenecekIslemTipi)(object)KilitlenecekIslem.Value.ToJEnum()) != dal.KilitlenecekIslem)
             {
-                ((IReceteKaydiKilitleme)dal).KilitlenecekIslem = (TKilitlenecekIslemTipi)(object)KilitlenecekIslem.Value.ToJEnum();
+                dal.KilitlenecekIslem = (TKilitlenecekIslemTipi)(object)KilitlenecekIslem.Value.ToJEnum();
             }
-            if (Aciklama.isAssigned() && Aciklama != ((IReceteKaydiKilitleme)dal).Aciklama)
+            if (Aciklama.isAssigned() && Aciklama != dal.Aciklama)
             {
-                ((IReceteKaydiKilitleme)dal).Aciklama = Aciklama;
+                dal.Aciklama = Aciklama;
             }
-            if (MamulKodu.isAssigned() && MamulKodu != ((IReceteKaydiKilitleme)dal).MamulKodu)
+            if (MamulKodu.isAssigned() && MamulKodu != dal.MamulKodu)
             {
-                ((IReceteKaydiKilitleme)dal).MamulKodu = MamulKodu;
+                dal.MamulKodu = MamulKodu;
             }
-            if (MamulYapKod.isAssigned() && MamulYapKod != ((IReceteKaydiKilitleme)dal).MamulYapKod)
+            if (MamulYapKod.isAssigned() && MamulYapKod != dal.MamulYapKod)
             {
-                ((IReceteKaydiKilitleme)dal).MamulYapKod = MamulYapKod;
+                dal.MamulYapKod = MamulYapKod;
             }
         }
 

@@ -11,133 +11,133 @@ namespace NetOpenX.Rest.Model.NetOpenX
         {
             if (BA.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).BA = (string)BA;
+                dal.BA = BA;
             }
             if (IslemTipi.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).IslemTipi = (int)IslemTipi;
+                dal.IslemTipi = (int)IslemTipi;
             }
             if (ReferansNo.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).ReferansNo = (string)ReferansNo;
+                dal.ReferansNo = ReferansNo;
             }
             if (YerTipi.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).YerTipi = (int)YerTipi;
+                dal.YerTipi = (int)YerTipi;
             }
             if (TersKayit.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).TersKayit = (string)TersKayit;
+                dal.TersKayit = TersKayit;
             }
             if (TersReferansNo.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).TersReferansNo = (string)TersReferansNo;
+                dal.TersReferansNo = TersReferansNo;
             }
             if (NetHesKodu.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).NetHesKodu = (string)NetHesKodu;
+                dal.NetHesKodu = NetHesKodu;
             }
             if (KarsiHesKod.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).KarsiHesKod = (string)KarsiHesKod;
+                dal.KarsiHesKod = KarsiHesKod;
             }
             if (KarsiBankaKodu.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).KarsiBankaKodu = (string)KarsiBankaKodu;
+                dal.KarsiBankaKodu = KarsiBankaKodu;
             }
             if (KarsiSubeKodu.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).KarsiSubeKodu = (string)KarsiSubeKodu;
+                dal.KarsiSubeKodu = KarsiSubeKodu;
             }
             if (KarsiBankaHesNo.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).KarsiBankaHesNo = (string)KarsiBankaHesNo;
+                dal.KarsiBankaHesNo = KarsiBankaHesNo;
             }
             if (DekontNo.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).DekontNo = (string)DekontNo;
+                dal.DekontNo = DekontNo;
             }
             if (Tutar.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).Tutar = (double)Tutar;
+                dal.Tutar = (double)Tutar;
             }
             if (DovizTipi.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).DovizTipi = (int)DovizTipi;
+                dal.DovizTipi = (int)DovizTipi;
             }
             if (DovizTutar.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).DovizTutar = (double)DovizTutar;
+                dal.DovizTutar = (double)DovizTutar;
             }
             if (KarsiDovizTipi.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).KarsiDovizTipi = (int)KarsiDovizTipi;
+                dal.KarsiDovizTipi = (int)KarsiDovizTipi;
             }
             if (KarsiDovizTutar.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).KarsiDovizTutar = (double)KarsiDovizTutar;
+                dal.KarsiDovizTutar = (double)KarsiDovizTutar;
             }
             if (GelGidBA.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).GelGidBA = (string)GelGidBA;
+                dal.GelGidBA = GelGidBA;
             }
             if (GelGidMuhKodu.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).GelGidMuhKodu = (string)GelGidMuhKodu;
+                dal.GelGidMuhKodu = GelGidMuhKodu;
             }
             if (GelGidTutar.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).GelGidTutar = (double)GelGidTutar;
+                dal.GelGidTutar = (double)GelGidTutar;
             }
             if (GelGidDovizTipi.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).GelGidDovizTipi = (int)GelGidDovizTipi;
+                dal.GelGidDovizTipi = (int)GelGidDovizTipi;
             }
             if (GelGidDovizTutar.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).GelGidDovizTutar = (double)GelGidDovizTutar;
+                dal.GelGidDovizTutar = (double)GelGidDovizTutar;
             }
             if (GelGidNetHesKodu.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).GelGidNetHesKodu = (string)GelGidNetHesKodu;
+                dal.GelGidNetHesKodu = GelGidNetHesKodu;
             }
             if (GelGidProjeKodu.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).GelGidProjeKodu = (string)GelGidProjeKodu;
+                dal.GelGidProjeKodu = GelGidProjeKodu;
             }
             if (GelGidMuhRefKod.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).GelGidMuhRefKod = (string)GelGidMuhRefKod;
+                dal.GelGidMuhRefKod = GelGidMuhRefKod;
             }
             if (VergiBA1.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).VergiBA1 = (string)VergiBA1;
+                dal.VergiBA1 = VergiBA1;
             }
             if (VergiMuhKodu1.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).VergiMuhKodu1 = (string)VergiMuhKodu1;
+                dal.VergiMuhKodu1 = VergiMuhKodu1;
             }
             if (VergiTutar1.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).VergiTutar1 = (double)VergiTutar1;
+                dal.VergiTutar1 = (double)VergiTutar1;
             }
             if (VergiDovizTipi1.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).VergiDovizTipi1 = (int)VergiDovizTipi1;
+                dal.VergiDovizTipi1 = (int)VergiDovizTipi1;
             }
             if (VergiDovizTutar1.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).VergiDovizTutar1 = (double)VergiDovizTutar1;
+                dal.VergiDovizTutar1 = (double)VergiDovizTutar1;
             }
             if (Sube_Kodu.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).Sube_Kodu = (int)Sube_Kodu;
+                dal.Sube_Kodu = (int)Sube_Kodu;
             }
             if (BnkOpTarih.HasValue)
             {
                 try
                 {
-                    (dal as NetOpenX50.IBankaLogTra).BnkOpTarih = (DateTime)BnkOpTarih;
+                    dal.BnkOpTarih = (DateTime)BnkOpTarih;
                 }
                 catch
                 {
@@ -149,7 +149,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             {
                 try
                 {
-                    (dal as NetOpenX50.IBankaLogTra).VadeTarih = (DateTime)VadeTarih;
+                    dal.VadeTarih = (DateTime)VadeTarih;
                 }
                 catch
                 {
@@ -161,7 +161,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             {
                 try
                 {
-                    (dal as NetOpenX50.IBankaLogTra).EffektifTarih = (DateTime)EffektifTarih;
+                    dal.EffektifTarih = (DateTime)EffektifTarih;
                 }
                 catch
                 {
@@ -171,45 +171,45 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
             if (FaizOran.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).FaizOran = (double)FaizOran;
+                dal.FaizOran = (double)FaizOran;
             }
             if (Aciklama.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).Aciklama = (string)Aciklama;
+                dal.Aciklama = Aciklama;
             }
             if (KarsiAciklama.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).KarsiAciklama = (string)KarsiAciklama;
+                dal.KarsiAciklama = KarsiAciklama;
             }
             if (YevAciklama.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).YevAciklama = (string)YevAciklama;
+                dal.YevAciklama = YevAciklama;
             }
             if (ProjeKodu.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).ProjeKodu = (string)ProjeKodu;
+                dal.ProjeKodu = ProjeKodu;
             }
             if (PlasiyerKodu.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).PlasiyerKodu = (string)PlasiyerKodu;
+                dal.PlasiyerKodu = PlasiyerKodu;
             }
             if (MuhRefKod.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).MuhRefKod = (string)MuhRefKod;
+                dal.MuhRefKod = MuhRefKod;
             }
             if (HesapTipi.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).HesapTipi = (int)HesapTipi;
+                dal.HesapTipi = (int)HesapTipi;
             }
             if (KayitYapanKul.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).KayitYapanKul = (string)KayitYapanKul;
+                dal.KayitYapanKul = KayitYapanKul;
             }
             if (KayitTarihi.HasValue)
             {
                 try
                 {
-                    (dal as NetOpenX50.IBankaLogTra).KayitTarihi = (DateTime)KayitTarihi;
+                    dal.KayitTarihi = (DateTime)KayitTarihi;
                 }
                 catch
                 {
@@ -219,177 +219,177 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
             if (Yedek1.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).Yedek1 = (string)Yedek1;
+                dal.Yedek1 = Yedek1;
             }
             if (Yedek2.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).Yedek2 = (string)Yedek2;
+                dal.Yedek2 = Yedek2;
             }
             if (Yedek3.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).Yedek3 = (double)Yedek3;
+                dal.Yedek3 = (double)Yedek3;
             }
             if (OnayTipi.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).OnayTipi = (string)OnayTipi;
+                dal.OnayTipi = OnayTipi;
             }
             if (OnayNum.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).OnayNum = (double)OnayNum;
+                dal.OnayNum = (double)OnayNum;
             }
             if (KarsiIbanNo.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).KarsiIbanNo = (string)KarsiIbanNo;
+                dal.KarsiIbanNo = KarsiIbanNo;
             }
             if (Belge_Turu.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).Belge_Turu = (string)Belge_Turu;
+                dal.Belge_Turu = Belge_Turu;
             }
             if (VergiNetHesKodu1.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).VergiNetHesKodu1 = (string)VergiNetHesKodu1;
+                dal.VergiNetHesKodu1 = VergiNetHesKodu1;
             }
             if (VergiProjeKodu1.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).VergiProjeKodu1 = (string)VergiProjeKodu1;
+                dal.VergiProjeKodu1 = VergiProjeKodu1;
             }
             if (VergiMuhRefKod1.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).VergiMuhRefKod1 = (string)VergiMuhRefKod1;
+                dal.VergiMuhRefKod1 = VergiMuhRefKod1;
             }
             if (Entegrefkey.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).Entegrefkey = (string)Entegrefkey;
+                dal.Entegrefkey = Entegrefkey;
             }
             if (VergiBA2.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).VergiBA2 = (string)VergiBA2;
+                dal.VergiBA2 = VergiBA2;
             }
             if (VergiMuhKodu2.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).VergiMuhKodu2 = (string)VergiMuhKodu2;
+                dal.VergiMuhKodu2 = VergiMuhKodu2;
             }
             if (VergiTutar2.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).VergiTutar2 = (double)VergiTutar2;
+                dal.VergiTutar2 = (double)VergiTutar2;
             }
             if (VergiDovizTipi2.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).VergiDovizTipi2 = (int)VergiDovizTipi2;
+                dal.VergiDovizTipi2 = (int)VergiDovizTipi2;
             }
             if (VergiDovizTutar2.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).VergiDovizTutar2 = (double)VergiDovizTutar2;
+                dal.VergiDovizTutar2 = (double)VergiDovizTutar2;
             }
             if (VergiNetHesKodu2.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).VergiNetHesKodu2 = (string)VergiNetHesKodu2;
+                dal.VergiNetHesKodu2 = VergiNetHesKodu2;
             }
             if (VergiProjeKodu2.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).VergiProjeKodu2 = (string)VergiProjeKodu2;
+                dal.VergiProjeKodu2 = VergiProjeKodu2;
             }
             if (VergiMuhRefKod2.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).VergiMuhRefKod2 = (string)VergiMuhRefKod2;
+                dal.VergiMuhRefKod2 = VergiMuhRefKod2;
             }
             if (YedMasBA1.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).YedMasBA1 = (string)YedMasBA1;
+                dal.YedMasBA1 = YedMasBA1;
             }
             if (YedMasMuhKodu1.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).YedMasMuhKodu1 = (string)YedMasMuhKodu1;
+                dal.YedMasMuhKodu1 = YedMasMuhKodu1;
             }
             if (YedMasTutar1.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).YedMasTutar1 = (double)YedMasTutar1;
+                dal.YedMasTutar1 = (double)YedMasTutar1;
             }
             if (YedMasDovizTipi1.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).YedMasDovizTipi1 = (int)YedMasDovizTipi1;
+                dal.YedMasDovizTipi1 = (int)YedMasDovizTipi1;
             }
             if (YedMasDovizTutar1.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).YedMasDovizTutar1 = (double)YedMasDovizTutar1;
+                dal.YedMasDovizTutar1 = (double)YedMasDovizTutar1;
             }
             if (YedMasNetHesKodu1.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).YedMasNetHesKodu1 = (string)YedMasNetHesKodu1;
+                dal.YedMasNetHesKodu1 = YedMasNetHesKodu1;
             }
             if (YedMasProjeKodu1.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).YedMasProjeKodu1 = (string)YedMasProjeKodu1;
+                dal.YedMasProjeKodu1 = YedMasProjeKodu1;
             }
             if (YedMasMuhRefKod1.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).YedMasMuhRefKod1 = (string)YedMasMuhRefKod1;
+                dal.YedMasMuhRefKod1 = YedMasMuhRefKod1;
             }
             if (YedMasBA2.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).YedMasBA2 = (string)YedMasBA2;
+                dal.YedMasBA2 = YedMasBA2;
             }
             if (YedMasMuhKodu2.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).YedMasMuhKodu2 = (string)YedMasMuhKodu2;
+                dal.YedMasMuhKodu2 = YedMasMuhKodu2;
             }
             if (YedMasTutar2.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).YedMasTutar2 = (double)YedMasTutar2;
+                dal.YedMasTutar2 = (double)YedMasTutar2;
             }
             if (YedMasDovizTipi2.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).YedMasDovizTipi2 = (int)YedMasDovizTipi2;
+                dal.YedMasDovizTipi2 = (int)YedMasDovizTipi2;
             }
             if (YedMasDovizTutar2.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).YedMasDovizTutar2 = (double)YedMasDovizTutar2;
+                dal.YedMasDovizTutar2 = (double)YedMasDovizTutar2;
             }
             if (YedMasNetHesKodu2.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).YedMasNetHesKodu2 = (string)YedMasNetHesKodu2;
+                dal.YedMasNetHesKodu2 = YedMasNetHesKodu2;
             }
             if (YedMasProjeKodu2.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).YedMasProjeKodu2 = (string)YedMasProjeKodu2;
+                dal.YedMasProjeKodu2 = YedMasProjeKodu2;
             }
             if (YedMasMuhRefKod2.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).YedMasMuhRefKod2 = (string)YedMasMuhRefKod2;
+                dal.YedMasMuhRefKod2 = YedMasMuhRefKod2;
             }
             if (Yedek4.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).Yedek4 = (double)Yedek4;
+                dal.Yedek4 = (double)Yedek4;
             }
             if (Yedek5.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).Yedek5 = (double)Yedek5;
+                dal.Yedek5 = (double)Yedek5;
             }
             if (Yedek6.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).Yedek6 = (double)Yedek6;
+                dal.Yedek6 = (double)Yedek6;
             }
             if (Yedek7.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).Yedek7 = (double)Yedek7;
+                dal.Yedek7 = (double)Yedek7;
             }
             if (Yedek8.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).Yedek8 = (double)Yedek8;
+                dal.Yedek8 = (double)Yedek8;
             }
             if (Yedek9.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).Yedek9 = (double)Yedek9;
+                dal.Yedek9 = (double)Yedek9;
             }
             if (Yedek10.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).Yedek10 = (double)Yedek10;
+                dal.Yedek10 = (double)Yedek10;
             }
             if (YEDEK11.HasValue)
             {
                 try
                 {
-                    (dal as NetOpenX50.IBankaLogTra).YEDEK11 = (DateTime)YEDEK11;
+                    dal.YEDEK11 = (DateTime)YEDEK11;
                 }
                 catch
                 {
@@ -401,7 +401,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             {
                 try
                 {
-                    (dal as NetOpenX50.IBankaLogTra).Yedek12 = (DateTime)Yedek12;
+                    dal.Yedek12 = (DateTime)Yedek12;
                 }
                 catch
                 {
@@ -413,7 +413,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             {
                 try
                 {
-                    (dal as NetOpenX50.IBankaLogTra).Yedek13 = (DateTime)Yedek13;
+                    dal.Yedek13 = (DateTime)Yedek13;
                 }
                 catch
                 {
@@ -425,7 +425,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             {
                 try
                 {
-                    (dal as NetOpenX50.IBankaLogTra).Yedek14 = (DateTime)Yedek14;
+                    dal.Yedek14 = (DateTime)Yedek14;
                 }
                 catch
                 {
@@ -435,195 +435,195 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
             if (Yedek15.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).Yedek15 = (string)Yedek15;
+                dal.Yedek15 = Yedek15;
             }
             if (Yedek16.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).Yedek16 = (string)Yedek16;
+                dal.Yedek16 = Yedek16;
             }
             if (MasrafTekCok.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).MasrafTekCok = (int)MasrafTekCok;
+                dal.MasrafTekCok = (int)MasrafTekCok;
             }
             if (Kaynak.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).Kaynak = (string)Kaynak;
+                dal.Kaynak = Kaynak;
             }
             if (LiborOran.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).LiborOran = (double)LiborOran;
+                dal.LiborOran = (double)LiborOran;
             }
             if (SpreadOran.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).SpreadOran = (double)SpreadOran;
+                dal.SpreadOran = (double)SpreadOran;
             }
             if (Ihracat.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).Ihracat = (string)Ihracat;
+                dal.Ihracat = Ihracat;
             }
             if (Taksit.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).Taksit = (double)Taksit;
+                dal.Taksit = (double)Taksit;
             }
             if (Donem.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).Donem = (int)Donem;
+                dal.Donem = (int)Donem;
             }
             if (TaksitTutar.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).TaksitTutar = (double)TaksitTutar;
+                dal.TaksitTutar = (double)TaksitTutar;
             }
             if (TaksitDovTutar.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).TaksitDovTutar = (double)TaksitDovTutar;
+                dal.TaksitDovTutar = (double)TaksitDovTutar;
             }
             if (KalanTutar.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).KalanTutar = (double)KalanTutar;
+                dal.KalanTutar = (double)KalanTutar;
             }
             if (KalanDovTutar.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).KalanDovTutar = (double)KalanDovTutar;
+                dal.KalanDovTutar = (double)KalanDovTutar;
             }
             if (HangiTaksit.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).HangiTaksit = (double)HangiTaksit;
+                dal.HangiTaksit = (double)HangiTaksit;
             }
             if (BasitFaizKullan.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).BasitFaizKullan = (string)BasitFaizKullan;
+                dal.BasitFaizKullan = BasitFaizKullan;
             }
             if (OdePlan.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).OdePlan = (string)OdePlan;
+                dal.OdePlan = OdePlan;
             }
             if (FaizVergiDahil.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).FaizVergiDahil = (string)FaizVergiDahil;
+                dal.FaizVergiDahil = FaizVergiDahil;
             }
             if (CezaBA.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).CezaBA = (string)CezaBA;
+                dal.CezaBA = CezaBA;
             }
             if (CezaMuhKodu.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).CezaMuhKodu = (string)CezaMuhKodu;
+                dal.CezaMuhKodu = CezaMuhKodu;
             }
             if (CezaTutar.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).CezaTutar = (double)CezaTutar;
+                dal.CezaTutar = (double)CezaTutar;
             }
             if (CezaDovizTipi.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).CezaDovizTipi = (int)CezaDovizTipi;
+                dal.CezaDovizTipi = (int)CezaDovizTipi;
             }
             if (CezaDovizTutar.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).CezaDovizTutar = (double)CezaDovizTutar;
+                dal.CezaDovizTutar = (double)CezaDovizTutar;
             }
             if (CezaNetHesKodu.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).CezaNetHesKodu = (string)CezaNetHesKodu;
+                dal.CezaNetHesKodu = CezaNetHesKodu;
             }
             if (CezaProjeKodu.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).CezaProjeKodu = (string)CezaProjeKodu;
+                dal.CezaProjeKodu = CezaProjeKodu;
             }
             if (CezaMuhRefKod.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).CezaMuhRefKod = (string)CezaMuhRefKod;
+                dal.CezaMuhRefKod = CezaMuhRefKod;
             }
             if (CezaOrani.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).CezaOrani = (double)CezaOrani;
+                dal.CezaOrani = (double)CezaOrani;
             }
             if (ErkenKapatilmis.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).ErkenKapatilmis = (string)ErkenKapatilmis;
+                dal.ErkenKapatilmis = ErkenKapatilmis;
             }
             if (AraOdeme.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).AraOdeme = (string)AraOdeme;
+                dal.AraOdeme = AraOdeme;
             }
             if (Kredi_No.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).Kredi_No = (string)Kredi_No;
+                dal.Kredi_No = Kredi_No;
             }
             if (StopajBA.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).StopajBA = (string)StopajBA;
+                dal.StopajBA = StopajBA;
             }
             if (StopajMuhKodu.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).StopajMuhKodu = (string)StopajMuhKodu;
+                dal.StopajMuhKodu = StopajMuhKodu;
             }
             if (StopajTutar.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).StopajTutar = (double)StopajTutar;
+                dal.StopajTutar = (double)StopajTutar;
             }
             if (StopajDovizTipi.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).StopajDovizTipi = (int)StopajDovizTipi;
+                dal.StopajDovizTipi = (int)StopajDovizTipi;
             }
             if (StopajDovizTutar.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).StopajDovizTutar = (double)StopajDovizTutar;
+                dal.StopajDovizTutar = (double)StopajDovizTutar;
             }
             if (StopajNetHesKodu.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).StopajNetHesKodu = (string)StopajNetHesKodu;
+                dal.StopajNetHesKodu = StopajNetHesKodu;
             }
             if (StopajProjeKodu.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).StopajProjeKodu = (string)StopajProjeKodu;
+                dal.StopajProjeKodu = StopajProjeKodu;
             }
             if (StopajMuhRefKod.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).StopajMuhRefKod = (string)StopajMuhRefKod;
+                dal.StopajMuhRefKod = StopajMuhRefKod;
             }
             if (VADEDENONCE.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).VADEDENONCE = (string)VADEDENONCE;
+                dal.VADEDENONCE = VADEDENONCE;
             }
             if (GUNLUKKAZANVADEHESAP.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).GUNLUKKAZANVADEHESAP = (string)GUNLUKKAZANVADEHESAP;
+                dal.GUNLUKKAZANVADEHESAP = GUNLUKKAZANVADEHESAP;
             }
             if (VADELIFAIZISLEMEKULLAN.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).VADELIFAIZISLEMEKULLAN = (string)VADELIFAIZISLEMEKULLAN;
+                dal.VADELIFAIZISLEMEKULLAN = VADELIFAIZISLEMEKULLAN;
             }
             if (VADELIUSTLIMITKULLAN.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).VADELIUSTLIMITKULLAN = (string)VADELIUSTLIMITKULLAN;
+                dal.VADELIUSTLIMITKULLAN = VADELIUSTLIMITKULLAN;
             }
             if (FAIZISLENMEYECEKBAKTUT.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).FAIZISLENMEYECEKBAKTUT = (double)FAIZISLENMEYECEKBAKTUT;
+                dal.FAIZISLENMEYECEKBAKTUT = (double)FAIZISLENMEYECEKBAKTUT;
             }
             if (VHESUSTLIMTUTAR.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).VHESUSTLIMTUTAR = (double)VHESUSTLIMTUTAR;
+                dal.VHESUSTLIMTUTAR = (double)VHESUSTLIMTUTAR;
             }
             if (UZUNVADEFARKLIHESAP.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).UZUNVADEFARKLIHESAP = (string)UZUNVADEFARKLIHESAP;
+                dal.UZUNVADEFARKLIHESAP = UZUNVADEFARKLIHESAP;
             }
             if (UZUNVADEDEGERTAKSIT.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).UZUNVADEDEGERTAKSIT = (double)UZUNVADEDEGERTAKSIT;
+                dal.UZUNVADEDEGERTAKSIT = (double)UZUNVADEDEGERTAKSIT;
             }
             if (UZUNVADEMUHKOD.isAssigned())
             {
-                (dal as NetOpenX50.IBankaLogTra).UZUNVADEMUHKOD = (string)UZUNVADEMUHKOD;
+                dal.UZUNVADEMUHKOD = UZUNVADEMUHKOD;
             }
             if (DURUM.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).DURUM = (int)DURUM;
+                dal.DURUM = (int)DURUM;
             }
             if (Kur.HasValue)
             {
-                (dal as NetOpenX50.IBankaLogTra).Kur = (double)Kur;
+                dal.Kur = (double)Kur;
             }
         }
 

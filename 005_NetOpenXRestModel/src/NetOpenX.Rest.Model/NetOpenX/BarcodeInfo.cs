@@ -71,7 +71,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             DizaynKodu = dal.DizaynKodu;
             try
             {
-                FiyatListesi = (JTFiyatListesi)((Enum)dal.FiyatListesi).ToJEnum();
+                FiyatListesi = (JTFiyatListesi)dal.FiyatListesi.ToJEnum();
             }
             catch { FiyatListesi = null; }
             SqlKisit = dal.SqlKisit;
@@ -80,7 +80,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             Adet = dal.Adet;
             try
             {
-                UpdateKodu = (JTUpdateKodu)((Enum)dal.UpdateKodu).ToJEnum();
+                UpdateKodu = (JTUpdateKodu)dal.UpdateKodu.ToJEnum();
             }
             catch { UpdateKodu = null; }
             BakiyeMiktarBas = dal.BakiyeMiktarBas;
@@ -136,7 +136,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
             if (FiyatListesi != null)
             {
-                dal.FiyatListesi = (NetOpenX50.TFiyatListesi)((Enum)FiyatListesi).ToJEnum();
+                dal.FiyatListesi = (NetOpenX50.TFiyatListesi)FiyatListesi.ToJEnum();
             }
             if (SqlKisit.isAssigned())
             {
@@ -156,7 +156,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
             if (UpdateKodu != null)
             {
-                dal.UpdateKodu = (NetOpenX50.TUpdateKodu)((Enum)UpdateKodu).ToJEnum();
+                dal.UpdateKodu = (NetOpenX50.TUpdateKodu)UpdateKodu.ToJEnum();
             }
             if (BakiyeMiktarBas != null)
             {
@@ -256,9 +256,9 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
             if (FiyatListesi != null)
             {
-                if (!dal.FiyatListesi.Equals(((Enum)FiyatListesi).ToJEnum()))
+                if (!dal.FiyatListesi.Equals(FiyatListesi.ToJEnum()))
                 {
-                    dal.FiyatListesi = (NetOpenX50.TFiyatListesi)((Enum)FiyatListesi).ToJEnum();
+                    dal.FiyatListesi = (NetOpenX50.TFiyatListesi)FiyatListesi.ToJEnum();
                 }
             }
             if (SqlKisit.isAssigned())
@@ -291,9 +291,9 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
             if (UpdateKodu != null)
             {
-                if (!dal.UpdateKodu.Equals(((Enum)UpdateKodu).ToJEnum()))
+                if (!dal.UpdateKodu.Equals(UpdateKodu.ToJEnum()))
                 {
-                    dal.UpdateKodu = (NetOpenX50.TUpdateKodu)((Enum)UpdateKodu).ToJEnum();
+                    dal.UpdateKodu = (NetOpenX50.TUpdateKodu)UpdateKodu.ToJEnum();
                 }
             }
             if (BakiyeMiktarBas != null)

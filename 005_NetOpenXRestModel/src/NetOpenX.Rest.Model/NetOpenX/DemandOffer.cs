@@ -94,7 +94,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
 			} 
 			if (BelgeNo.isAssigned()) 
 			{
-			 dal.BelgeNo = (string) BelgeNo; 
+			 dal.BelgeNo = BelgeNo; 
 			} 
 			if (BelgeTarihi!=null) 
 			{
@@ -108,11 +108,11 @@ namespace NetOpenX.Rest.Model.NetOpenX
 			} 
 			if (ProjeKodu.isAssigned()) 
 			{
-			 dal.ProjeKodu = (string) ProjeKodu; 
+			 dal.ProjeKodu = ProjeKodu; 
 			} 
 			if (OdemeKodu.isAssigned()) 
 			{
-			 dal.OdemeKodu = (string) OdemeKodu; 
+			 dal.OdemeKodu = OdemeKodu; 
 			} 
 			if (KurlarGuncellensin!=null) 
 			{
@@ -120,7 +120,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
 			} 
 			if (CariKod.isAssigned()) 
 			{
-			 dal.CariKod = (string) CariKod; 
+			 dal.CariKod = CariKod; 
 			} 
 			if (ProjeKirilimiYapilsin!=null) 
 			{
@@ -159,7 +159,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
 			{
 			 if (BelgeNo !=dal.BelgeNo)
 			 {
-			 dal.BelgeNo = (string) BelgeNo; 
+			 dal.BelgeNo = BelgeNo; 
 			 }
 			} 
 			if (BelgeTarihi!=null) 
@@ -200,14 +200,14 @@ namespace NetOpenX.Rest.Model.NetOpenX
 			{
 			 if (ProjeKodu !=dal.ProjeKodu)
 			 {
-			 dal.ProjeKodu = (string) ProjeKodu; 
+			 dal.ProjeKodu = ProjeKodu; 
 			 }
 			} 
 			if (OdemeKodu.isAssigned()) 
 			{
 			 if (OdemeKodu !=dal.OdemeKodu)
 			 {
-			 dal.OdemeKodu = (string) OdemeKodu; 
+			 dal.OdemeKodu = OdemeKodu; 
 			 }
 			} 
 			if (KurlarGuncellensin!=null) 
@@ -221,7 +221,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
 			{
 			 if (CariKod !=dal.CariKod)
 			 {
-			 dal.CariKod = (string) CariKod; 
+			 dal.CariKod = CariKod; 
 			 }
 			} 
 			if (ProjeKirilimiYapilsin!=null) 

@@ -260,14 +260,14 @@ namespace NetOpenX.Rest.Model.NetOpenX
             DuzeltmeYapanKul = dal.DuzeltmeYapanKul;
             try { DuzeltmeTarihi = dal.DuzeltmeTarihi; } catch { DuzeltmeTarihi = null; };
             YapKod = dal.YapKod;
-            try { Mamul_Olcu_Birimi = (JTOlcuBr?)(object)((Enum)dal.Mamul_Olcu_Birimi).ToJEnum(); } catch { Mamul_Olcu_Birimi = null; };
+            try { Mamul_Olcu_Birimi = (JTOlcuBr?)(object)dal.Mamul_Olcu_Birimi.ToJEnum(); } catch { Mamul_Olcu_Birimi = null; };
             StokDepoKullan = dal.StokDepoKullan;
             BAKIYE_DEPO = (sbyte?)dal.BAKIYE_DEPO;
             OTO_YMAM_STOK_KULLAN = dal.OTO_YMAM_STOK_KULLAN;
             OTO_YMAM_GIRDI_CIKTI = dal.OTO_YMAM_GIRDI_CIKTI;
             SeriSayisi = dal.SeriSayisi;
-            try { BelgeTipi = (JTBelgeTipi?)(object)((Enum)dal.BelgeTipi).ToJEnum(); } catch { BelgeTipi = null; };
-            try { DepoOnceligi = (JTDepoOnceligi?)(object)((Enum)dal.DepoOnceligi).ToJEnum(); } catch { DepoOnceligi = null; };
+            try { BelgeTipi = (JTBelgeTipi?)(object)dal.BelgeTipi.ToJEnum(); } catch { BelgeTipi = null; };
+            try { DepoOnceligi = (JTDepoOnceligi?)(object)dal.DepoOnceligi.ToJEnum(); } catch { DepoOnceligi = null; };
             HataKodu = dal.HataKodu;
             HataMesaji = dal.HataMesaji;
             SeriVarMi = dal.SeriVarMi;

@@ -51,20 +51,20 @@ namespace NetOpenX.Rest.Model.NetOpenX
             catch { BaslangicTarihi = null; }
             try { BitisTarihi = dal.BitisTarihi; }
             catch { BitisTarihi = null; }
-            try { PlanlamaTipi = (JTMrpPlanlamaTipi)(object)((Enum)dal.PlanlamaTipi).ToJEnum(); }
+            try { PlanlamaTipi = (JTMrpPlanlamaTipi)(object)dal.PlanlamaTipi.ToJEnum(); }
             catch { PlanlamaTipi = null; }
             try { BazTarihi = dal.BazTarihi; }
             catch { BazTarihi = null; }
-            try { UrunTipi = (JTMrpUrunTipi)(object)((Enum)dal.UrunTipi).ToJEnum(); }
+            try { UrunTipi = (JTMrpUrunTipi)(object)dal.UrunTipi.ToJEnum(); }
             catch { UrunTipi = null; }
             try { BaslangicOncesiSipTarih = dal.BaslangicOncesiSipTarih; }
             catch { BaslangicOncesiSipTarih = null; }
             BaslangicSiparisNo = dal.BaslangicSiparisNo;
             BitisSiparisNo = dal.BitisSiparisNo;
             SiparisBazindaAyrim = dal.SiparisBazindaAyrim;
-            try { SiparisRevizyonTutSaha = (JTMrpRevizyonTutSaha)(object)((Enum)dal.SiparisRevizyonTutSaha).ToJEnum(); }
+            try { SiparisRevizyonTutSaha = (JTMrpRevizyonTutSaha)(object)dal.SiparisRevizyonTutSaha.ToJEnum(); }
             catch { SiparisRevizyonTutSaha = null; }
-            try { Siparis = (JTMrpSiparis)(object)((Enum)dal.Siparis).ToJEnum(); }
+            try { Siparis = (JTMrpSiparis)(object)dal.Siparis.ToJEnum(); }
             catch { Siparis = null; }
             SadeceOnayliSiparisler = dal.SadeceOnayliSiparisler;
             FabrikaKodu = dal.FabrikaKodu;
@@ -84,7 +84,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
             if (PlanlamaTipi != null)
             {
-                dal.PlanlamaTipi = (NetOpenX50.TMrpPlanlamaTipi)((Enum)PlanlamaTipi).ToJEnum();
+                dal.PlanlamaTipi = (NetOpenX50.TMrpPlanlamaTipi)PlanlamaTipi.ToJEnum();
             }
             if (BazTarihi != null)
             {
@@ -93,7 +93,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
             if (UrunTipi != null)
             {
-                dal.UrunTipi = (NetOpenX50.TMrpUrunTipi)((Enum)UrunTipi).ToJEnum();
+                dal.UrunTipi = (NetOpenX50.TMrpUrunTipi)UrunTipi.ToJEnum();
             }
             if (BaslangicOncesiSipTarih != null)
             {
@@ -114,11 +114,11 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
             if (SiparisRevizyonTutSaha != null)
             {
-                dal.SiparisRevizyonTutSaha = (NetOpenX50.TMrpRevizyonTutSaha)((Enum)SiparisRevizyonTutSaha).ToJEnum();
+                dal.SiparisRevizyonTutSaha = (NetOpenX50.TMrpRevizyonTutSaha)SiparisRevizyonTutSaha.ToJEnum();
             }
             if (Siparis != null)
             {
-                dal.Siparis = (NetOpenX50.TMrpSiparis)((Enum)Siparis).ToJEnum();
+                dal.Siparis = (NetOpenX50.TMrpSiparis)Siparis.ToJEnum();
             }
             if (SadeceOnayliSiparisler != null)
             {
@@ -175,9 +175,9 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
             if (PlanlamaTipi != null)
             {
-                if ((NetOpenX50.TMrpPlanlamaTipi)((Enum)PlanlamaTipi).ToJEnum() != dal.PlanlamaTipi)
+                if ((NetOpenX50.TMrpPlanlamaTipi)PlanlamaTipi.ToJEnum() != dal.PlanlamaTipi)
                 {
-                    dal.PlanlamaTipi = (NetOpenX50.TMrpPlanlamaTipi)((Enum)PlanlamaTipi).ToJEnum();
+                    dal.PlanlamaTipi = (NetOpenX50.TMrpPlanlamaTipi)PlanlamaTipi.ToJEnum();
                 }
             }
             if (BazTarihi != null)
@@ -201,9 +201,9 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
             if (UrunTipi != null)
             {
-                if ((NetOpenX50.TMrpUrunTipi)((Enum)UrunTipi).ToJEnum() != dal.UrunTipi)
+                if ((NetOpenX50.TMrpUrunTipi)UrunTipi.ToJEnum() != dal.UrunTipi)
                 {
-                    dal.UrunTipi = (NetOpenX50.TMrpUrunTipi)((Enum)UrunTipi).ToJEnum();
+                    dal.UrunTipi = (NetOpenX50.TMrpUrunTipi)UrunTipi.ToJEnum();
                 }
             }
             if (BaslangicOncesiSipTarih != null)
@@ -242,16 +242,16 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
             if (SiparisRevizyonTutSaha != null)
             {
-                if ((NetOpenX50.TMrpRevizyonTutSaha)((Enum)SiparisRevizyonTutSaha).ToJEnum() != dal.SiparisRevizyonTutSaha)
+                if ((NetOpenX50.TMrpRevizyonTutSaha)SiparisRevizyonTutSaha.ToJEnum() != dal.SiparisRevizyonTutSaha)
                 {
-                    dal.SiparisRevizyonTutSaha = (NetOpenX50.TMrpRevizyonTutSaha)((Enum)SiparisRevizyonTutSaha).ToJEnum();
+                    dal.SiparisRevizyonTutSaha = (NetOpenX50.TMrpRevizyonTutSaha)SiparisRevizyonTutSaha.ToJEnum();
                 }
             }
             if (Siparis != null)
             {
-                if ((NetOpenX50.TMrpSiparis)((Enum)Siparis).ToJEnum() != dal.Siparis)
+                if ((NetOpenX50.TMrpSiparis)Siparis.ToJEnum() != dal.Siparis)
                 {
-                    dal.Siparis = (NetOpenX50.TMrpSiparis)((Enum)Siparis).ToJEnum();
+                    dal.Siparis = (NetOpenX50.TMrpSiparis)Siparis.ToJEnum();
                 }
             }
             if (SadeceOnayliSiparisler != null)

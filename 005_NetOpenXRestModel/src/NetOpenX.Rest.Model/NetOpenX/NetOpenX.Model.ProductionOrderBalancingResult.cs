@@ -131,7 +131,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
             if (this.GuncellenecekSaha.HasValue)
             {
-                dal.GuncellenecekSaha = ((TDengelemeGuncellenecekSaha)((Enums.JTDengelemeGuncellenecekSaha)this.GuncellenecekSaha.Value).ToJEnum());
+                dal.GuncellenecekSaha = ((TDengelemeGuncellenecekSaha)this.GuncellenecekSaha.Value.ToJEnum());
             }
         }
 
@@ -144,8 +144,8 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
             if (this.GuncellenecekSaha.HasValue)
             {
-                if ((TDengelemeGuncellenecekSaha)((Enums.JTDengelemeGuncellenecekSaha)this.GuncellenecekSaha.Value).ToJEnum() != dal.GuncellenecekSaha)
-                    dal.GuncellenecekSaha = ((TDengelemeGuncellenecekSaha)((Enums.JTDengelemeGuncellenecekSaha)this.GuncellenecekSaha.Value).ToJEnum());
+                if ((TDengelemeGuncellenecekSaha)this.GuncellenecekSaha.Value.ToJEnum() != dal.GuncellenecekSaha)
+                    dal.GuncellenecekSaha = ((TDengelemeGuncellenecekSaha)this.GuncellenecekSaha.Value.ToJEnum());
             }
         }
         public void ToJson(NetRS rs)

@@ -519,7 +519,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             if (table.ContainsKey("TEDARIK_SURESI"))
             {
                 object value = ModelCommon.GetValue(rs, table["TEDARIK_SURESI"]);
-                TEDARIK_SURESI = value != null ? Convert.ToInt64(value) : (long?)null;
+                TEDARIK_SURESI = value != null ? Convert.ToInt64(value) : null;
             }
             if (table.ContainsKey("MINSIPARISMIKTARI"))
             {
@@ -540,7 +540,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             if (table.ContainsKey("NAKLIYE_SURESI"))
             {
                 object value = ModelCommon.GetValue(rs, table["NAKLIYE_SURESI"]);
-                NAKLIYE_SURESI = value != null ? Convert.ToInt64(value) : (long?)null;
+                NAKLIYE_SURESI = value != null ? Convert.ToInt64(value) : null;
             }
             if (table.ContainsKey("KESINLESME_PERIYOD_TIPI"))
             {
@@ -549,7 +549,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             if (table.ContainsKey("KESINLESME_SURESI"))
             {
                 object value = ModelCommon.GetValue(rs, table["KESINLESME_SURESI"]);
-                KESINLESME_SURESI = value != null ? Convert.ToInt64(value) : (long?)null;
+                KESINLESME_SURESI = value != null ? Convert.ToInt64(value) : null;
             }
             if (table.ContainsKey("HABER_PERIYOD_TIPI"))
             {
@@ -644,7 +644,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             if (table.ContainsKey("Kul_Mik"))
             {
                 object value = ModelCommon.GetValue(rs, table["Kul_Mik"]);
-                Kul_Mik = value != null ? Convert.ToInt64(value) : (long?)null;
+                Kul_Mik = value != null ? Convert.ToInt64(value) : null;
             }
             if (table.ContainsKey("YapKod"))
             {
@@ -653,7 +653,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             if (table.ContainsKey("Sube_Kodu"))
             {
                 object value = ModelCommon.GetValue(rs, table["Sube_Kodu"]);
-                Sube_Kodu = value != null ? Convert.ToInt64(value) : (long?)null;
+                Sube_Kodu = value != null ? Convert.ToInt64(value) : null;
             }
             if (table.ContainsKey("ISLETME_KODU"))
             {
@@ -841,7 +841,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             if (table.ContainsKey("URETIM_TRANSFER_SURESI"))
             {
                 object value = ModelCommon.GetValue(rs, table["URETIM_TRANSFER_SURESI"]);
-                URETIM_TRANSFER_SURESI = value != null ? Convert.ToInt64(value) : (long?)null;
+                URETIM_TRANSFER_SURESI = value != null ? Convert.ToInt64(value) : null;
             }
         }
     }

@@ -17,26 +17,26 @@ namespace NetOpenX.Rest.Model.NetOpenX
         {
             if (TransactSupport != null)
             {
-                if (TransactSupport != (bool)dal.TransactSupport) dal.TransactSupport = (bool)TransactSupport;
+                if (TransactSupport != dal.TransactSupport) dal.TransactSupport = (bool)TransactSupport;
             }
 
-            if ((Stok_Kodu).isAssigned() && Stok_Kodu != (string)dal.Stok_Kodu)
+            if (Stok_Kodu.isAssigned() && Stok_Kodu != dal.Stok_Kodu)
             {
                 dal.Stok_Kodu = Stok_Kodu;
             }
-            if ((CARI_KOD).isAssigned() && CARI_KOD != (string)dal.CARI_KOD)
+            if (CARI_KOD.isAssigned() && CARI_KOD != dal.CARI_KOD)
             {
                 dal.CARI_KOD = CARI_KOD;
             }
-            if ((CARISTOK_KODU).isAssigned() && CARISTOK_KODU != (string)dal.CARISTOK_KODU)
+            if (CARISTOK_KODU.isAssigned() && CARISTOK_KODU != dal.CARISTOK_KODU)
             {
                 dal.CARISTOK_KODU = CARISTOK_KODU;
             }
-            if ((CARISTOKISMI).isAssigned() && CARISTOKISMI != (string)dal.CARISTOKISMI)
+            if (CARISTOKISMI.isAssigned() && CARISTOKISMI != dal.CARISTOKISMI)
             {
                 dal.CARISTOKISMI = CARISTOKISMI;
             }
-            if ((OLCU_BR).isAssigned() && OLCU_BR != (string)dal.OLCU_BR)
+            if (OLCU_BR.isAssigned() && OLCU_BR != dal.OLCU_BR)
             {
                 dal.OLCU_BR = OLCU_BR;
             }
@@ -47,7 +47,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
 
             if (TEDARIK_SURESI != null)
             {
-                if (TEDARIK_SURESI != (long)dal.TEDARIK_SURESI) dal.TEDARIK_SURESI = (long)TEDARIK_SURESI;
+                if (TEDARIK_SURESI != dal.TEDARIK_SURESI) dal.TEDARIK_SURESI = (long)TEDARIK_SURESI;
             }
 
             if (MINSIPARISMIKTARI != null)
@@ -55,45 +55,45 @@ namespace NetOpenX.Rest.Model.NetOpenX
                 if (MINSIPARISMIKTARI != (double)dal.MINSIPARISMIKTARI) dal.MINSIPARISMIKTARI = (double)MINSIPARISMIKTARI;
             }
 
-            if ((Kilit).isAssigned() && Kilit != (string)dal.Kilit)
+            if (Kilit.isAssigned() && Kilit != dal.Kilit)
             {
                 dal.Kilit = Kilit;
             }
-            if ((YUKLEME_PERIYOD_TIPI).isAssigned() && YUKLEME_PERIYOD_TIPI != (string)dal.YUKLEME_PERIYOD_TIPI)
+            if (YUKLEME_PERIYOD_TIPI.isAssigned() && YUKLEME_PERIYOD_TIPI != dal.YUKLEME_PERIYOD_TIPI)
             {
                 dal.YUKLEME_PERIYOD_TIPI = YUKLEME_PERIYOD_TIPI;
             }
             if (YUKLEME_GUNU != null)
             {
-                if (YUKLEME_GUNU != (short)dal.YUKLEME_GUNU) dal.YUKLEME_GUNU = (short)YUKLEME_GUNU;
+                if (YUKLEME_GUNU != dal.YUKLEME_GUNU) dal.YUKLEME_GUNU = (short)YUKLEME_GUNU;
             }
 
             if (NAKLIYE_SURESI != null)
             {
-                if (NAKLIYE_SURESI != (long)dal.NAKLIYE_SURESI) dal.NAKLIYE_SURESI = (long)NAKLIYE_SURESI;
+                if (NAKLIYE_SURESI != dal.NAKLIYE_SURESI) dal.NAKLIYE_SURESI = (long)NAKLIYE_SURESI;
             }
 
-            if ((KESINLESME_PERIYOD_TIPI).isAssigned() && KESINLESME_PERIYOD_TIPI != (string)dal.KESINLESME_PERIYOD_TIPI)
+            if (KESINLESME_PERIYOD_TIPI.isAssigned() && KESINLESME_PERIYOD_TIPI != dal.KESINLESME_PERIYOD_TIPI)
             {
                 dal.KESINLESME_PERIYOD_TIPI = KESINLESME_PERIYOD_TIPI;
             }
             if (KESINLESME_SURESI != null)
             {
-                if (KESINLESME_SURESI != (long)dal.KESINLESME_SURESI) dal.KESINLESME_SURESI = (long)KESINLESME_SURESI;
+                if (KESINLESME_SURESI != dal.KESINLESME_SURESI) dal.KESINLESME_SURESI = (long)KESINLESME_SURESI;
             }
 
-            if ((HABER_PERIYOD_TIPI).isAssigned() && HABER_PERIYOD_TIPI != (string)dal.HABER_PERIYOD_TIPI)
+            if (HABER_PERIYOD_TIPI.isAssigned() && HABER_PERIYOD_TIPI != dal.HABER_PERIYOD_TIPI)
             {
                 dal.HABER_PERIYOD_TIPI = HABER_PERIYOD_TIPI;
             }
             if (PLAN_HAFTA_SAYISI != null)
             {
-                if (PLAN_HAFTA_SAYISI != (short)dal.PLAN_HAFTA_SAYISI) dal.PLAN_HAFTA_SAYISI = (short)PLAN_HAFTA_SAYISI;
+                if (PLAN_HAFTA_SAYISI != dal.PLAN_HAFTA_SAYISI) dal.PLAN_HAFTA_SAYISI = (short)PLAN_HAFTA_SAYISI;
             }
 
             if (PLAN_AY_SAYISI != null)
             {
-                if (PLAN_AY_SAYISI != (short)dal.PLAN_AY_SAYISI) dal.PLAN_AY_SAYISI = (short)PLAN_AY_SAYISI;
+                if (PLAN_AY_SAYISI != dal.PLAN_AY_SAYISI) dal.PLAN_AY_SAYISI = (short)PLAN_AY_SAYISI;
             }
 
             if (DAGITIM_ORANI != null)
@@ -101,24 +101,24 @@ namespace NetOpenX.Rest.Model.NetOpenX
                 if (DAGITIM_ORANI != (double)dal.DAGITIM_ORANI) dal.DAGITIM_ORANI = (double)DAGITIM_ORANI;
             }
 
-            if ((SIPARIS_POLITIKA).isAssigned() && SIPARIS_POLITIKA != (string)dal.SIPARIS_POLITIKA)
+            if (SIPARIS_POLITIKA.isAssigned() && SIPARIS_POLITIKA != dal.SIPARIS_POLITIKA)
             {
                 dal.SIPARIS_POLITIKA = SIPARIS_POLITIKA;
             }
-            if ((Yedek1).isAssigned() && Yedek1 != (string)dal.Yedek1)
+            if (Yedek1.isAssigned() && Yedek1 != dal.Yedek1)
             {
                 dal.Yedek1 = Yedek1;
             }
-            if ((Yedek2).isAssigned() && Yedek2 != (string)dal.Yedek2)
+            if (Yedek2.isAssigned() && Yedek2 != dal.Yedek2)
             {
                 dal.Yedek2 = Yedek2;
             }
             if (FAZTESORAN != null)
             {
-                if (FAZTESORAN != (short)dal.FAZTESORAN) dal.FAZTESORAN = (short)FAZTESORAN;
+                if (FAZTESORAN != dal.FAZTESORAN) dal.FAZTESORAN = (short)FAZTESORAN;
             }
 
-            if ((KayitYapanKul).isAssigned() && KayitYapanKul != (string)dal.KayitYapanKul)
+            if (KayitYapanKul.isAssigned() && KayitYapanKul != dal.KayitYapanKul)
             {
                 dal.KayitYapanKul = KayitYapanKul;
             }
@@ -126,7 +126,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             {
                 try
                 {
-                    if (KayitTarihi != (DateTime)dal.KayitTarihi) dal.KayitTarihi = (DateTime)KayitTarihi;
+                    if (KayitTarihi != dal.KayitTarihi) dal.KayitTarihi = (DateTime)KayitTarihi;
                 }
                 catch (System.Exception ex)
                 {
@@ -147,7 +147,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
                     }
                 }
             }
-            if ((DuzeltmeYapanKul).isAssigned() && DuzeltmeYapanKul != (string)dal.DuzeltmeYapanKul)
+            if (DuzeltmeYapanKul.isAssigned() && DuzeltmeYapanKul != dal.DuzeltmeYapanKul)
             {
                 dal.DuzeltmeYapanKul = DuzeltmeYapanKul;
             }
@@ -155,7 +155,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             {
                 try
                 {
-                    if (DuzeltmeTarihi != (DateTime)dal.DuzeltmeTarihi) dal.DuzeltmeTarihi = (DateTime)DuzeltmeTarihi;
+                    if (DuzeltmeTarihi != dal.DuzeltmeTarihi) dal.DuzeltmeTarihi = (DateTime)DuzeltmeTarihi;
                 }
                 catch (System.Exception ex)
                 {
@@ -188,14 +188,14 @@ namespace NetOpenX.Rest.Model.NetOpenX
 
             if (FAZLAURORAN != null)
             {
-                if (FAZLAURORAN != (short)dal.FAZLAURORAN) dal.FAZLAURORAN = (short)FAZLAURORAN;
+                if (FAZLAURORAN != dal.FAZLAURORAN) dal.FAZLAURORAN = (short)FAZLAURORAN;
             }
 
-            if ((ABCKODU).isAssigned() && ABCKODU != (string)dal.ABCKODU)
+            if (ABCKODU.isAssigned() && ABCKODU != dal.ABCKODU)
             {
                 dal.ABCKODU = ABCKODU;
             }
-            if ((PERFORMANSKODU).isAssigned() && PERFORMANSKODU != (string)dal.PERFORMANSKODU)
+            if (PERFORMANSKODU.isAssigned() && PERFORMANSKODU != dal.PERFORMANSKODU)
             {
                 dal.PERFORMANSKODU = PERFORMANSKODU;
             }
@@ -211,21 +211,21 @@ namespace NetOpenX.Rest.Model.NetOpenX
 
             if (Kul_Mik != null)
             {
-                if (Kul_Mik != (long)dal.Kul_Mik) dal.Kul_Mik = (long)Kul_Mik;
+                if (Kul_Mik != dal.Kul_Mik) dal.Kul_Mik = (long)Kul_Mik;
             }
 
-            if ((YapKod).isAssigned() && YapKod != (string)dal.YapKod)
+            if (YapKod.isAssigned() && YapKod != dal.YapKod)
             {
                 dal.YapKod = YapKod;
             }
             if (Sube_Kodu != null)
             {
-                if (Sube_Kodu != (long)dal.Sube_Kodu) dal.Sube_Kodu = (long)Sube_Kodu;
+                if (Sube_Kodu != dal.Sube_Kodu) dal.Sube_Kodu = (long)Sube_Kodu;
             }
 
             if (ISLETME_KODU != null)
             {
-                if (ISLETME_KODU != (int)dal.ISLETME_KODU) dal.ISLETME_KODU = (int)ISLETME_KODU;
+                if (ISLETME_KODU != dal.ISLETME_KODU) dal.ISLETME_KODU = (int)ISLETME_KODU;
             }
 
             if (Kull1N != null)
@@ -268,39 +268,39 @@ namespace NetOpenX.Rest.Model.NetOpenX
                 if (Kull8N != (double)dal.Kull8N) dal.Kull8N = (double)Kull8N;
             }
 
-            if ((Kull1S).isAssigned() && Kull1S != (string)dal.Kull1S)
+            if (Kull1S.isAssigned() && Kull1S != dal.Kull1S)
             {
                 dal.Kull1S = Kull1S;
             }
-            if ((Kull2S).isAssigned() && Kull2S != (string)dal.Kull2S)
+            if (Kull2S.isAssigned() && Kull2S != dal.Kull2S)
             {
                 dal.Kull2S = Kull2S;
             }
-            if ((Kull3S).isAssigned() && Kull3S != (string)dal.Kull3S)
+            if (Kull3S.isAssigned() && Kull3S != dal.Kull3S)
             {
                 dal.Kull3S = Kull3S;
             }
-            if ((Kull4S).isAssigned() && Kull4S != (string)dal.Kull4S)
+            if (Kull4S.isAssigned() && Kull4S != dal.Kull4S)
             {
                 dal.Kull4S = Kull4S;
             }
-            if ((Kull5S).isAssigned() && Kull5S != (string)dal.Kull5S)
+            if (Kull5S.isAssigned() && Kull5S != dal.Kull5S)
             {
                 dal.Kull5S = Kull5S;
             }
-            if ((Kull6S).isAssigned() && Kull6S != (string)dal.Kull6S)
+            if (Kull6S.isAssigned() && Kull6S != dal.Kull6S)
             {
                 dal.Kull6S = Kull6S;
             }
-            if ((Kull7S).isAssigned() && Kull7S != (string)dal.Kull7S)
+            if (Kull7S.isAssigned() && Kull7S != dal.Kull7S)
             {
                 dal.Kull7S = Kull7S;
             }
-            if ((Kull8S).isAssigned() && Kull8S != (string)dal.Kull8S)
+            if (Kull8S.isAssigned() && Kull8S != dal.Kull8S)
             {
                 dal.Kull8S = Kull8S;
             }
-            if ((EXTRAINFO).isAssigned() && EXTRAINFO != (string)dal.EXTRAINFO)
+            if (EXTRAINFO.isAssigned() && EXTRAINFO != dal.EXTRAINFO)
             {
                 dal.EXTRAINFO = EXTRAINFO;
             }
@@ -308,7 +308,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             {
                 try
                 {
-                    if (BASTAR != (DateTime)dal.BASTAR) dal.BASTAR = (DateTime)BASTAR;
+                    if (BASTAR != dal.BASTAR) dal.BASTAR = (DateTime)BASTAR;
                 }
                 catch (System.Exception ex)
                 {
@@ -331,18 +331,18 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
             if (Oncelik != null)
             {
-                if (Oncelik != (short)dal.Oncelik) dal.Oncelik = (short)Oncelik;
+                if (Oncelik != dal.Oncelik) dal.Oncelik = (short)Oncelik;
             }
 
-            if ((SIPARISKARSILAMA).isAssigned() && SIPARISKARSILAMA != (string)dal.SIPARISKARSILAMA)
+            if (SIPARISKARSILAMA.isAssigned() && SIPARISKARSILAMA != dal.SIPARISKARSILAMA)
             {
                 dal.SIPARISKARSILAMA = SIPARISKARSILAMA;
             }
-            if ((SIPARISTAKIP).isAssigned() && SIPARISTAKIP != (string)dal.SIPARISTAKIP)
+            if (SIPARISTAKIP.isAssigned() && SIPARISTAKIP != dal.SIPARISTAKIP)
             {
                 dal.SIPARISTAKIP = SIPARISTAKIP;
             }
-            if ((PlanlamaTipi).isAssigned() && PlanlamaTipi != (string)dal.PlanlamaTipi)
+            if (PlanlamaTipi.isAssigned() && PlanlamaTipi != dal.PlanlamaTipi)
             {
                 dal.PlanlamaTipi = PlanlamaTipi;
             }
@@ -353,14 +353,14 @@ namespace NetOpenX.Rest.Model.NetOpenX
 
             if (ZAMANSKALASI != null)
             {
-                if (ZAMANSKALASI != (short)dal.ZAMANSKALASI) dal.ZAMANSKALASI = (short)ZAMANSKALASI;
+                if (ZAMANSKALASI != dal.ZAMANSKALASI) dal.ZAMANSKALASI = (short)ZAMANSKALASI;
             }
 
-            if ((TEDARIKCITERCIH).isAssigned() && TEDARIKCITERCIH != (string)dal.TEDARIKCITERCIH)
+            if (TEDARIKCITERCIH.isAssigned() && TEDARIKCITERCIH != dal.TEDARIKCITERCIH)
             {
                 dal.TEDARIKCITERCIH = TEDARIKCITERCIH;
             }
-            if ((AUPSIPARISBAK).isAssigned() && AUPSIPARISBAK != (string)dal.AUPSIPARISBAK)
+            if (AUPSIPARISBAK.isAssigned() && AUPSIPARISBAK != dal.AUPSIPARISBAK)
             {
                 dal.AUPSIPARISBAK = AUPSIPARISBAK;
             }
@@ -369,7 +369,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
                 if (MALIYET != (double)dal.MALIYET) dal.MALIYET = (double)MALIYET;
             }
 
-            if ((KAPASITEPERYOTTIPI).isAssigned() && KAPASITEPERYOTTIPI != (string)dal.KAPASITEPERYOTTIPI)
+            if (KAPASITEPERYOTTIPI.isAssigned() && KAPASITEPERYOTTIPI != dal.KAPASITEPERYOTTIPI)
             {
                 dal.KAPASITEPERYOTTIPI = KAPASITEPERYOTTIPI;
             }
@@ -383,15 +383,15 @@ namespace NetOpenX.Rest.Model.NetOpenX
                 if (TEDARIK_MIKTARI != (double)dal.TEDARIK_MIKTARI) dal.TEDARIK_MIKTARI = (double)TEDARIK_MIKTARI;
             }
 
-            if ((FASON).isAssigned() && FASON != (string)dal.FASON)
+            if (FASON.isAssigned() && FASON != dal.FASON)
             {
                 dal.FASON = FASON;
             }
-            if ((SAT_SIP_YONTEM).isAssigned() && SAT_SIP_YONTEM != (string)dal.SAT_SIP_YONTEM)
+            if (SAT_SIP_YONTEM.isAssigned() && SAT_SIP_YONTEM != dal.SAT_SIP_YONTEM)
             {
                 dal.SAT_SIP_YONTEM = SAT_SIP_YONTEM;
             }
-            if ((ISEMRI_YONTEM).isAssigned() && ISEMRI_YONTEM != (string)dal.ISEMRI_YONTEM)
+            if (ISEMRI_YONTEM.isAssigned() && ISEMRI_YONTEM != dal.ISEMRI_YONTEM)
             {
                 dal.ISEMRI_YONTEM = ISEMRI_YONTEM;
             }
@@ -400,7 +400,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
                 if (ORANLAMA_DONEMI != (double)dal.ORANLAMA_DONEMI) dal.ORANLAMA_DONEMI = (double)ORANLAMA_DONEMI;
             }
 
-            if ((FASON_ISEMRI).isAssigned() && FASON_ISEMRI != (string)dal.FASON_ISEMRI)
+            if (FASON_ISEMRI.isAssigned() && FASON_ISEMRI != dal.FASON_ISEMRI)
             {
                 dal.FASON_ISEMRI = FASON_ISEMRI;
             }
@@ -409,39 +409,39 @@ namespace NetOpenX.Rest.Model.NetOpenX
                 if (KABULYUZDESI != (double)dal.KABULYUZDESI) dal.KABULYUZDESI = (double)KABULYUZDESI;
             }
 
-            if ((REZERV_BAK_TAKIP).isAssigned() && REZERV_BAK_TAKIP != (string)dal.REZERV_BAK_TAKIP)
+            if (REZERV_BAK_TAKIP.isAssigned() && REZERV_BAK_TAKIP != dal.REZERV_BAK_TAKIP)
             {
                 dal.REZERV_BAK_TAKIP = REZERV_BAK_TAKIP;
             }
-            if ((ONEMSIZ_STOK).isAssigned() && ONEMSIZ_STOK != (string)dal.ONEMSIZ_STOK)
+            if (ONEMSIZ_STOK.isAssigned() && ONEMSIZ_STOK != dal.ONEMSIZ_STOK)
             {
                 dal.ONEMSIZ_STOK = ONEMSIZ_STOK;
             }
-            if ((KESINLESEN_GUNCELLENMESIN).isAssigned() && KESINLESEN_GUNCELLENMESIN != (string)dal.KESINLESEN_GUNCELLENMESIN)
+            if (KESINLESEN_GUNCELLENMESIN.isAssigned() && KESINLESEN_GUNCELLENMESIN != dal.KESINLESEN_GUNCELLENMESIN)
             {
                 dal.KESINLESEN_GUNCELLENMESIN = KESINLESEN_GUNCELLENMESIN;
             }
-            if ((SIPARIS_ONAYLI).isAssigned() && SIPARIS_ONAYLI != (string)dal.SIPARIS_ONAYLI)
+            if (SIPARIS_ONAYLI.isAssigned() && SIPARIS_ONAYLI != dal.SIPARIS_ONAYLI)
             {
                 dal.SIPARIS_ONAYLI = SIPARIS_ONAYLI;
             }
-            if ((REC_ISEM_OLUS).isAssigned() && REC_ISEM_OLUS != (string)dal.REC_ISEM_OLUS)
+            if (REC_ISEM_OLUS.isAssigned() && REC_ISEM_OLUS != dal.REC_ISEM_OLUS)
             {
                 dal.REC_ISEM_OLUS = REC_ISEM_OLUS;
             }
             if (URET_GIRIS_DEPO != null)
             {
-                if (URET_GIRIS_DEPO != (short)dal.URET_GIRIS_DEPO) dal.URET_GIRIS_DEPO = (short)URET_GIRIS_DEPO;
+                if (URET_GIRIS_DEPO != dal.URET_GIRIS_DEPO) dal.URET_GIRIS_DEPO = (short)URET_GIRIS_DEPO;
             }
 
             if (URET_CIKIS_DEPO != null)
             {
-                if (URET_CIKIS_DEPO != (short)dal.URET_CIKIS_DEPO) dal.URET_CIKIS_DEPO = (short)URET_CIKIS_DEPO;
+                if (URET_CIKIS_DEPO != dal.URET_CIKIS_DEPO) dal.URET_CIKIS_DEPO = (short)URET_CIKIS_DEPO;
             }
 
             if (URETIM_TRANSFER_SURESI != null)
             {
-                if (URETIM_TRANSFER_SURESI != (long)dal.URETIM_TRANSFER_SURESI) dal.URETIM_TRANSFER_SURESI = (long)URETIM_TRANSFER_SURESI;
+                if (URETIM_TRANSFER_SURESI != dal.URETIM_TRANSFER_SURESI) dal.URETIM_TRANSFER_SURESI = (long)URETIM_TRANSFER_SURESI;
             }
 
 

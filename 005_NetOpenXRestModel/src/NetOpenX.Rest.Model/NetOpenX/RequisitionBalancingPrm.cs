@@ -135,7 +135,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
 			IhtiyaclarinTumSaticilariGetirilsin = dal.IhtiyaclarinTumSaticilariGetirilsin; 
 			try
         {
-            SaticiKoduBosIhtiyaclar = ((NetOpenX50.TSaticiKoduBosIhtiyaclar)dal.SaticiKoduBosIhtiyaclar).ToJEnum<JTSaticiKoduBosIhtiyaclar>(); 
+            SaticiKoduBosIhtiyaclar = dal.SaticiKoduBosIhtiyaclar.ToJEnum<JTSaticiKoduBosIhtiyaclar>(); 
 			} catch 
             { 
                 SaticiKoduBosIhtiyaclar = null; 
@@ -144,7 +144,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
 			StokIleriKisit = dal.StokIleriKisit; 
 			try
         {
-            GruplamaSecenegi = ((NetOpenX50.TGruplamaSecenekTipi)dal.GruplamaSecenegi).ToJEnum<JTGruplamaSecenekTipi>(); 
+            GruplamaSecenegi = dal.GruplamaSecenegi.ToJEnum<JTGruplamaSecenekTipi>(); 
 			} catch 
             { 
                 GruplamaSecenegi = null; 
@@ -152,7 +152,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             GrupDetaySure = dal.GrupDetaySure; 
 			try
         {
-            GrupDetaySureTipi = ((NetOpenX50.TGrupDetaySureTipi)dal.GrupDetaySureTipi).ToJEnum<JTGrupDetaySureTipi>(); 
+            GrupDetaySureTipi = dal.GrupDetaySureTipi.ToJEnum<JTGrupDetaySureTipi>(); 
 			} catch 
             { 
                 GrupDetaySureTipi = null; 

@@ -105,7 +105,7 @@ namespace NetOpenX.Rest.Service.Controllers
             {
                 var ctaskParam = GetTaskParam;
                 ctaskParam.Add("dto", restParam);
-                var ret = ((IWorkItemResult<Object>)ThreadPoolManager.Self.QueueWorkItem(new Func<Object, Object>(this.GetFlexibleConfigurationsInternal), (Object)ctaskParam, ctaskParam.Get("auth") as JLogin, false)).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
+                var ret = ThreadPoolManager.Self.QueueWorkItem(new Func<Object, Object>(this.GetFlexibleConfigurationsInternal), ctaskParam, ctaskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
                 return ret as HttpResponseMessage;
             }
             catch (Exception exc)
@@ -150,7 +150,7 @@ namespace NetOpenX.Rest.Service.Controllers
             {
                 var ctaskParam = GetTaskParam;
                 ctaskParam.Add("dto", flexibleConfigurationCode);
-                var ret = ((IWorkItemResult<Object>)ThreadPoolManager.Self.QueueWorkItem(new Func<Object, Object>(this.DeleteFlexibleConfigurationInternal), (Object)ctaskParam, ctaskParam.Get("auth") as JLogin, false)).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
+                var ret = ThreadPoolManager.Self.QueueWorkItem(new Func<Object, Object>(this.DeleteFlexibleConfigurationInternal), ctaskParam, ctaskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
                 return ret as HttpResponseMessage;
             }
             catch (Exception exc)
@@ -198,7 +198,7 @@ namespace NetOpenX.Rest.Service.Controllers
             {
                 var ctaskParam = GetTaskParam;
                 ctaskParam.Add("dto", restParam);
-                var ret = ((IWorkItemResult<Object>)ThreadPoolManager.Self.QueueWorkItem(new Func<Object, Object>(this.DefineFlexibleConfigurationPropertiesInternal), (Object)ctaskParam, ctaskParam.Get("auth") as JLogin, false)).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
+                var ret = ThreadPoolManager.Self.QueueWorkItem(new Func<Object, Object>(this.DefineFlexibleConfigurationPropertiesInternal), ctaskParam, ctaskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
                 return ret as HttpResponseMessage;
             }
             catch (Exception exc)
@@ -246,7 +246,7 @@ namespace NetOpenX.Rest.Service.Controllers
             {
                 var ctaskParam = GetTaskParam;
                 ctaskParam.Add("dto", restParam);
-                var ret = ((IWorkItemResult<Object>)ThreadPoolManager.Self.QueueWorkItem(new Func<Object, Object>(this.AddFlexibleConfigurationsInternal), (Object)ctaskParam, ctaskParam.Get("auth") as JLogin, false)).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
+                var ret = ThreadPoolManager.Self.QueueWorkItem(new Func<Object, Object>(this.AddFlexibleConfigurationsInternal), ctaskParam, ctaskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
                 return ret as HttpResponseMessage;
             }
             catch (Exception exc)

@@ -41,7 +41,7 @@ namespace NetOpenX.Rest.Service.Controllers
 			try
 			{
                 TaskParams taskParam = this.GetTaskParam;
-				object ret = ((IWorkItemResult<object>)ThreadPoolManager.Self.QueueWorkItem(GetInternal, taskParam, taskParam.Get("auth") as JLogin)).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
+				object ret = ThreadPoolManager.Self.QueueWorkItem(GetInternal, taskParam, taskParam.Get("auth") as JLogin).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
 
 			    if (ret is HttpResponseMessage)
 			    {
@@ -74,7 +74,7 @@ namespace NetOpenX.Rest.Service.Controllers
 			{
                 TaskParams taskParam = this.GetTaskParam;
 				taskParam.Add("id", id.TrimEnd('/'));
-				object ret = ((IWorkItemResult<object>)ThreadPoolManager.Self.QueueWorkItem(GetInternalById, taskParam, taskParam.Get("auth") as JLogin)).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
+				object ret = ThreadPoolManager.Self.QueueWorkItem(GetInternalById, taskParam, taskParam.Get("auth") as JLogin).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
 
 			    if (ret is HttpResponseMessage)
 			    {
@@ -114,7 +114,7 @@ namespace NetOpenX.Rest.Service.Controllers
 				}
 				else
 				{
-					object ret = ((IWorkItemResult<object>)ThreadPoolManager.Self.QueueWorkItem(PostInternal, taskParam, taskParam.Get("auth") as JLogin)).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
+					object ret = ThreadPoolManager.Self.QueueWorkItem(PostInternal, taskParam, taskParam.Get("auth") as JLogin).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
 
 			        if (ret is HttpResponseMessage)
 			        {
@@ -156,7 +156,7 @@ namespace NetOpenX.Rest.Service.Controllers
 				}
 				else
 				{
-					object ret = ((IWorkItemResult<object>)ThreadPoolManager.Self.QueueWorkItem(PutInternal, taskParam, taskParam.Get("auth") as JLogin)).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
+					object ret = ThreadPoolManager.Self.QueueWorkItem(PutInternal, taskParam, taskParam.Get("auth") as JLogin).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
 
 			        if (ret is HttpResponseMessage)
 			        {
@@ -197,7 +197,7 @@ namespace NetOpenX.Rest.Service.Controllers
 				}
 				else
 				{
-					object ret = ((IWorkItemResult<object>)ThreadPoolManager.Self.QueueWorkItem(DeleteInternal, taskParam, taskParam.Get("auth") as JLogin)).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
+					object ret = ThreadPoolManager.Self.QueueWorkItem(DeleteInternal, taskParam, taskParam.Get("auth") as JLogin).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
 
 			        if (ret is HttpResponseMessage)
 			        {
@@ -419,7 +419,7 @@ namespace NetOpenX.Rest.Service.Controllers
 			{
 				TaskParams taskParam = this.GetTaskParam;
 				taskParam.Add("dto", date);
-				object ret = ((IWorkItemResult<object>)ThreadPoolManager.Self.QueueWorkItem(GetInternalRefreshExRates, taskParam, taskParam.Get("auth") as JLogin)).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
+				object ret = ThreadPoolManager.Self.QueueWorkItem(GetInternalRefreshExRates, taskParam, taskParam.Get("auth") as JLogin).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
 
 				if (ret is HttpResponseMessage)
 				{

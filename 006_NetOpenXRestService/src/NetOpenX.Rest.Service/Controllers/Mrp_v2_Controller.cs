@@ -127,7 +127,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 if (this.IsTransactionBegin)
                 {
                     this.AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.MrpBll,NetOpenX.Rest.Dorlevel", FunctionName = "PrepareRequisitionBalancing", Param = taskParameters, ReturnValue = "TResult<JMrp>" });
-                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<RequisitionBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, (Exception)null));
+                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<RequisitionBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, null));
                 }
 
                 return ThreadPoolManager.Self.QueueWorkItem(PrepareRequisitionBalancingInternal, taskParameters, taskParameters.Get("auth") as JLogin, false).GetResult(NetOpenX.Rest.Core.Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
@@ -185,7 +185,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 if (this.IsTransactionBegin)
                 {
                     this.AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.MrpBll,NetOpenX.Rest.Dorlevel", FunctionName = "SaveRequisitionBalancing", Param = taskParameters, ReturnValue = "TResult<JMrp>" });
-                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<RequisitionBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, (Exception)null));
+                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<RequisitionBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, null));
                 }
 
                 return ThreadPoolManager.Self.QueueWorkItem(SaveRequisitionBalancingInternal, taskParameters, taskParameters.Get("auth") as JLogin, false).GetResult(NetOpenX.Rest.Core.Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
@@ -243,7 +243,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 if (this.IsTransactionBegin)
                 {
                     this.AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.MrpBll,NetOpenX.Rest.Dorlevel", FunctionName = "BalanceAllRequisitions", Param = taskParameters, ReturnValue = "TResult<JMrp>" });
-                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<RequisitionBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, (Exception)null));
+                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<RequisitionBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, null));
                 }
 
                 return ThreadPoolManager.Self.QueueWorkItem(BalanceAllRequisitionsInternal, taskParameters, taskParameters.Get("auth") as JLogin, false).GetResult(NetOpenX.Rest.Core.Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
@@ -301,7 +301,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 if (this.IsTransactionBegin)
                 {
                     this.AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.MrpBll,NetOpenX.Rest.Dorlevel", FunctionName = "GenerateRequirementPlan", Param = taskParameters, ReturnValue = "TResult<JMrp>" });
-                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<bool>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, (Exception)null));
+                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<bool>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, null));
                 }
 
                 return ThreadPoolManager.Self.QueueWorkItem(GenerateRequirementPlanInternal, taskParameters, taskParameters.Get("auth") as JLogin, false).GetResult(NetOpenX.Rest.Core.Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
@@ -357,7 +357,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 if (this.IsTransactionBegin)
                 {
                     this.AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.MrpBll,NetOpenX.Rest.Dorlevel", FunctionName = "MaterialRequirementsPlanning", Param = taskParameters, ReturnValue = "TResult<JMrp>" });
-                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<bool>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, (Exception)null));
+                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<bool>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, null));
                 }
 
                 return ThreadPoolManager.Self.QueueWorkItem(MaterialRequirementsPlanningInternal, taskParameters, taskParameters.Get("auth") as JLogin, false).GetResult(NetOpenX.Rest.Core.Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
@@ -413,7 +413,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 if (this.IsTransactionBegin)
                 {
                     this.AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.MrpBll,NetOpenX.Rest.Dorlevel", FunctionName = "PrepareProductionOrderBalancing", Param = taskParameters, ReturnValue = "TResult<JMrp>" });
-                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<ProductionOrderBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, (Exception)null));
+                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<ProductionOrderBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, null));
                 }
 
                 return ThreadPoolManager.Self.QueueWorkItem(PrepareProductionOrderBalancingInternal, taskParameters, taskParameters.Get("auth") as JLogin, false).GetResult(NetOpenX.Rest.Core.Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
@@ -469,7 +469,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 if (this.IsTransactionBegin)
                 {
                     this.AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.MrpBll,NetOpenX.Rest.Dorlevel", FunctionName = "SaveProductionOrderBalancing", Param = taskParameters, ReturnValue = "TResult<JMrp>" });
-                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<ProductionOrderBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, (Exception)null));
+                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<ProductionOrderBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, null));
                 }
 
                 return ThreadPoolManager.Self.QueueWorkItem(SaveProductionOrderBalancingInternal, taskParameters, taskParameters.Get("auth") as JLogin, false).GetResult(NetOpenX.Rest.Core.Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
@@ -527,7 +527,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 if (this.IsTransactionBegin)
                 {
                     this.AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.MrpBll,NetOpenX.Rest.Dorlevel", FunctionName = "BalanceAllProductionOrders", Param = taskParameters, ReturnValue = "TResult<JMrp>" });
-                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<ProductionOrderBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, (Exception)null));
+                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<ProductionOrderBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, null));
                 }
 
                 return ThreadPoolManager.Self.QueueWorkItem(BalanceAllProductionOrdersInternal, taskParameters, taskParameters.Get("auth") as JLogin, false).GetResult(NetOpenX.Rest.Core.Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
@@ -585,7 +585,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 if (this.IsTransactionBegin)
                 {
                     this.AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.MrpBll,NetOpenX.Rest.Dorlevel", FunctionName = "PrepareOrderBalancing", Param = taskParameters, ReturnValue = "TResult<JMrp>" });
-                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<OrderBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, (Exception)null));
+                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<OrderBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, null));
                 }
 
                 return ThreadPoolManager.Self.QueueWorkItem(PrepareOrderBalancingInternal, taskParameters, taskParameters.Get("auth") as JLogin, false).GetResult(NetOpenX.Rest.Core.Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
@@ -641,7 +641,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 if (this.IsTransactionBegin)
                 {
                     this.AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.MrpBll,NetOpenX.Rest.Dorlevel", FunctionName = "SaveOrderBalancing", Param = taskParameters, ReturnValue = "TResult<JMrp>" });
-                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<OrderBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, (Exception)null));
+                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<OrderBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, null));
                 }
 
                 return ThreadPoolManager.Self.QueueWorkItem(SaveOrderBalancingInternal, taskParameters, taskParameters.Get("auth") as JLogin, false).GetResult(NetOpenX.Rest.Core.Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;
@@ -699,7 +699,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 if (this.IsTransactionBegin)
                 {
                     this.AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.MrpBll,NetOpenX.Rest.Dorlevel", FunctionName = "BalanceAllOrders", Param = taskParameters, ReturnValue = "TResult<JMrp>" });
-                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<OrderBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, (Exception)null));
+                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<List<OrderBalancingResult>>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.TransactionBegin, null));
                 }
 
                 return ThreadPoolManager.Self.QueueWorkItem(BalanceAllOrdersInternal, taskParameters, taskParameters.Get("auth") as JLogin, false).GetResult(NetOpenX.Rest.Core.Constant.TimeoutForThreadsAsMilliSeconds, false) as HttpResponseMessage;

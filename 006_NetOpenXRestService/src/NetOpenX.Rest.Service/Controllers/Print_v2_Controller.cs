@@ -104,7 +104,7 @@ namespace NetOpenX.Rest.Service.Controllers
 			{
 				TaskParams taskParam = GetTaskParam;
 				taskParam.Add("dto", restParam);
-				return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem((Func<object, object>)GetInternalItemSlipsPrinting, taskParam, (object)taskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
+				return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem(GetInternalItemSlipsPrinting, taskParam, (object)taskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
 			}
 			catch (Exception ex)
 			{
@@ -146,7 +146,7 @@ namespace NetOpenX.Rest.Service.Controllers
 			{
 				TaskParams taskParam = GetTaskParam;
 				taskParam.Add("dto", restParam);
-				return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem((Func<object, object>)GetInternalGLSlipsPrinting, taskParam, (object)taskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
+				return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem(GetInternalGLSlipsPrinting, taskParam, (object)taskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
 			}
 			catch (Exception ex)
 			{
@@ -188,7 +188,7 @@ namespace NetOpenX.Rest.Service.Controllers
 			{
 				TaskParams taskParam = GetTaskParam;
 				taskParam.Add("dto", restParam);
-				return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem((Func<object, object>)GetInternalCheckAndPNotesMainPrinting, taskParam, (object)taskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
+				return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem(GetInternalCheckAndPNotesMainPrinting, taskParam, (object)taskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
 			}
 			catch (Exception ex)
 			{
@@ -230,7 +230,7 @@ namespace NetOpenX.Rest.Service.Controllers
 			{
 				TaskParams taskParam = GetTaskParam;
 				taskParam.Add("dto", restParam);
-				return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem((Func<object, object>)GetInternalSafeDepositsPrinting, taskParam, (object)taskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
+				return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem(GetInternalSafeDepositsPrinting, taskParam, (object)taskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
 			}
 			catch (Exception ex)
 			{
@@ -272,7 +272,7 @@ namespace NetOpenX.Rest.Service.Controllers
 			{
 				TaskParams taskParam = GetTaskParam;
 				taskParam.Add("dto", restParam);
-				return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem((Func<object, object>)GetInternalStatementsHeaderPrinting, taskParam, (object)taskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
+				return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem(GetInternalStatementsHeaderPrinting, taskParam, (object)taskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
 			}
 			catch (Exception ex)
 			{
@@ -314,7 +314,7 @@ namespace NetOpenX.Rest.Service.Controllers
 			{
 				TaskParams taskParam = GetTaskParam;
 				taskParam.Add("dto", restParam);
-				return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem((Func<object, object>)ItemSlipsItemsBatchBarcodePrinting, taskParam, (object)taskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
+				return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem(ItemSlipsItemsBatchBarcodePrinting, taskParam, (object)taskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
 			}
 			catch (Exception ex)
 			{
@@ -356,7 +356,7 @@ namespace NetOpenX.Rest.Service.Controllers
 			{
 				TaskParams taskParam = GetTaskParam;
 				taskParam.Add("dto", restParam);
-				return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem((Func<object, object>)ItemSlipsItemBarcodePrinting, taskParam, (object)taskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
+				return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem(ItemSlipsItemBarcodePrinting, taskParam, (object)taskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
 			}
 			catch (Exception ex)
 			{
@@ -398,7 +398,7 @@ namespace NetOpenX.Rest.Service.Controllers
 			{
 				TaskParams taskParam = GetTaskParam;
 				taskParam.Add("dto", restParam);
-				return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem((Func<object, object>)GetInternalItemBarcodePrinting, taskParam, (object)taskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
+				return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem(GetInternalItemBarcodePrinting, taskParam, (object)taskParam.Get("auth") as JLogin, false).GetResult(Constant.TimeoutForThreadsAsMilliSeconds, false);
 			}
 			catch (Exception ex)
 			{

@@ -56,7 +56,7 @@ namespace NetOpenX.Rest.Service.Providers
 
 
                     LogMe.Add($"Access Token Request =>{login.GetLimitedData()}");
-                    accessLogin = (OAuthItem)OAuthManager.Self.CachedData(login, true);
+                    accessLogin = OAuthManager.Self.CachedData(login, true);
 
                     if (ServiceParamManager.Self.Param.ExistingLoginCreateNewKernel && accessLogin.isAssigned())
                     {
@@ -80,7 +80,7 @@ namespace NetOpenX.Rest.Service.Providers
                         if (loginResult.IsSuccessful)
                         {
                             if (login.DbName.isNotAssigned())
-                                login.DbName = ((JLogin)loginResult.Data).DbName;
+                                login.DbName = loginResult.Data.DbName;
                         }
                         else
                         {
