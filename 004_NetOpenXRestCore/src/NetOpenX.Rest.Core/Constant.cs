@@ -9,9 +9,9 @@ namespace NetOpenX.Rest.Core
         public const string DateTimeFormat = "yyyy-MM-dd HH:mm:ss";
         public const string DateFormat = "yyyy-MM-dd";
         public const int InfinityDayForThreads = 1;
-        public static double AccessTokenTimeOutMinutes => Convert.ToDouble(ServiceParamManager.Self.Param.AccessTokenTimeOut <= 0 ? 90 * 24 * 60 : ServiceParamManager.Self.Param.AccessTokenTimeOut);
+        public static double AccessTokenTimeOutMinutes => Convert.ToDouble(ServiceParamManager.Self.Param.AccessTokenTimeOut <= 0 ? InfinityDay * 24 * 60 : ServiceParamManager.Self.Param.AccessTokenTimeOut);
 
-        public static double RefreshTokenTimeOutMinutes => Convert.ToDouble(ServiceParamManager.Self.Param.RefreshTokenTimeOut <= 0 ? 90 * 24 * 60 : ServiceParamManager.Self.Param.RefreshTokenTimeOut);
+        public static double RefreshTokenTimeOutMinutes => Convert.ToDouble(ServiceParamManager.Self.Param.RefreshTokenTimeOut <= 0 ? InfinityDay * 24 * 60 : ServiceParamManager.Self.Param.RefreshTokenTimeOut);
         public static double TokenTimeOutMinutes =>
      AccessTokenTimeOutMinutes > RefreshTokenTimeOutMinutes ? AccessTokenTimeOutMinutes : RefreshTokenTimeOutMinutes;
 
