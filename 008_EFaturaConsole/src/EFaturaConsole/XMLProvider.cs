@@ -243,9 +243,7 @@ namespace EFaturaConsole
                             processor.Transform(smallxml, xsltWriter);
                         }
 
-                        StringBuilder sb = new StringBuilder(File.ReadAllText(tempPath, Encoding.UTF8));
-
-                        Console.WriteLine(Convert.ToBase64String(Encoding.UTF8.GetBytes(sb.ToString())));
+                        Console.WriteLine(Convert.ToBase64String(Encoding.UTF8.GetBytes(File.ReadAllText(tempPath, Encoding.UTF8))));
                         return;
                     }
                 }
@@ -255,9 +253,7 @@ namespace EFaturaConsole
                     XmlDocument xmlDocument = new XmlDocument();
                     xmlDocument.Load(reader3);
 
-                    StringBuilder sb = new StringBuilder(xmlDocument.OuterXml);
-
-                    Console.WriteLine(Convert.ToBase64String(Encoding.UTF8.GetBytes(sb.ToString())));
+                    Console.WriteLine(Convert.ToBase64String(Encoding.UTF8.GetBytes(xmlDocument.OuterXml)));
                     return;
                 }
             }

@@ -174,11 +174,6 @@ namespace NetOpenX.Rest.Core.Helper
             return result;
         }
 
-        private static int IndexOfWord(string input, string word)
-        {
-            return input.IndexOf(word, System.StringComparison.OrdinalIgnoreCase);
-        }
-
         private static bool IsWordChar(char c)
         {
             return char.IsLetterOrDigit(c) || c == '_';
