@@ -157,6 +157,15 @@ namespace NetOpenX.Rest.Tests.Dorlevel
         }
 
         [Fact]
+        public void SerbestUSK_ListReadsTheReceiptsLineCode()
+        {
+            var list = new SerbestUSKBll(NetRSTask("FinishedGoodsReceiptWChanges")).GetInternal();
+
+            Assert.True(list.IsSuccessful, list.ErrorDesc);
+            Assert.Equal("HAT-1", Assert.Single(list.Data).HatKodu);
+        }
+
+        [Fact]
         public void Transaction_ReplaysTheBllByItsTypeName()
         {
             var auth = new OAuthItem(LoginTests.Demo());

@@ -201,9 +201,9 @@ namespace NetOpenX.Rest.Model.NetOpenX
             {
                 BAKIYE_DEPO = ModelCommon.GetValue(rs, table["BAKIYE_DEPO"]);
             }
-            if (table.ContainsKey("HataKodu"))
+            if (table.ContainsKey("HatKodu"))
             {
-                HataKodu = ModelCommon.GetValue(rs, table["HataKodu"]);
+                HatKodu = ModelCommon.GetValue(rs, table["HatKodu"]);
             }
         }
     }

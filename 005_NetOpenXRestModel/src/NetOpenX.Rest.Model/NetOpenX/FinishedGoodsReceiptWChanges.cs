@@ -195,7 +195,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
         public JTBelgeTipi? BelgeTipi { get; set; }
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore), JXCLassProperty("")]
         public JTDepoOnceligi? DepoOnceligi { get; set; }
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore), JXCLassProperty("HAT_KODU")]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public int? HataKodu { get; set; }
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public string HataMesaji { get; set; }
@@ -205,7 +205,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
         public int? AltRecNo { get; set; }
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore), JXCLassProperty("")]
         public bool? AltRecKullan { get; set; }
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore), JXCLassProperty("HAT_KODU")]
         public string HatKodu { get; set; }
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public bool? KayitlaraGecilsin { get; set; }
