@@ -350,6 +350,11 @@ namespace SignatureVerifier
                     validCert = one;
                     break;
                 }
+                if (validCert == null)
+                {
+                    // The signed properties bind the signature to a certificate that is not here
+                    return false;
+                }
             }
             if (validCert == null)
             {

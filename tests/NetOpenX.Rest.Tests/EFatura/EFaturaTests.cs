@@ -136,6 +136,19 @@ namespace NetOpenX.Rest.Tests.EFatura
         }
 
         [Fact]
+        public void ImzaOzellikleriBaskaSertifikayiGosterince_SertifikaKullanilmaz()
+        {
+            XmlDocument document = ImzaliFatura(false);
+            XmlNode certDigest = document.GetElementsByTagName("CertDigest", "http://uri.etsi.org/01903/v1.3.2#")[0];
+            certDigest["DigestValue", "http://www.w3.org/2000/09/xmldsig#"].InnerText = Convert.ToBase64String(new byte[32]);
+
+            List<VerificationResult> results = Dogrula(document);
+
+            Assert.Contains(results, r => r.Status == VerificationStatus.Nok && r.Message == "PublicKey not found");
+            Assert.DoesNotContain(results, r => r.Label == "İmza Sertifikası");
+        }
+
+        [Fact]
         public void GuvenilmeyenSertifikayla_SertifikasizImza_DogrulamaSonucuDoner()
         {
             YazilimToken.KokDeposu(store => store.Remove(_token.Sertifika));
