@@ -87,7 +87,7 @@ namespace NetOpenX.Rest.Dorlevel
 
             try
             {
-                var conn = GetConnection();
+                using var conn = GetConnection();
 
                 string query = Query.GenerateSingleQuery(typeof(Model.NetOpenX.StatementsHeader), dtoPrms.Seri_No + ";" + dtoPrms.Dekont_No);
                 var dt = conn.ReadDataAsDT(query, Query.LastParameters);
