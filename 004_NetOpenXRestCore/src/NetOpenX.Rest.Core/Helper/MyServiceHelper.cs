@@ -25,7 +25,7 @@ namespace NetOpenX.Rest.Core.Helper
             {
                 HttpClientHandler handler = new HttpClientHandler();
 
-                var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(pServiceAddress) };
+                using var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(pServiceAddress) };
 
                 using (System.Threading.Tasks.Task<HttpResponseMessage> getTask = client.GetAsync($"{client.BaseAddress?.ToString()}HealthCheck"))
                 {
@@ -56,7 +56,7 @@ namespace NetOpenX.Rest.Core.Helper
             sb.Append("'}");
             HttpClientHandler handler = new HttpClientHandler();
 
-            var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
+            using var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
             client.DefaultRequestHeaders.Add("Accept-Encoding", "gzip, deflate");
             System.Net.Http.HttpContent newContent = new StringContent(sb.ToString(), Encoding.UTF8, "application/json");
             client.DefaultRequestHeaders.Add("Trustedkey", LogoCrypt.GenerateKey("DORLEVEL"));
@@ -78,7 +78,7 @@ namespace NetOpenX.Rest.Core.Helper
             sb.Append("'}");
             HttpClientHandler handler = new HttpClientHandler();
 
-            var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
+            using var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
             client.DefaultRequestHeaders.Add("Accept-Encoding", "gzip, deflate");           
             client.DefaultRequestHeaders.Add("Trustedkey", LogoCrypt.GenerateKey("DORLEVEL"));
             using (HttpResponseMessage response = client.PostAsync($"{client.BaseAddress?.ToString()}CalculateItemSlips", new StringContent(sb.ToString(), Encoding.UTF8, "application/json")).Result)
@@ -96,7 +96,7 @@ namespace NetOpenX.Rest.Core.Helper
             sb.Append("'}");
             HttpClientHandler handler = new HttpClientHandler();
 
-            var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
+            using var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
             client.DefaultRequestHeaders.Add("Accept-Encoding", "gzip, deflate");           
             client.DefaultRequestHeaders.Add("Trustedkey", LogoCrypt.GenerateKey("DORLEVEL"));
             using (HttpResponseMessage response = client.PostAsync($"{client.BaseAddress?.ToString()}DeleteItemSlips", new StringContent(sb.ToString(), Encoding.UTF8, "application/json")).Result)
@@ -115,7 +115,7 @@ namespace NetOpenX.Rest.Core.Helper
             sb.Append("'}");
             HttpClientHandler handler = new HttpClientHandler();
 
-            var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
+            using var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
             client.DefaultRequestHeaders.Add("Accept-Encoding", "gzip, deflate");            
             client.DefaultRequestHeaders.Add("Trustedkey", LogoCrypt.GenerateKey("DORLEVEL"));
             using (HttpResponseMessage response = client.PostAsync($"{client.BaseAddress?.ToString()}GetItemSlips", new StringContent(sb.ToString(), Encoding.UTF8, "application/json")).Result)
@@ -141,7 +141,7 @@ namespace NetOpenX.Rest.Core.Helper
 
             HttpClientHandler handler = new HttpClientHandler();
 
-            var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
+            using var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
             client.DefaultRequestHeaders.Add("Accept-Encoding", "gzip, deflate");
             client.DefaultRequestHeaders.Add("Trustedkey", LogoCrypt.GenerateKey("DORLEVEL"));
             System.Net.Http.HttpContent newContent = new StringContent(sb.ToString(), Encoding.UTF8, "application/json");
@@ -166,7 +166,7 @@ namespace NetOpenX.Rest.Core.Helper
             sb.Append("'}");
             HttpClientHandler handler = new HttpClientHandler();
 
-            var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
+            using var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
             client.DefaultRequestHeaders.Add("Accept-Encoding", "gzip, deflate");
             client.DefaultRequestHeaders.Add("Trustedkey", LogoCrypt.GenerateKey("DORLEVEL"));
             System.Net.Http.HttpContent newContent = new StringContent(sb.ToString(), Encoding.UTF8, "application/json");
@@ -188,7 +188,7 @@ namespace NetOpenX.Rest.Core.Helper
             sb.Append("'}");
             HttpClientHandler handler = new HttpClientHandler();
 
-            var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
+            using var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
             client.DefaultRequestHeaders.Add("Accept-Encoding", "gzip, deflate");
             client.DefaultRequestHeaders.Add("Trustedkey", LogoCrypt.GenerateKey("DORLEVEL"));
             System.Net.Http.HttpContent newContent = new StringContent(sb.ToString(), Encoding.UTF8, "application/json");
@@ -203,7 +203,7 @@ namespace NetOpenX.Rest.Core.Helper
 
             HttpClientHandler handler = new HttpClientHandler();
 
-            var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
+            using var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
             client.DefaultRequestHeaders.Add("Accept-Encoding", "gzip, deflate");
             client.DefaultRequestHeaders.Add("Trustedkey", LogoCrypt.GenerateKey("DORLEVEL"));
 
@@ -225,7 +225,7 @@ namespace NetOpenX.Rest.Core.Helper
 
             HttpClientHandler handler = new HttpClientHandler();
 
-            var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
+            using var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
             client.DefaultRequestHeaders.Add("Accept-Encoding", "gzip, deflate");
             client.DefaultRequestHeaders.Add("Trustedkey", LogoCrypt.GenerateKey("DORLEVEL"));
 
@@ -253,7 +253,7 @@ namespace NetOpenX.Rest.Core.Helper
             sb.Append("'}");
             HttpClientHandler handler = new HttpClientHandler();
 
-            var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
+            using var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(Auth.Dorlevel64BitServiceAddress) };
             client.DefaultRequestHeaders.Add("Accept-Encoding", "gzip, deflate");
             client.DefaultRequestHeaders.Add("Trustedkey", LogoCrypt.GenerateKey("DORLEVEL"));
             System.Net.Http.HttpContent newContent = new StringContent(sb.ToString(), Encoding.UTF8, "application/json");
@@ -273,7 +273,7 @@ namespace NetOpenX.Rest.Core.Helper
             sb.Append("'}");
             HttpClientHandler handler = new HttpClientHandler();
 
-            var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(auth.Dorlevel64BitServiceAddress) };
+            using var client = new System.Net.Http.HttpClient(handler) { BaseAddress = new System.Uri(auth.Dorlevel64BitServiceAddress) };
             client.DefaultRequestHeaders.Add("Accept-Encoding", "gzip, deflate");
             client.DefaultRequestHeaders.Add("Trustedkey", LogoCrypt.GenerateKey("DORLEVEL"));
             System.Net.Http.HttpContent newContent = new StringContent(sb.ToString(), Encoding.UTF8, "application/json");
