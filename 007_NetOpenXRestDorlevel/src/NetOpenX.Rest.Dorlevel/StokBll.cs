@@ -309,7 +309,7 @@ namespace NetOpenX.Rest.Dorlevel
                 this.Query.GenerateSelectQuery(typeof(ItemsPrimInfo), "", true);
                 int count = 0;
 
-                using (DataSet ds = c.ReadDataAsDS(Query.LastCountQuery + ";" + Query.LastQuery))
+                using (DataSet ds = c.ReadDataAsDS(Query.LastCountQuery + ";" + Query.LastQuery, Query.LastParameters))
                 {
                     count = Convert.ToInt32(ds.Tables[0].Rows[0][0]);
                     if (ds.Tables.Count > 1)
