@@ -253,10 +253,14 @@ namespace NetOpenX.Rest.Core.DB
         /// <b>IDbTransaction</b> object.
         /// </summary>
         /// <param name="providerType"></param>
+        /// <param name="connectionString">the database the transaction's connection opens</param>
         /// <returns>IDbTransaction Object</returns>
-        public static IDbTransaction GetTransaction(DataProvider providerType)
+        public static IDbTransaction GetTransaction(DataProvider providerType, string connectionString)
         {
-            return GetConnection(providerType).BeginTransaction();
+            System.Data.IDbConnection iDbConnection = GetConnection(providerType);
+            iDbConnection.ConnectionString = connectionString;
+            iDbConnection.Open();
+            return iDbConnection.BeginTransaction();
         }
 
         /// <summary>
