@@ -3,8 +3,10 @@ using NetOpenX.Rest.Core.DB;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.OAuth;
 using NetOpenX.Rest.Utils;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Security;
@@ -353,6 +355,15 @@ namespace NetOpenX.Rest.Core.BLL
                     if (pattr.isAssigned())
                     {
                         s = replaceOutsideQuotes(s, strColumn, pattr.ColumnName);
+                    }
+                }
+                if (dbType == JNVTTipi.vtMSSQL)
+                {
+                    // Alt sorgular olabilir; ama filtre tek bir SELECT'in WHERE koşulu olarak kalmalı
+                    var script = new TSql110Parser(false).Parse(new StringReader("SELECT * FROM T WHERE " + s), out IList<ParseError> errors) as TSqlScript;
+                    if (errors.Count > 0 || script.Batches.Count != 1 || script.Batches[0].Statements.Count != 1 || !(script.Batches[0].Statements[0] is SelectStatement))
+                    {
+                        throw new SecurityException("Invalid filter: " + Filter);
                     }
                 }
                 if (s.isAssigned())
